@@ -1,0 +1,174 @@
+using System;
+
+namespace GARLELIA.Brarorex
+{
+    public partial class frmRoute
+    {
+        #region Fields
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.GroupBox groupBox1;
+        internal System.Windows.Forms.TextBox txtBusRouteName;
+        internal System.Windows.Forms.TextBox txtRoute_Id;
+        internal System.Windows.Forms.Label Label2;
+        #endregion
+        #region Dispose
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+        #region Initialize Components
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.txtBusRouteName = new System.Windows.Forms.TextBox();
+            this.txtRoute_Id = new System.Windows.Forms.TextBox();
+            this.Label2 = new System.Windows.Forms.Label();
+            this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
+            this.pnBody.SuspendLayout();
+            this.pnBottom.SuspendLayout();
+            this.pnHeader.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnBody
+            // 
+            this.pnBody.Controls.Add(this.groupBox1);
+            this.pnBody.Controls.SetChildIndex(this.pnHeader, 0);
+            this.pnBody.Controls.SetChildIndex(this.pnBottom, 0);
+            this.pnBody.Controls.SetChildIndex(this.groupBox1, 0);
+            // 
+            // btnclose
+            // 
+            this.toolTip1.SetToolTip(this.btnclose, "Close Alt+C");
+            // 
+            // btnrefresh
+            // 
+            this.toolTip1.SetToolTip(this.btnrefresh, "Reset Alt+R");
+            this.btnrefresh.Click += new System.EventHandler(this.btnrefresh_Click);
+            // 
+            // btnok
+            // 
+            this.toolTip1.SetToolTip(this.btnok, "Save Alt+S");
+            this.btnok.Click += new System.EventHandler(this.btnok_Click);
+            // 
+            // btndelete
+            // 
+            this.toolTip1.SetToolTip(this.btndelete, "Delete Alt+D");
+            this.btndelete.Click += new System.EventHandler(this.btndelete_Click);
+            // 
+            // btnfind
+            // 
+            this.toolTip1.SetToolTip(this.btnfind, "Find Alt+F");
+            this.btnfind.Click += new System.EventHandler(this.btnfind_Click);
+            // 
+            // lblname
+            // 
+            this.lblname.Text = "Bus Route";
+            // 
+            // btnPrint
+            // 
+            this.toolTip1.SetToolTip(this.btnPrint, "Print Alt+P");
+            // 
+            // lnkCentre
+            // 
+            this.lnkCentre.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkCentre_LinkClicked);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.BackColor = System.Drawing.Color.Transparent;
+            this.groupBox1.Controls.Add(this.label13);
+            this.groupBox1.Controls.Add(this.txtBusRouteName);
+            this.groupBox1.Controls.Add(this.txtRoute_Id);
+            this.groupBox1.Controls.Add(this.Label2);
+            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox1.ForeColor = System.Drawing.Color.Black;
+            this.groupBox1.Location = new System.Drawing.Point(139, 160);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(496, 117);
+            this.groupBox1.TabIndex = 3;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Bus Route";
+            // 
+            // label13
+            // 
+            this.label13.AutoSize = true;
+            this.label13.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label13.ForeColor = System.Drawing.Color.Red;
+            this.label13.Location = new System.Drawing.Point(161, 51);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(18, 19);
+            this.label13.TabIndex = 175;
+            this.label13.Text = "*";
+            // 
+            // txtBusRouteName
+            // 
+            this.txtBusRouteName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtBusRouteName.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBusRouteName.ForeColor = System.Drawing.Color.Black;
+            this.txtBusRouteName.Location = new System.Drawing.Point(181, 49);
+            this.txtBusRouteName.MaxLength = 50;
+            this.txtBusRouteName.Name = "txtBusRouteName";
+            this.txtBusRouteName.Size = new System.Drawing.Size(243, 22);
+            this.txtBusRouteName.TabIndex = 0;
+            // 
+            // txtRoute_Id
+            // 
+            this.txtRoute_Id.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtRoute_Id.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRoute_Id.ForeColor = System.Drawing.Color.Black;
+            this.txtRoute_Id.Location = new System.Drawing.Point(446, 49);
+            this.txtRoute_Id.Name = "txtRoute_Id";
+            this.txtRoute_Id.ReadOnly = true;
+            this.txtRoute_Id.Size = new System.Drawing.Size(24, 22);
+            this.txtRoute_Id.TabIndex = 10;
+            this.txtRoute_Id.Text = "0";
+            this.txtRoute_Id.Visible = false;
+            // 
+            // Label2
+            // 
+            this.Label2.AutoSize = true;
+            this.Label2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label2.ForeColor = System.Drawing.Color.Black;
+            this.Label2.Location = new System.Drawing.Point(93, 51);
+            this.Label2.Name = "Label2";
+            this.Label2.Size = new System.Drawing.Size(63, 14);
+            this.Label2.TabIndex = 9;
+            this.Label2.Text = "Bus Route";
+            // 
+            // errorProvider1
+            // 
+            this.errorProvider1.ContainerControl = this;
+            // 
+            // frmRoute
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(776, 500);
+            this.Name = "frmRoute";
+            this.Load += new System.EventHandler(this.frmArea_Load);
+            this.pnBody.ResumeLayout(false);
+            this.pnBottom.ResumeLayout(false);
+            this.pnHeader.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private System.Windows.Forms.ErrorProvider errorProvider1;
+        private System.Windows.Forms.Label label13;
+    }
+}
