@@ -12,6 +12,27 @@ namespace Message
     {
         private static int iKeyCode;
 
+        public enum Buttons { OK, YesNo }
+
+        public enum Icon { Info, Question }
+
+        public enum AnimateStyle { FadeIn }
+
+        /// <summary>
+        /// The form the program's screens call: shows the dialog and returns the button pressed.
+        /// </summary>
+        public static DialogResult Show(string text, Buttons buttons, Icon icon, string caption, AnimateStyle style = AnimateStyle.FadeIn)
+        {
+            Show(text, buttons == Buttons.YesNo ? MsgBoxButtonStyle.YesNo : MsgBoxButtonStyle.OkButton, icon == Icon.Question ? MsgBoxDisplayIcon.Question : MsgBoxDisplayIcon.Information, caption);
+            switch ((MsgBoxResult) iKeyCode)
+            {
+                case MsgBoxResult.Yes: return DialogResult.Yes;
+                case MsgBoxResult.No: return DialogResult.No;
+                case MsgBoxResult.Ok: return DialogResult.OK;
+                default: return DialogResult.Cancel;
+            }
+        }
+
         [DebuggerNonUserCode]
         public UMessageBox()
         {
@@ -157,5 +178,15 @@ namespace Message
                 return iKeyCode;
             }
         }
+    }
+}
+
+namespace GARLELIA.Brarorex.Message
+{
+    /// <summary>
+    /// The name the program's screens use for the same message box (frmStationary.cs aliases it).
+    /// </summary>
+    public class UMessageBox : global::Message.UMessageBox
+    {
     }
 }

@@ -1,0 +1,36 @@
+using System.Windows.Forms;
+using GARLELIA.Tests;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Message.Tests
+{
+    public class UMessageBoxTests
+    {
+        [Theory]
+        [InlineData("Yes", DialogResult.Yes)]
+        [InlineData("No", DialogResult.No)]
+        public void YesNoBoxShowsTextAndTitleAndReturnsTheButtonPressed(string button, DialogResult expected)
+        {
+            using (Dialogs dialogs = Dialogs.Answer(button))
+            {
+                DialogResult result = GARLELIA.Brarorex.Message.UMessageBox.Show("Delete this record?", UMessageBox.Buttons.YesNo, UMessageBox.Icon.Question, "Course", UMessageBox.AnimateStyle.FadeIn);
+
+                Assert.Equal(expected, result);
+                Assert.Contains("Delete this record?", dialogs.Seen[0]);
+                Assert.Contains("Course", dialogs.Seen[0]);
+            }
+        }
+
+        [Fact]
+        public void OkBoxReturnsOkAndKeepsTheResultOrdinal()
+        {
+            using (Dialogs dialogs = Dialogs.Answer("Ok"))
+            {
+                Assert.Equal(DialogResult.OK, UMessageBox.Show("Record saved", UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "State"));
+                Assert.Equal((int)MsgBoxResult.Ok, UMessageBox.MessageResult);
+            }
+        }
+    }
+}
