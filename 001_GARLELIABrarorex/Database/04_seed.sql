@@ -179,9 +179,9 @@ SELECT 1, r.RoleId, 1, 1, 1, 1, 1, 1, 1, 1, 1 FROM dbo.Role r WHERE r.RoleName =
 GO
 
 -- The administrator: an employee of the head office (no centre) and the user admin / admin.
-INSERT INTO dbo.Designation (DesignationName, IsFacultyType, LastUpdated_By, Last_Updated_Date) VALUES ('Administrator', 0, 1, GETDATE())
+INSERT INTO dbo.Designation (IsFacultyType) VALUES (0)
 INSERT INTO dbo.Employee (Centre_Id, Name, Designation_Id, Salary, LastUpdated_By, Last_Updated_Date)
-SELECT NULL, 'Administrator', d.Designation_Id, 0, 1, GETDATE() FROM dbo.Designation d WHERE d.DesignationName = 'Administrator'
+SELECT NULL, 'Administrator', MAX(d.Designation_Id), 0, 1, GETDATE() FROM dbo.Designation d
 INSERT INTO dbo.Users (Centre_Id, User_Name, Password, RoleId, EmployeeId, ThemeId, LastUpdated_By, Last_Updated_Date)
 SELECT NULL, 'admin', 'admin', r.RoleId, e.Emp_Id, t.Theme_Id, 1, GETDATE()
 FROM dbo.Role r, dbo.Employee e, dbo.Themes t
