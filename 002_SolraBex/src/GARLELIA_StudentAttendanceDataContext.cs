@@ -3,6 +3,7 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
+using GARLELIA.Brarorex.Data;
 
 namespace SolraBex
 {

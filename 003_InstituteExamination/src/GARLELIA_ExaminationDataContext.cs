@@ -2,6 +2,8 @@ using System.Data;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Linq.Expressions;
+using GARLELIA.Brarorex.Data;
+using Module = GARLELIA.Brarorex.Data.Module;
 using System.Reflection;
 
 namespace InstituteExamination

@@ -49,8 +49,11 @@ namespace GARLELIA.Brarorex.Data
 		/// The child sets get attach and detach callbacks, so adding or removing a child here also
 		/// sets or clears that child's own Account reference.
 		/// </summary>
+		private EntitySet<Agent_Payment> _Agent_Payments;
+		
 		public Account()
 		{
+			this._Agent_Payments = new EntitySet<Agent_Payment>(new Action<Agent_Payment>(this.attach_Agent_Payments), new Action<Agent_Payment>(this.detach_Agent_Payments));
 			this._Receipts = new EntitySet<Receipt>(new Action<Receipt>(this.attach_Receipts), new Action<Receipt>(this.detach_Receipts));
 			this._OtherIncomes = new EntitySet<OtherIncome>(new Action<OtherIncome>(this.attach_OtherIncomes), new Action<OtherIncome>(this.detach_OtherIncomes));
 			this._Employee_Salary_Details = new EntitySet<Employee_Salary_Detail>(new Action<Employee_Salary_Detail>(this.attach_Employee_Salary_Details), new Action<Employee_Salary_Detail>(this.detach_Employee_Salary_Details));
@@ -308,6 +311,19 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Account_Agent_Payment", Storage="_Agent_Payments", ThisKey="Account_Id", OtherKey="Account_Id")]
+		public EntitySet<Agent_Payment> Agent_Payments
+		{
+			get
+			{
+				return this._Agent_Payments;
+			}
+			set
+			{
+				this._Agent_Payments.Assign(value);
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -328,6 +344,18 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 
+		
+		private void attach_Agent_Payments(Agent_Payment entity)
+		{
+			this.SendPropertyChanging();
+			entity.Account = this;
+		}
+		
+		private void detach_Agent_Payments(Agent_Payment entity)
+		{
+			this.SendPropertyChanging();
+			entity.Account = null;
+		}
 		private void attach_Receipts(Receipt entity)
 		{
 			// Raised before the child's reference changes, so this account is also recorded as

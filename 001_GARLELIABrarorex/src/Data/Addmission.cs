@@ -119,6 +119,38 @@ namespace GARLELIA.Brarorex.Data {
 		
 		private EntityRef<Centre> _Centre;
 		
+		private System.Nullable<decimal> _Bus_Id;
+		
+		private System.Nullable<decimal> _Pickup_Point_Id;
+		
+		private System.Nullable<decimal> _Agent_Id;
+		
+		private System.Nullable<double> _AgentComission;
+		
+		private System.Nullable<double> _ComissionInPercentage;
+		
+		private System.Nullable<double> _ComissionInRs;
+		
+		private string _Registration_No;
+		
+		private EntitySet<LeavingCertificate> _LeavingCertificates;
+		
+		private EntitySet<Agent_Payment_Detail> _Agent_Payment_Details;
+		
+		private EntitySet<Scholarship_Application> _Scholarship_Applications;
+		
+		private EntitySet<Doucment_Upload> _Doucment_Uploads;
+		
+		private EntitySet<AnswerSheet> _AnswerSheets;
+		
+		private EntitySet<Batch_Schedule_Detail> _Batch_Schedule_Details;
+		
+		private EntityRef<Bus> _Bus;
+		
+		private EntityRef<Pickup_Point> _Pickup_Point;
+		
+		private EntityRef<Agent> _Agent;
+		
     #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
@@ -188,6 +220,15 @@ namespace GARLELIA.Brarorex.Data {
     #endregion
 		
 		public Addmission() {
+			this._LeavingCertificates = new EntitySet<LeavingCertificate>(new Action<LeavingCertificate>(this.attach_LeavingCertificates), new Action<LeavingCertificate>(this.detach_LeavingCertificates));
+			this._Agent_Payment_Details = new EntitySet<Agent_Payment_Detail>(new Action<Agent_Payment_Detail>(this.attach_Agent_Payment_Details), new Action<Agent_Payment_Detail>(this.detach_Agent_Payment_Details));
+			this._Scholarship_Applications = new EntitySet<Scholarship_Application>(new Action<Scholarship_Application>(this.attach_Scholarship_Applications), new Action<Scholarship_Application>(this.detach_Scholarship_Applications));
+			this._Doucment_Uploads = new EntitySet<Doucment_Upload>(new Action<Doucment_Upload>(this.attach_Doucment_Uploads), new Action<Doucment_Upload>(this.detach_Doucment_Uploads));
+			this._AnswerSheets = new EntitySet<AnswerSheet>(new Action<AnswerSheet>(this.attach_AnswerSheets), new Action<AnswerSheet>(this.detach_AnswerSheets));
+			this._Batch_Schedule_Details = new EntitySet<Batch_Schedule_Detail>(new Action<Batch_Schedule_Detail>(this.attach_Batch_Schedule_Details), new Action<Batch_Schedule_Detail>(this.detach_Batch_Schedule_Details));
+			this._Bus = default(EntityRef<Bus>);
+			this._Pickup_Point = default(EntityRef<Pickup_Point>);
+			this._Agent = default(EntityRef<Agent>);
 			// Each collection calls the matching attach_ or detach_ method when an item is added
 			// or removed. This keeps the child's Addmission reference in line with the collection.
 			this._Addmission_Courses = new EntitySet<Addmission_Course>(new Action<Addmission_Course>(this.attach_Addmission_Courses), new Action<Addmission_Course>(this.detach_Addmission_Courses));
@@ -1100,6 +1141,324 @@ namespace GARLELIA.Brarorex.Data {
 		/// Raised before any column, reference or child collection changes; the args never name the
 		/// property.
 		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Bus_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Bus_Id
+		{
+			get
+			{
+				return this._Bus_Id;
+			}
+			set
+			{
+				if ((this._Bus_Id != value))
+				{
+					if (this._Bus.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Bus_Id = value;
+					this.SendPropertyChanged("Bus_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Pickup_Point_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Pickup_Point_Id
+		{
+			get
+			{
+				return this._Pickup_Point_Id;
+			}
+			set
+			{
+				if ((this._Pickup_Point_Id != value))
+				{
+					if (this._Pickup_Point.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Pickup_Point_Id = value;
+					this.SendPropertyChanged("Pickup_Point_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Agent_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Agent_Id
+		{
+			get
+			{
+				return this._Agent_Id;
+			}
+			set
+			{
+				if ((this._Agent_Id != value))
+				{
+					if (this._Agent.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Agent_Id = value;
+					this.SendPropertyChanged("Agent_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AgentComission", DbType="Float")]
+		public System.Nullable<double> AgentComission
+		{
+			get
+			{
+				return this._AgentComission;
+			}
+			set
+			{
+				if ((this._AgentComission != value))
+				{
+					this.SendPropertyChanging();
+					this._AgentComission = value;
+					this.SendPropertyChanged("AgentComission");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ComissionInPercentage", DbType="Float")]
+		public System.Nullable<double> ComissionInPercentage
+		{
+			get
+			{
+				return this._ComissionInPercentage;
+			}
+			set
+			{
+				if ((this._ComissionInPercentage != value))
+				{
+					this.SendPropertyChanging();
+					this._ComissionInPercentage = value;
+					this.SendPropertyChanged("ComissionInPercentage");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ComissionInRs", DbType="Float")]
+		public System.Nullable<double> ComissionInRs
+		{
+			get
+			{
+				return this._ComissionInRs;
+			}
+			set
+			{
+				if ((this._ComissionInRs != value))
+				{
+					this.SendPropertyChanging();
+					this._ComissionInRs = value;
+					this.SendPropertyChanged("ComissionInRs");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Registration_No", DbType="VarChar(50)")]
+		public string Registration_No
+		{
+			get
+			{
+				return this._Registration_No;
+			}
+			set
+			{
+				if ((this._Registration_No != value))
+				{
+					this.SendPropertyChanging();
+					this._Registration_No = value;
+					this.SendPropertyChanged("Registration_No");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Addmission_LeavingCertificate", Storage="_LeavingCertificates", ThisKey="Add_Id", OtherKey="Add_Id")]
+		public EntitySet<LeavingCertificate> LeavingCertificates
+		{
+			get
+			{
+				return this._LeavingCertificates;
+			}
+			set
+			{
+				this._LeavingCertificates.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Addmission_Agent_Payment_Detail", Storage="_Agent_Payment_Details", ThisKey="Add_Id", OtherKey="Add_Id")]
+		public EntitySet<Agent_Payment_Detail> Agent_Payment_Details
+		{
+			get
+			{
+				return this._Agent_Payment_Details;
+			}
+			set
+			{
+				this._Agent_Payment_Details.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Addmission_Scholarship_Application", Storage="_Scholarship_Applications", ThisKey="Add_Id", OtherKey="Add_Id")]
+		public EntitySet<Scholarship_Application> Scholarship_Applications
+		{
+			get
+			{
+				return this._Scholarship_Applications;
+			}
+			set
+			{
+				this._Scholarship_Applications.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Addmission_Doucment_Upload", Storage="_Doucment_Uploads", ThisKey="Add_Id", OtherKey="Add_Id")]
+		public EntitySet<Doucment_Upload> Doucment_Uploads
+		{
+			get
+			{
+				return this._Doucment_Uploads;
+			}
+			set
+			{
+				this._Doucment_Uploads.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Addmission_AnswerSheet", Storage="_AnswerSheets", ThisKey="Add_Id", OtherKey="Add_Id")]
+		public EntitySet<AnswerSheet> AnswerSheets
+		{
+			get
+			{
+				return this._AnswerSheets;
+			}
+			set
+			{
+				this._AnswerSheets.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Addmission_Batch_Schedule_Detail", Storage="_Batch_Schedule_Details", ThisKey="Add_Id", OtherKey="Add_Id")]
+		public EntitySet<Batch_Schedule_Detail> Batch_Schedule_Details
+		{
+			get
+			{
+				return this._Batch_Schedule_Details;
+			}
+			set
+			{
+				this._Batch_Schedule_Details.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Bus_Addmission", Storage="_Bus", ThisKey="Bus_Id", OtherKey="Bus_Id", IsForeignKey=true)]
+		public Bus Bus
+		{
+			get
+			{
+				return this._Bus.Entity;
+			}
+			set
+			{
+				Bus previousValue = this._Bus.Entity;
+				if (((previousValue != value) 
+							|| (this._Bus.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Bus.Entity = null;
+						previousValue.Addmissions.Remove(this);
+					}
+					this._Bus.Entity = value;
+					if ((value != null))
+					{
+						value.Addmissions.Add(this);
+						this._Bus_Id = value.Bus_Id;
+					}
+					else
+					{
+						this._Bus_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Bus");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Pickup_Point_Addmission", Storage="_Pickup_Point", ThisKey="Pickup_Point_Id", OtherKey="Pickup_Point_Id", IsForeignKey=true)]
+		public Pickup_Point Pickup_Point
+		{
+			get
+			{
+				return this._Pickup_Point.Entity;
+			}
+			set
+			{
+				Pickup_Point previousValue = this._Pickup_Point.Entity;
+				if (((previousValue != value) 
+							|| (this._Pickup_Point.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Pickup_Point.Entity = null;
+						previousValue.Addmissions.Remove(this);
+					}
+					this._Pickup_Point.Entity = value;
+					if ((value != null))
+					{
+						value.Addmissions.Add(this);
+						this._Pickup_Point_Id = value.Pickup_Point_Id;
+					}
+					else
+					{
+						this._Pickup_Point_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Pickup_Point");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Agent_Addmission", Storage="_Agent", ThisKey="Agent_Id", OtherKey="Agent_Id", IsForeignKey=true)]
+		public Agent Agent
+		{
+			get
+			{
+				return this._Agent.Entity;
+			}
+			set
+			{
+				Agent previousValue = this._Agent.Entity;
+				if (((previousValue != value) 
+							|| (this._Agent.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Agent.Entity = null;
+						previousValue.Addmissions.Remove(this);
+					}
+					this._Agent.Entity = value;
+					if ((value != null))
+					{
+						value.Addmissions.Add(this);
+						this._Agent_Id = value.Agent_Id;
+					}
+					else
+					{
+						this._Agent_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Agent");
+				}
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		/// <summary>
@@ -1129,6 +1488,78 @@ namespace GARLELIA.Brarorex.Data {
 			}
 		}
 		
+		
+		private void attach_LeavingCertificates(LeavingCertificate entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = this;
+		}
+		
+		private void detach_LeavingCertificates(LeavingCertificate entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = null;
+		}
+		
+		private void attach_Agent_Payment_Details(Agent_Payment_Detail entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = this;
+		}
+		
+		private void detach_Agent_Payment_Details(Agent_Payment_Detail entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = null;
+		}
+		
+		private void attach_Scholarship_Applications(Scholarship_Application entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = this;
+		}
+		
+		private void detach_Scholarship_Applications(Scholarship_Application entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = null;
+		}
+		
+		private void attach_Doucment_Uploads(Doucment_Upload entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = this;
+		}
+		
+		private void detach_Doucment_Uploads(Doucment_Upload entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = null;
+		}
+		
+		private void attach_AnswerSheets(AnswerSheet entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = this;
+		}
+		
+		private void detach_AnswerSheets(AnswerSheet entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = null;
+		}
+		
+		private void attach_Batch_Schedule_Details(Batch_Schedule_Detail entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = this;
+		}
+		
+		private void detach_Batch_Schedule_Details(Batch_Schedule_Detail entity)
+		{
+			this.SendPropertyChanging();
+			entity.Addmission = null;
+		}
 		private void attach_Addmission_Courses(Addmission_Course entity) {
 			// Raised before the child changes, so this admission is recorded as modified. Setting
 			// entity.Addmission then links the child back to this admission.

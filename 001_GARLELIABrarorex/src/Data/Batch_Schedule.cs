@@ -63,11 +63,152 @@ namespace GARLELIA.Brarorex.Data
 		
 		private EntityRef<Centre> _Centre;
 
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Subject_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Subject_Id
+		{
+			get
+			{
+				return this._Subject_Id;
+			}
+			set
+			{
+				if ((this._Subject_Id != value))
+				{
+					if (this._Subject.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Subject_Id = value;
+					this.SendPropertyChanged("Subject_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Course_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Course_Id
+		{
+			get
+			{
+				return this._Course_Id;
+			}
+			set
+			{
+				if ((this._Course_Id != value))
+				{
+					this.SendPropertyChanging();
+					this._Course_Id = value;
+					this.SendPropertyChanged("Course_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModuleId", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> ModuleId
+		{
+			get
+			{
+				return this._ModuleId;
+			}
+			set
+			{
+				if ((this._ModuleId != value))
+				{
+					this.SendPropertyChanging();
+					this._ModuleId = value;
+					this.SendPropertyChanged("ModuleId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BatchScheduleName", DbType="VarChar(100)")]
+		public string BatchScheduleName
+		{
+			get
+			{
+				return this._BatchScheduleName;
+			}
+			set
+			{
+				if ((this._BatchScheduleName != value))
+				{
+					this.SendPropertyChanging();
+					this._BatchScheduleName = value;
+					this.SendPropertyChanged("BatchScheduleName");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsBatchEnd", DbType="Bit NOT NULL")]
+		public bool IsBatchEnd
+		{
+			get
+			{
+				return this._IsBatchEnd;
+			}
+			set
+			{
+				if ((this._IsBatchEnd != value))
+				{
+					this.SendPropertyChanging();
+					this._IsBatchEnd = value;
+					this.SendPropertyChanged("IsBatchEnd");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Subject_Batch_Schedule", Storage="_Subject", ThisKey="Subject_Id", OtherKey="Subject_Id", IsForeignKey=true)]
+		public Subject Subject
+		{
+			get
+			{
+				return this._Subject.Entity;
+			}
+			set
+			{
+				Subject previousValue = this._Subject.Entity;
+				if (((previousValue != value) 
+							|| (this._Subject.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Subject.Entity = null;
+						previousValue.Batch_Schedules.Remove(this);
+					}
+					this._Subject.Entity = value;
+					if ((value != null))
+					{
+						value.Batch_Schedules.Add(this);
+						this._Subject_Id = value.Subject_Id;
+					}
+					else
+					{
+						this._Subject_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Subject");
+				}
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 		public event PropertyChangedEventHandler PropertyChanged;
 		
+		private System.Nullable<decimal> _Subject_Id;
+		
+		private System.Nullable<decimal> _Course_Id;
+		
+		private System.Nullable<decimal> _ModuleId;
+		
+		private string _BatchScheduleName;
+		
+		private bool _IsBatchEnd;
+		
+		private EntityRef<Subject> _Subject;
+		
 		public Batch_Schedule()
 		{
+			this._Subject = default(EntityRef<Subject>);
 			// Each collection gets attach and detach hooks. Adding a child sets its Batch_Schedule
 			// to this record and removing one sets it to null, so both sides stay in step.
 			this._Batch_Schedule_Details = new EntitySet<Batch_Schedule_Detail>(new Action<Batch_Schedule_Detail>(this.attach_Batch_Schedule_Details), new Action<Batch_Schedule_Detail>(this.detach_Batch_Schedule_Details));

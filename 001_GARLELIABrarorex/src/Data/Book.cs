@@ -42,12 +42,134 @@ namespace GARLELIA.Brarorex.Data
 		
 		private EntityRef<Centre> _Centre;
 
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Book_Type_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Book_Type_Id
+		{
+			get
+			{
+				return this._Book_Type_Id;
+			}
+			set
+			{
+				if ((this._Book_Type_Id != value))
+				{
+					if (this._Book_Type.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Book_Type_Id = value;
+					this.SendPropertyChanged("Book_Type_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Subject_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Subject_Id
+		{
+			get
+			{
+				return this._Subject_Id;
+			}
+			set
+			{
+				if ((this._Subject_Id != value))
+				{
+					if (this._Subject.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Subject_Id = value;
+					this.SendPropertyChanged("Subject_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Book_Type_Book", Storage="_Book_Type", ThisKey="Book_Type_Id", OtherKey="Book_Type_Id", IsForeignKey=true)]
+		public Book_Type Book_Type
+		{
+			get
+			{
+				return this._Book_Type.Entity;
+			}
+			set
+			{
+				Book_Type previousValue = this._Book_Type.Entity;
+				if (((previousValue != value) 
+							|| (this._Book_Type.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Book_Type.Entity = null;
+						previousValue.Books.Remove(this);
+					}
+					this._Book_Type.Entity = value;
+					if ((value != null))
+					{
+						value.Books.Add(this);
+						this._Book_Type_Id = value.Book_Type_Id;
+					}
+					else
+					{
+						this._Book_Type_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Book_Type");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Subject_Book", Storage="_Subject", ThisKey="Subject_Id", OtherKey="Subject_Id", IsForeignKey=true)]
+		public Subject Subject
+		{
+			get
+			{
+				return this._Subject.Entity;
+			}
+			set
+			{
+				Subject previousValue = this._Subject.Entity;
+				if (((previousValue != value) 
+							|| (this._Subject.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Subject.Entity = null;
+						previousValue.Books.Remove(this);
+					}
+					this._Subject.Entity = value;
+					if ((value != null))
+					{
+						value.Books.Add(this);
+						this._Subject_Id = value.Subject_Id;
+					}
+					else
+					{
+						this._Subject_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Subject");
+				}
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
 		
+		private System.Nullable<decimal> _Book_Type_Id;
+		
+		private System.Nullable<decimal> _Subject_Id;
+		
+		private EntityRef<Book_Type> _Book_Type;
+		
+		private EntityRef<Subject> _Subject;
+		
 		public Book()
 		{
+			this._Book_Type = default(EntityRef<Book_Type>);
+			this._Subject = default(EntityRef<Subject>);
 			this._Book_Return_Details = new EntitySet<Book_Return_Detail>(new Action<Book_Return_Detail>(this.attach_Book_Return_Details), new Action<Book_Return_Detail>(this.detach_Book_Return_Details));
 			this._Books_Issue_Details = new EntitySet<Books_Issue_Detail>(new Action<Books_Issue_Detail>(this.attach_Books_Issue_Details), new Action<Books_Issue_Detail>(this.detach_Books_Issue_Details));
 			this._Centre = default(EntityRef<Centre>);

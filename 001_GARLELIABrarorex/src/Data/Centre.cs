@@ -45,7 +45,7 @@ namespace GARLELIA.Brarorex.Data
 		
 		private System.Nullable<decimal> _CentreRoleId;
 		
-		private System.Nullable<bool> _IsTaxApplicable;
+		private System.Nullable<int> _IsTaxApplicable;
 		
 		private string _AdmissionTNC;
 		
@@ -161,6 +161,34 @@ namespace GARLELIA.Brarorex.Data
 		
 		private EntityRef<Currency> _Currency;
 		
+		private System.Nullable<decimal> _StateId;
+		
+		private string _GSTIN;
+		
+		private string _FontFamily;
+		
+		private string _HallTicketTNC;
+		
+		private EntitySet<CourseSemesterMatrix> _CourseSemesterMatrixes;
+		
+		private EntitySet<LeavingCertificate> _LeavingCertificates;
+		
+		private EntitySet<Route> _Routes;
+		
+		private EntitySet<Driver> _Drivers;
+		
+		private EntitySet<Agent_Payment> _Agent_Payments;
+		
+		private EntitySet<Bus> _Bus;
+		
+		private EntitySet<Pickup_Point> _Pickup_Points;
+		
+		private EntitySet<BatchSession> _BatchSessions;
+		
+		private EntitySet<Scholarship_Application> _Scholarship_Applications;
+		
+		private EntityRef<State> _State;
+		
     #region Extensibility Method Definitions
     /// <summary>
     /// These are partial hooks. Where no other part of the class defines one, its calls do nothing.
@@ -193,7 +221,7 @@ namespace GARLELIA.Brarorex.Data
     partial void OnServiceTaxNoChanged();
     partial void OnCentreRoleIdChanging(System.Nullable<decimal> value);
     partial void OnCentreRoleIdChanged();
-    partial void OnIsTaxApplicableChanging(System.Nullable<bool> value);
+    partial void OnIsTaxApplicableChanging(System.Nullable<int> value);
     partial void OnIsTaxApplicableChanged();
     partial void OnAdmissionTNCChanging(string value);
     partial void OnAdmissionTNCChanged();
@@ -215,6 +243,16 @@ namespace GARLELIA.Brarorex.Data
 		/// </summary>
 		public Centre()
 		{
+			this._CourseSemesterMatrixes = new EntitySet<CourseSemesterMatrix>(new Action<CourseSemesterMatrix>(this.attach_CourseSemesterMatrixes), new Action<CourseSemesterMatrix>(this.detach_CourseSemesterMatrixes));
+			this._LeavingCertificates = new EntitySet<LeavingCertificate>(new Action<LeavingCertificate>(this.attach_LeavingCertificates), new Action<LeavingCertificate>(this.detach_LeavingCertificates));
+			this._Routes = new EntitySet<Route>(new Action<Route>(this.attach_Routes), new Action<Route>(this.detach_Routes));
+			this._Drivers = new EntitySet<Driver>(new Action<Driver>(this.attach_Drivers), new Action<Driver>(this.detach_Drivers));
+			this._Agent_Payments = new EntitySet<Agent_Payment>(new Action<Agent_Payment>(this.attach_Agent_Payments), new Action<Agent_Payment>(this.detach_Agent_Payments));
+			this._Bus = new EntitySet<Bus>(new Action<Bus>(this.attach_Bus), new Action<Bus>(this.detach_Bus));
+			this._Pickup_Points = new EntitySet<Pickup_Point>(new Action<Pickup_Point>(this.attach_Pickup_Points), new Action<Pickup_Point>(this.detach_Pickup_Points));
+			this._BatchSessions = new EntitySet<BatchSession>(new Action<BatchSession>(this.attach_BatchSessions), new Action<BatchSession>(this.detach_BatchSessions));
+			this._Scholarship_Applications = new EntitySet<Scholarship_Application>(new Action<Scholarship_Application>(this.attach_Scholarship_Applications), new Action<Scholarship_Application>(this.detach_Scholarship_Applications));
+			this._State = default(EntityRef<State>);
 			this._Announcements = new EntitySet<Announcement>(new Action<Announcement>(this.attach_Announcements), new Action<Announcement>(this.detach_Announcements));
 			this._AnswerSheets = new EntitySet<AnswerSheet>(new Action<AnswerSheet>(this.attach_AnswerSheets), new Action<AnswerSheet>(this.detach_AnswerSheets));
 			this._Attendances = new EntitySet<Attendance>(new Action<Attendance>(this.attach_Attendances), new Action<Attendance>(this.detach_Attendances));
@@ -510,11 +548,11 @@ namespace GARLELIA.Brarorex.Data
 		}
 		
 		/// <summary>
-		/// There are three states: null, false and true. Going from null to false counts as a
-		/// change and raises events.
+		/// Int, not Bit: the forms store 0 (no tax), 1 (current rate) and 2 (invoice rate), so the states
+		/// are null, 0, 1 and 2. Going from null to 0 counts as a change and raises events.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsTaxApplicable", DbType="Bit")]
-		public System.Nullable<bool> IsTaxApplicable
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsTaxApplicable", DbType="Int")]
+		public System.Nullable<int> IsTaxApplicable
 		{
 			get
 			{
@@ -1425,6 +1463,233 @@ namespace GARLELIA.Brarorex.Data
 		/// Both events carry field and reference changes alike. Collection changes raise only
 		/// PropertyChanging, from the attach and detach handlers.
 		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StateId", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> StateId
+		{
+			get
+			{
+				return this._StateId;
+			}
+			set
+			{
+				if ((this._StateId != value))
+				{
+					if (this._State.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._StateId = value;
+					this.SendPropertyChanged("StateId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GSTIN", DbType="VarChar(50)")]
+		public string GSTIN
+		{
+			get
+			{
+				return this._GSTIN;
+			}
+			set
+			{
+				if ((this._GSTIN != value))
+				{
+					this.SendPropertyChanging();
+					this._GSTIN = value;
+					this.SendPropertyChanged("GSTIN");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FontFamily", DbType="VarChar(100)")]
+		public string FontFamily
+		{
+			get
+			{
+				return this._FontFamily;
+			}
+			set
+			{
+				if ((this._FontFamily != value))
+				{
+					this.SendPropertyChanging();
+					this._FontFamily = value;
+					this.SendPropertyChanged("FontFamily");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HallTicketTNC", DbType="VarChar(MAX)")]
+		public string HallTicketTNC
+		{
+			get
+			{
+				return this._HallTicketTNC;
+			}
+			set
+			{
+				if ((this._HallTicketTNC != value))
+				{
+					this.SendPropertyChanging();
+					this._HallTicketTNC = value;
+					this.SendPropertyChanged("HallTicketTNC");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Centre_CourseSemesterMatrix", Storage="_CourseSemesterMatrixes", ThisKey="Centre_Id", OtherKey="Centre_Id")]
+		public EntitySet<CourseSemesterMatrix> CourseSemesterMatrixes
+		{
+			get
+			{
+				return this._CourseSemesterMatrixes;
+			}
+			set
+			{
+				this._CourseSemesterMatrixes.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Centre_LeavingCertificate", Storage="_LeavingCertificates", ThisKey="Centre_Id", OtherKey="Centre_Id")]
+		public EntitySet<LeavingCertificate> LeavingCertificates
+		{
+			get
+			{
+				return this._LeavingCertificates;
+			}
+			set
+			{
+				this._LeavingCertificates.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Centre_Route", Storage="_Routes", ThisKey="Centre_Id", OtherKey="Centre_Id")]
+		public EntitySet<Route> Routes
+		{
+			get
+			{
+				return this._Routes;
+			}
+			set
+			{
+				this._Routes.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Centre_Driver", Storage="_Drivers", ThisKey="Centre_Id", OtherKey="Centre_Id")]
+		public EntitySet<Driver> Drivers
+		{
+			get
+			{
+				return this._Drivers;
+			}
+			set
+			{
+				this._Drivers.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Centre_Agent_Payment", Storage="_Agent_Payments", ThisKey="Centre_Id", OtherKey="Centre_Id")]
+		public EntitySet<Agent_Payment> Agent_Payments
+		{
+			get
+			{
+				return this._Agent_Payments;
+			}
+			set
+			{
+				this._Agent_Payments.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Centre_Bus", Storage="_Bus", ThisKey="Centre_Id", OtherKey="Centre_Id")]
+		public EntitySet<Bus> Bus
+		{
+			get
+			{
+				return this._Bus;
+			}
+			set
+			{
+				this._Bus.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Centre_Pickup_Point", Storage="_Pickup_Points", ThisKey="Centre_Id", OtherKey="Centre_Id")]
+		public EntitySet<Pickup_Point> Pickup_Points
+		{
+			get
+			{
+				return this._Pickup_Points;
+			}
+			set
+			{
+				this._Pickup_Points.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Centre_BatchSession", Storage="_BatchSessions", ThisKey="Centre_Id", OtherKey="Centre_ID")]
+		public EntitySet<BatchSession> BatchSessions
+		{
+			get
+			{
+				return this._BatchSessions;
+			}
+			set
+			{
+				this._BatchSessions.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Centre_Scholarship_Application", Storage="_Scholarship_Applications", ThisKey="Centre_Id", OtherKey="Centre_Id")]
+		public EntitySet<Scholarship_Application> Scholarship_Applications
+		{
+			get
+			{
+				return this._Scholarship_Applications;
+			}
+			set
+			{
+				this._Scholarship_Applications.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="State_Centre", Storage="_State", ThisKey="StateId", OtherKey="StateId", IsForeignKey=true)]
+		public State State
+		{
+			get
+			{
+				return this._State.Entity;
+			}
+			set
+			{
+				State previousValue = this._State.Entity;
+				if (((previousValue != value) 
+							|| (this._State.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._State.Entity = null;
+						previousValue.Centres.Remove(this);
+					}
+					this._State.Entity = value;
+					if ((value != null))
+					{
+						value.Centres.Add(this);
+						this._StateId = value.StateId;
+					}
+					else
+					{
+						this._StateId = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("State");
+				}
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -1453,6 +1718,114 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		
+		private void attach_CourseSemesterMatrixes(CourseSemesterMatrix entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = this;
+		}
+		
+		private void detach_CourseSemesterMatrixes(CourseSemesterMatrix entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = null;
+		}
+		
+		private void attach_LeavingCertificates(LeavingCertificate entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = this;
+		}
+		
+		private void detach_LeavingCertificates(LeavingCertificate entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = null;
+		}
+		
+		private void attach_Routes(Route entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = this;
+		}
+		
+		private void detach_Routes(Route entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = null;
+		}
+		
+		private void attach_Drivers(Driver entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = this;
+		}
+		
+		private void detach_Drivers(Driver entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = null;
+		}
+		
+		private void attach_Agent_Payments(Agent_Payment entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = this;
+		}
+		
+		private void detach_Agent_Payments(Agent_Payment entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = null;
+		}
+		
+		private void attach_Bus(Bus entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = this;
+		}
+		
+		private void detach_Bus(Bus entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = null;
+		}
+		
+		private void attach_Pickup_Points(Pickup_Point entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = this;
+		}
+		
+		private void detach_Pickup_Points(Pickup_Point entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = null;
+		}
+		
+		private void attach_BatchSessions(BatchSession entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = this;
+		}
+		
+		private void detach_BatchSessions(BatchSession entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = null;
+		}
+		
+		private void attach_Scholarship_Applications(Scholarship_Application entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = this;
+		}
+		
+		private void detach_Scholarship_Applications(Scholarship_Application entity)
+		{
+			this.SendPropertyChanging();
+			entity.Centre = null;
+		}
 		/// <summary>
 		/// This runs when an Announcement joins Announcements. The centre raises its changing event
 		/// first, then points the child at itself, so the child's reference agrees with the

@@ -37,6 +37,10 @@ namespace GARLELIA.Brarorex.Data
 		
 		private EntityRef<Batch_Schedule> _Batch_Schedule;
 		
+		private System.Nullable<decimal> _Add_Id;
+		
+		private EntityRef<Addmission> _Addmission;
+		
 		#region Extensibility Method Definitions
 		partial void OnCreated();
 		partial void OnBatch_Schedule_Detail_IDChanging(decimal value);
@@ -49,6 +53,7 @@ namespace GARLELIA.Brarorex.Data
 		
 		public Batch_Schedule_Detail()
 		{
+			this._Addmission = default(EntityRef<Addmission>);
 			this._BatchScheduleDetails_CourseModules = new EntitySet<BatchScheduleDetails_CourseModule>(new Action<BatchScheduleDetails_CourseModule>(this.attach_BatchScheduleDetails_CourseModules), new Action<BatchScheduleDetails_CourseModule>(this.detach_BatchScheduleDetails_CourseModules));
 			this._StudentAttendanceDetails = new EntitySet<StudentAttendanceDetail>(new Action<StudentAttendanceDetail>(this.attach_StudentAttendanceDetails), new Action<StudentAttendanceDetail>(this.detach_StudentAttendanceDetails));
 			this._Tickets = new EntitySet<Ticket>(new Action<Ticket>(this.attach_Tickets), new Action<Ticket>(this.detach_Tickets));
@@ -228,6 +233,62 @@ namespace GARLELIA.Brarorex.Data
 						this._Batch_Schedule_ID = default(decimal);
 					}
 					this.SendPropertyChanged("Batch_Schedule");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Add_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Add_Id
+		{
+			get
+			{
+				return this._Add_Id;
+			}
+			set
+			{
+				if ((this._Add_Id != value))
+				{
+					if (this._Addmission.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Add_Id = value;
+					this.SendPropertyChanged("Add_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Addmission_Batch_Schedule_Detail", Storage="_Addmission", ThisKey="Add_Id", OtherKey="Add_Id", IsForeignKey=true)]
+		public Addmission Addmission
+		{
+			get
+			{
+				return this._Addmission.Entity;
+			}
+			set
+			{
+				Addmission previousValue = this._Addmission.Entity;
+				if (((previousValue != value) 
+							|| (this._Addmission.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Addmission.Entity = null;
+						previousValue.Batch_Schedule_Details.Remove(this);
+					}
+					this._Addmission.Entity = value;
+					if ((value != null))
+					{
+						value.Batch_Schedule_Details.Add(this);
+						this._Add_Id = value.Add_Id;
+					}
+					else
+					{
+						this._Add_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Addmission");
 				}
 			}
 		}

@@ -56,6 +56,20 @@ namespace GARLELIA.Brarorex.Data
 		
 		private EntitySet<Campaign> _Campaigns;
 		
+		private EntitySet<CourseSemesterMatrix> _CourseSemesterMatrixes;
+		
+		private EntitySet<CourseSemesterSubjectMatrix> _CourseSemesterSubjectMatrixes;
+		
+		private EntitySet<AgentCommission> _AgentCommissions;
+		
+		private EntitySet<Course_University> _Course_Universities;
+		
+		private EntitySet<Course_Material> _Course_Materials;
+		
+		private EntitySet<AnswerSheet> _AnswerSheets;
+		
+		private EntitySet<Question> _Questions;
+		
     #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
@@ -91,6 +105,13 @@ namespace GARLELIA.Brarorex.Data
 		/// </summary>
 		public Course()
 		{
+			this._CourseSemesterMatrixes = new EntitySet<CourseSemesterMatrix>(new Action<CourseSemesterMatrix>(this.attach_CourseSemesterMatrixes), new Action<CourseSemesterMatrix>(this.detach_CourseSemesterMatrixes));
+			this._CourseSemesterSubjectMatrixes = new EntitySet<CourseSemesterSubjectMatrix>(new Action<CourseSemesterSubjectMatrix>(this.attach_CourseSemesterSubjectMatrixes), new Action<CourseSemesterSubjectMatrix>(this.detach_CourseSemesterSubjectMatrixes));
+			this._AgentCommissions = new EntitySet<AgentCommission>(new Action<AgentCommission>(this.attach_AgentCommissions), new Action<AgentCommission>(this.detach_AgentCommissions));
+			this._Course_Universities = new EntitySet<Course_University>(new Action<Course_University>(this.attach_Course_Universities), new Action<Course_University>(this.detach_Course_Universities));
+			this._Course_Materials = new EntitySet<Course_Material>(new Action<Course_Material>(this.attach_Course_Materials), new Action<Course_Material>(this.detach_Course_Materials));
+			this._AnswerSheets = new EntitySet<AnswerSheet>(new Action<AnswerSheet>(this.attach_AnswerSheets), new Action<AnswerSheet>(this.detach_AnswerSheets));
+			this._Questions = new EntitySet<Question>(new Action<Question>(this.attach_Questions), new Action<Question>(this.detach_Questions));
 			this._Addmission_Courses = new EntitySet<Addmission_Course>(new Action<Addmission_Course>(this.attach_Addmission_Courses), new Action<Addmission_Course>(this.detach_Addmission_Courses));
 			this._Course_Centres = new EntitySet<Course_Centre>(new Action<Course_Centre>(this.attach_Course_Centres), new Action<Course_Centre>(this.detach_Course_Centres));
 			this._CourseModules = new EntitySet<CourseModule>(new Action<CourseModule>(this.attach_CourseModules), new Action<CourseModule>(this.detach_CourseModules));
@@ -443,6 +464,97 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Course_CourseSemesterMatrix", Storage="_CourseSemesterMatrixes", ThisKey="Course_Id", OtherKey="Course_Id")]
+		public EntitySet<CourseSemesterMatrix> CourseSemesterMatrixes
+		{
+			get
+			{
+				return this._CourseSemesterMatrixes;
+			}
+			set
+			{
+				this._CourseSemesterMatrixes.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Course_CourseSemesterSubjectMatrix", Storage="_CourseSemesterSubjectMatrixes", ThisKey="Course_Id", OtherKey="Course_Id")]
+		public EntitySet<CourseSemesterSubjectMatrix> CourseSemesterSubjectMatrixes
+		{
+			get
+			{
+				return this._CourseSemesterSubjectMatrixes;
+			}
+			set
+			{
+				this._CourseSemesterSubjectMatrixes.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Course_AgentCommission", Storage="_AgentCommissions", ThisKey="Course_Id", OtherKey="Course_Id")]
+		public EntitySet<AgentCommission> AgentCommissions
+		{
+			get
+			{
+				return this._AgentCommissions;
+			}
+			set
+			{
+				this._AgentCommissions.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Course_Course_University", Storage="_Course_Universities", ThisKey="Course_Id", OtherKey="Course_Id")]
+		public EntitySet<Course_University> Course_Universities
+		{
+			get
+			{
+				return this._Course_Universities;
+			}
+			set
+			{
+				this._Course_Universities.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Course_Course_Material", Storage="_Course_Materials", ThisKey="Course_Id", OtherKey="Course_Id")]
+		public EntitySet<Course_Material> Course_Materials
+		{
+			get
+			{
+				return this._Course_Materials;
+			}
+			set
+			{
+				this._Course_Materials.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Course_AnswerSheet", Storage="_AnswerSheets", ThisKey="Course_Id", OtherKey="Course_Id")]
+		public EntitySet<AnswerSheet> AnswerSheets
+		{
+			get
+			{
+				return this._AnswerSheets;
+			}
+			set
+			{
+				this._AnswerSheets.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Course_Question", Storage="_Questions", ThisKey="Course_Id", OtherKey="Course_Id")]
+		public EntitySet<Question> Questions
+		{
+			get
+			{
+				return this._Questions;
+			}
+			set
+			{
+				this._Questions.Assign(value);
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -467,6 +579,90 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		
+		private void attach_CourseSemesterMatrixes(CourseSemesterMatrix entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = this;
+		}
+		
+		private void detach_CourseSemesterMatrixes(CourseSemesterMatrix entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = null;
+		}
+		
+		private void attach_CourseSemesterSubjectMatrixes(CourseSemesterSubjectMatrix entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = this;
+		}
+		
+		private void detach_CourseSemesterSubjectMatrixes(CourseSemesterSubjectMatrix entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = null;
+		}
+		
+		private void attach_AgentCommissions(AgentCommission entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = this;
+		}
+		
+		private void detach_AgentCommissions(AgentCommission entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = null;
+		}
+		
+		private void attach_Course_Universities(Course_University entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = this;
+		}
+		
+		private void detach_Course_Universities(Course_University entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = null;
+		}
+		
+		private void attach_Course_Materials(Course_Material entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = this;
+		}
+		
+		private void detach_Course_Materials(Course_Material entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = null;
+		}
+		
+		private void attach_AnswerSheets(AnswerSheet entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = this;
+		}
+		
+		private void detach_AnswerSheets(AnswerSheet entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = null;
+		}
+		
+		private void attach_Questions(Question entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = this;
+		}
+		
+		private void detach_Questions(Question entity)
+		{
+			this.SendPropertyChanging();
+			entity.Course = null;
+		}
 		/// <summary>
 		/// Keeps both ends of the link in step: a row added to Addmission_Courses gets this course
 		/// as its Course. The changing event first marks this course as about to change.

@@ -36,6 +36,18 @@ namespace GARLELIA.Brarorex.Data
 		
 		private EntityRef<Addmission> _Addmission;
 
+		private System.Nullable<decimal> _University_Id;
+		
+		private System.Nullable<decimal> _Session_Id;
+		
+		private System.Nullable<decimal> _Module_Id;
+		
+		private EntityRef<University> _University;
+		
+		private EntityRef<BatchSession> _BatchSession;
+		
+		private EntityRef<Module> _Module;
+		
     #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
@@ -58,6 +70,9 @@ namespace GARLELIA.Brarorex.Data
 
     public Addmission_Course()
 		{
+			this._University = default(EntityRef<University>);
+			this._BatchSession = default(EntityRef<BatchSession>);
+			this._Module = default(EntityRef<Module>);
 			this._Batch_Schedule_Details = new EntitySet<Batch_Schedule_Detail>(new Action<Batch_Schedule_Detail>(this.attach_Batch_Schedule_Details), new Action<Batch_Schedule_Detail>(this.detach_Batch_Schedule_Details));
 			this._Course = default(EntityRef<Course>);
 			this._Addmission = default(EntityRef<Addmission>);
@@ -289,6 +304,174 @@ namespace GARLELIA.Brarorex.Data
 						this._Add_ID = default(decimal);
 					}
 					this.SendPropertyChanged("Addmission");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_University_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> University_Id
+		{
+			get
+			{
+				return this._University_Id;
+			}
+			set
+			{
+				if ((this._University_Id != value))
+				{
+					if (this._University.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._University_Id = value;
+					this.SendPropertyChanged("University_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Session_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Session_Id
+		{
+			get
+			{
+				return this._Session_Id;
+			}
+			set
+			{
+				if ((this._Session_Id != value))
+				{
+					if (this._BatchSession.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Session_Id = value;
+					this.SendPropertyChanged("Session_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Module_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Module_Id
+		{
+			get
+			{
+				return this._Module_Id;
+			}
+			set
+			{
+				if ((this._Module_Id != value))
+				{
+					if (this._Module.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Module_Id = value;
+					this.SendPropertyChanged("Module_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="University_Addmission_Course", Storage="_University", ThisKey="University_Id", OtherKey="UniversityId", IsForeignKey=true)]
+		public University University
+		{
+			get
+			{
+				return this._University.Entity;
+			}
+			set
+			{
+				University previousValue = this._University.Entity;
+				if (((previousValue != value) 
+							|| (this._University.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._University.Entity = null;
+						previousValue.Addmission_Courses.Remove(this);
+					}
+					this._University.Entity = value;
+					if ((value != null))
+					{
+						value.Addmission_Courses.Add(this);
+						this._University_Id = value.UniversityId;
+					}
+					else
+					{
+						this._University_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("University");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="BatchSession_Addmission_Course", Storage="_BatchSession", ThisKey="Session_Id", OtherKey="BatchSession_Id", IsForeignKey=true)]
+		public BatchSession BatchSession
+		{
+			get
+			{
+				return this._BatchSession.Entity;
+			}
+			set
+			{
+				BatchSession previousValue = this._BatchSession.Entity;
+				if (((previousValue != value) 
+							|| (this._BatchSession.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._BatchSession.Entity = null;
+						previousValue.Addmission_Courses.Remove(this);
+					}
+					this._BatchSession.Entity = value;
+					if ((value != null))
+					{
+						value.Addmission_Courses.Add(this);
+						this._Session_Id = value.BatchSession_Id;
+					}
+					else
+					{
+						this._Session_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("BatchSession");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Module_Addmission_Course", Storage="_Module", ThisKey="Module_Id", OtherKey="ModuleId", IsForeignKey=true)]
+		public Module Module
+		{
+			get
+			{
+				return this._Module.Entity;
+			}
+			set
+			{
+				Module previousValue = this._Module.Entity;
+				if (((previousValue != value) 
+							|| (this._Module.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Module.Entity = null;
+						previousValue.Addmission_Courses.Remove(this);
+					}
+					this._Module.Entity = value;
+					if ((value != null))
+					{
+						value.Addmission_Courses.Add(this);
+						this._Module_Id = value.ModuleId;
+					}
+					else
+					{
+						this._Module_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Module");
 				}
 			}
 		}

@@ -647,6 +647,8 @@ namespace GARLELIA.Brarorex.Data
 		
 		private EntityRef<Addmission> _Addmission;
 		
+		private System.Nullable<double> _MaxDiscountPerc;
+		
     #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
@@ -1010,6 +1012,24 @@ namespace GARLELIA.Brarorex.Data
 						this._Add_Id = default(decimal);
 					}
 					this.SendPropertyChanged("Addmission");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaxDiscountPerc", DbType="Float")]
+		public System.Nullable<double> MaxDiscountPerc
+		{
+			get
+			{
+				return this._MaxDiscountPerc;
+			}
+			set
+			{
+				if ((this._MaxDiscountPerc != value))
+				{
+					this.SendPropertyChanging();
+					this._MaxDiscountPerc = value;
+					this.SendPropertyChanged("MaxDiscountPerc");
 				}
 			}
 		}

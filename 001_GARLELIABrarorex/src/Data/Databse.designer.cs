@@ -34,6 +34,8 @@ namespace GARLELIA.Brarorex.Data
         
         private EntitySet<Addmission> _Addmissions;
         
+		private EntitySet<CourseSemester> _CourseSemesters;
+		
     #region Extensibility Method Declarations
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
@@ -54,6 +56,7 @@ namespace GARLELIA.Brarorex.Data
 		
 		public Fee()
 		{
+			this._CourseSemesters = new EntitySet<CourseSemester>(new Action<CourseSemester>(this.attach_CourseSemesters), new Action<CourseSemester>(this.detach_CourseSemesters));
 			this._Fees_Receipts = new EntitySet<Fees_Receipt>(new Action<Fees_Receipt>(this.attach_Fees_Receipts), new Action<Fees_Receipt>(this.detach_Fees_Receipts));
 			this._FeesBreakUps = new EntitySet<FeesBreakUp>(new Action<FeesBreakUp>(this.attach_FeesBreakUps), new Action<FeesBreakUp>(this.detach_FeesBreakUps));
 			this._Addmissions = new EntitySet<Addmission>(new Action<Addmission>(this.attach_Addmissions), new Action<Addmission>(this.detach_Addmissions));
@@ -219,6 +222,19 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Fee_CourseSemester", Storage="_CourseSemesters", ThisKey="Fees_Id", OtherKey="Fees_Id")]
+		public EntitySet<CourseSemester> CourseSemesters
+		{
+			get
+			{
+				return this._CourseSemesters;
+			}
+			set
+			{
+				this._CourseSemesters.Assign(value);
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -239,6 +255,18 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		
+		private void attach_CourseSemesters(CourseSemester entity)
+		{
+			this.SendPropertyChanging();
+			entity.Fee = this;
+		}
+		
+		private void detach_CourseSemesters(CourseSemester entity)
+		{
+			this.SendPropertyChanging();
+			entity.Fee = null;
+		}
 		private void attach_Fees_Receipts(Fees_Receipt entity)
 		{
 			this.SendPropertyChanging();

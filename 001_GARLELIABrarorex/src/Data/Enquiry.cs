@@ -108,8 +108,13 @@ namespace GARLELIA.Brarorex.Data
 		/// Wires the child collections to the attach and detach handlers so that adding or removing
 		/// a child updates its back reference. The EntityRefs start neither loaded nor assigned.
 		/// </summary>
+		private System.Nullable<decimal> _StateId;
+		
+		private EntityRef<State> _State;
+		
 		public Enquiry()
 		{
+			this._State = default(EntityRef<State>);
 			this._EnquiryFollowUps = new EntitySet<EnquiryFollowUp>(new Action<EnquiryFollowUp>(this.attach_EnquiryFollowUps), new Action<EnquiryFollowUp>(this.detach_EnquiryFollowUps));
 			this._Addmissions = new EntitySet<Addmission>(new Action<Addmission>(this.attach_Addmissions), new Action<Addmission>(this.detach_Addmissions));
 			this._Enquiry_Courses = new EntitySet<Enquiry_Course>(new Action<Enquiry_Course>(this.attach_Enquiry_Courses), new Action<Enquiry_Course>(this.detach_Enquiry_Courses));
@@ -991,6 +996,62 @@ namespace GARLELIA.Brarorex.Data
 						this._Centre_Id = default(decimal);
 					}
 					this.SendPropertyChanged("Centre");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StateId", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> StateId
+		{
+			get
+			{
+				return this._StateId;
+			}
+			set
+			{
+				if ((this._StateId != value))
+				{
+					if (this._State.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._StateId = value;
+					this.SendPropertyChanged("StateId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="State_Enquiry", Storage="_State", ThisKey="StateId", OtherKey="StateId", IsForeignKey=true)]
+		public State State
+		{
+			get
+			{
+				return this._State.Entity;
+			}
+			set
+			{
+				State previousValue = this._State.Entity;
+				if (((previousValue != value) 
+							|| (this._State.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._State.Entity = null;
+						previousValue.Enquiries.Remove(this);
+					}
+					this._State.Entity = value;
+					if ((value != null))
+					{
+						value.Enquiries.Add(this);
+						this._StateId = value.StateId;
+					}
+					else
+					{
+						this._StateId = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("State");
 				}
 			}
 		}

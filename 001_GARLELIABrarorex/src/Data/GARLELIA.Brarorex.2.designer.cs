@@ -84,6 +84,8 @@ namespace GARLELIA.Brarorex.Data
 		
 		private EntityRef<Centre> _Centre;
 		
+		private EntitySet<Agent_Payment> _Agent_Payments;
+		
     #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
@@ -122,6 +124,7 @@ namespace GARLELIA.Brarorex.Data
 		
 		public Employee()
 		{
+			this._Agent_Payments = new EntitySet<Agent_Payment>(new Action<Agent_Payment>(this.attach_Agent_Payments), new Action<Agent_Payment>(this.detach_Agent_Payments));
 			this._Batch_Schedules = new EntitySet<Batch_Schedule>(new Action<Batch_Schedule>(this.attach_Batch_Schedules), new Action<Batch_Schedule>(this.detach_Batch_Schedules));
 			this._EmployeeAttendanceDetails = new EntitySet<EmployeeAttendanceDetail>(new Action<EmployeeAttendanceDetail>(this.attach_EmployeeAttendanceDetails), new Action<EmployeeAttendanceDetail>(this.detach_EmployeeAttendanceDetails));
 			this._EnquiryFollowUps = new EntitySet<EnquiryFollowUp>(new Action<EnquiryFollowUp>(this.attach_EnquiryFollowUps), new Action<EnquiryFollowUp>(this.detach_EnquiryFollowUps));
@@ -741,6 +744,19 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Employee_Agent_Payment", Storage="_Agent_Payments", ThisKey="Emp_Id", OtherKey="Emp_Id")]
+		public EntitySet<Agent_Payment> Agent_Payments
+		{
+			get
+			{
+				return this._Agent_Payments;
+			}
+			set
+			{
+				this._Agent_Payments.Assign(value);
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -761,6 +777,18 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		
+		private void attach_Agent_Payments(Agent_Payment entity)
+		{
+			this.SendPropertyChanging();
+			entity.Employee = this;
+		}
+		
+		private void detach_Agent_Payments(Agent_Payment entity)
+		{
+			this.SendPropertyChanging();
+			entity.Employee = null;
+		}
 		private void attach_Batch_Schedules(Batch_Schedule entity)
 		{
 			this.SendPropertyChanging();

@@ -473,8 +473,33 @@ namespace GARLELIA.Brarorex.Data
 
 		private EntityRef<Centre> _Centre;
 
+		private System.Nullable<decimal> _Subject_Id;
+		
+		private System.Nullable<decimal> _Add_Id;
+		
+		private System.Nullable<decimal> _UniversityId;
+		
+		private System.Nullable<decimal> _Course_Id;
+		
+		private System.Nullable<decimal> _ModuleId;
+		
+		private EntityRef<Subject> _Subject;
+		
+		private EntityRef<Addmission> _Addmission;
+		
+		private EntityRef<University> _University;
+		
+		private EntityRef<Course> _Course;
+		
+		private EntityRef<Module> _Module;
+		
 		public AnswerSheet()
 		{
+			this._Subject = default(EntityRef<Subject>);
+			this._Addmission = default(EntityRef<Addmission>);
+			this._University = default(EntityRef<University>);
+			this._Course = default(EntityRef<Course>);
+			this._Module = default(EntityRef<Module>);
 			this._AnserSheet_Details = new EntitySet<AnserSheet_Detail>(new Action<AnserSheet_Detail>(this.attach_AnserSheet_Details), new Action<AnserSheet_Detail>(this.detach_AnserSheet_Details));
 			this._Question = default(EntityRef<Question>);
 			this._HallTicket = default(EntityRef<HallTicket>);
@@ -842,6 +867,286 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Subject_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Subject_Id
+		{
+			get
+			{
+				return this._Subject_Id;
+			}
+			set
+			{
+				if ((this._Subject_Id != value))
+				{
+					if (this._Subject.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Subject_Id = value;
+					this.SendPropertyChanged("Subject_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Add_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Add_Id
+		{
+			get
+			{
+				return this._Add_Id;
+			}
+			set
+			{
+				if ((this._Add_Id != value))
+				{
+					if (this._Addmission.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Add_Id = value;
+					this.SendPropertyChanged("Add_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UniversityId", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> UniversityId
+		{
+			get
+			{
+				return this._UniversityId;
+			}
+			set
+			{
+				if ((this._UniversityId != value))
+				{
+					if (this._University.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._UniversityId = value;
+					this.SendPropertyChanged("UniversityId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Course_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Course_Id
+		{
+			get
+			{
+				return this._Course_Id;
+			}
+			set
+			{
+				if ((this._Course_Id != value))
+				{
+					if (this._Course.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Course_Id = value;
+					this.SendPropertyChanged("Course_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModuleId", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> ModuleId
+		{
+			get
+			{
+				return this._ModuleId;
+			}
+			set
+			{
+				if ((this._ModuleId != value))
+				{
+					if (this._Module.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._ModuleId = value;
+					this.SendPropertyChanged("ModuleId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Subject_AnswerSheet", Storage="_Subject", ThisKey="Subject_Id", OtherKey="Subject_Id", IsForeignKey=true)]
+		public Subject Subject
+		{
+			get
+			{
+				return this._Subject.Entity;
+			}
+			set
+			{
+				Subject previousValue = this._Subject.Entity;
+				if (((previousValue != value) 
+							|| (this._Subject.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Subject.Entity = null;
+						previousValue.AnswerSheets.Remove(this);
+					}
+					this._Subject.Entity = value;
+					if ((value != null))
+					{
+						value.AnswerSheets.Add(this);
+						this._Subject_Id = value.Subject_Id;
+					}
+					else
+					{
+						this._Subject_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Subject");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Addmission_AnswerSheet", Storage="_Addmission", ThisKey="Add_Id", OtherKey="Add_Id", IsForeignKey=true)]
+		public Addmission Addmission
+		{
+			get
+			{
+				return this._Addmission.Entity;
+			}
+			set
+			{
+				Addmission previousValue = this._Addmission.Entity;
+				if (((previousValue != value) 
+							|| (this._Addmission.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Addmission.Entity = null;
+						previousValue.AnswerSheets.Remove(this);
+					}
+					this._Addmission.Entity = value;
+					if ((value != null))
+					{
+						value.AnswerSheets.Add(this);
+						this._Add_Id = value.Add_Id;
+					}
+					else
+					{
+						this._Add_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Addmission");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="University_AnswerSheet", Storage="_University", ThisKey="UniversityId", OtherKey="UniversityId", IsForeignKey=true)]
+		public University University
+		{
+			get
+			{
+				return this._University.Entity;
+			}
+			set
+			{
+				University previousValue = this._University.Entity;
+				if (((previousValue != value) 
+							|| (this._University.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._University.Entity = null;
+						previousValue.AnswerSheets.Remove(this);
+					}
+					this._University.Entity = value;
+					if ((value != null))
+					{
+						value.AnswerSheets.Add(this);
+						this._UniversityId = value.UniversityId;
+					}
+					else
+					{
+						this._UniversityId = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("University");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Course_AnswerSheet", Storage="_Course", ThisKey="Course_Id", OtherKey="Course_Id", IsForeignKey=true)]
+		public Course Course
+		{
+			get
+			{
+				return this._Course.Entity;
+			}
+			set
+			{
+				Course previousValue = this._Course.Entity;
+				if (((previousValue != value) 
+							|| (this._Course.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Course.Entity = null;
+						previousValue.AnswerSheets.Remove(this);
+					}
+					this._Course.Entity = value;
+					if ((value != null))
+					{
+						value.AnswerSheets.Add(this);
+						this._Course_Id = value.Course_Id;
+					}
+					else
+					{
+						this._Course_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Course");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Module_AnswerSheet", Storage="_Module", ThisKey="ModuleId", OtherKey="ModuleId", IsForeignKey=true)]
+		public Module Module
+		{
+			get
+			{
+				return this._Module.Entity;
+			}
+			set
+			{
+				Module previousValue = this._Module.Entity;
+				if (((previousValue != value) 
+							|| (this._Module.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Module.Entity = null;
+						previousValue.AnswerSheets.Remove(this);
+					}
+					this._Module.Entity = value;
+					if ((value != null))
+					{
+						value.AnswerSheets.Add(this);
+						this._ModuleId = value.ModuleId;
+					}
+					else
+					{
+						this._ModuleId = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Module");
+				}
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;

@@ -1091,6 +1091,110 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		public System.Data.Linq.Table<Agent> Agents
+		{
+			get
+			{
+				return this.GetTable<Agent>();
+			}
+		}
+		
+		public System.Data.Linq.Table<AgentCommission> AgentCommissions
+		{
+			get
+			{
+				return this.GetTable<AgentCommission>();
+			}
+		}
+		
+		public System.Data.Linq.Table<BatchSession> BatchSessions
+		{
+			get
+			{
+				return this.GetTable<BatchSession>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Book_Type> Book_Types
+		{
+			get
+			{
+				return this.GetTable<Book_Type>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Bus> Bus
+		{
+			get
+			{
+				return this.GetTable<Bus>();
+			}
+		}
+		
+		public System.Data.Linq.Table<CourseSemesterMatrix> CourseSemesterMatrixes
+		{
+			get
+			{
+				return this.GetTable<CourseSemesterMatrix>();
+			}
+		}
+		
+		public System.Data.Linq.Table<CourseSemesterSubjectMatrix> CourseSemesterSubjectMatrixes
+		{
+			get
+			{
+				return this.GetTable<CourseSemesterSubjectMatrix>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Document_Required> Document_Requireds
+		{
+			get
+			{
+				return this.GetTable<Document_Required>();
+			}
+		}
+		
+		public System.Data.Linq.Table<LeavingCertificate> LeavingCertificates
+		{
+			get
+			{
+				return this.GetTable<LeavingCertificate>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Pickup_Point> Pickup_Points
+		{
+			get
+			{
+				return this.GetTable<Pickup_Point>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Route> Routes
+		{
+			get
+			{
+				return this.GetTable<Route>();
+			}
+		}
+		
+		public System.Data.Linq.Table<State> States
+		{
+			get
+			{
+				return this.GetTable<State>();
+			}
+		}
+		
+		public System.Data.Linq.Table<University> Universities
+		{
+			get
+			{
+				return this.GetTable<University>();
+			}
+		}
+		
 		/// <summary>
 		/// A composable table-valued function, so it returns IQueryable instead of ISingleResult.
 		/// Unlike the Int centre ids used by most procedures below, centreId is sent as
@@ -1558,6 +1662,28 @@ namespace GARLELIA.Brarorex.Data
 		public int InsertStudentAttendance([global::System.Data.Linq.Mapping.ParameterAttribute(Name="AttendanceId", DbType="Int")] System.Nullable<int> attendanceId, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Centre_Id", DbType="Int")] System.Nullable<int> centre_Id, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Attendance_Date", DbType="DateTime")] System.Nullable<System.DateTime> attendance_Date, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="LastUpdated_By", DbType="Int")] System.Nullable<int> lastUpdated_By, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Last_Updated_Date", DbType="DateTime")] System.Nullable<System.DateTime> last_Updated_Date, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="AttendanceDetails", DbType="VarChar(MAX)")] string attendanceDetails)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), attendanceId, centre_Id, attendance_Date, lastUpdated_By, last_Updated_Date, attendanceDetails);
+			return ((int)(result.ReturnValue));
+		}
+		
+		/// <summary>
+		/// The students of one batch schedule, read by frmBatchSchedule when a schedule is opened.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.GetBatchSchedulewiseBatchDetails")]
+		public ISingleResult<GetBatchSchedulewiseBatchDetailsResult> GetBatchSchedulewiseBatchDetails([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Batch_Schedule_ID", DbType="Int")] System.Nullable<int> batch_Schedule_ID)
+		{
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), batch_Schedule_ID);
+			return ((ISingleResult<GetBatchSchedulewiseBatchDetailsResult>)(result.ReturnValue));
+		}
+		
+		/// <summary>
+		/// The call frmCentreCourse makes: IsTaxApplicable is the 0/1/2 tax code, and the tax method
+		/// ('E'/'I'), font, state and GSTIN come in place of the currency, audit-log and course-link
+		/// arguments of the overload above.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.InsertCentre")]
+		public int InsertCentre([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Centre_Id", DbType="Int")] System.Nullable<int> centre_Id, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Short_Name", DbType="VarChar(10)")] string short_Name, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Name", DbType="VarChar(1000)")] string name, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Address", DbType="VarChar(250)")] string address, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Logo", DbType="VarBinary(MAX)")] System.Data.Linq.Binary logo, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="LastUpdated_By", DbType="Int")] System.Nullable<int> lastUpdated_By, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="LastUpdated_Date", DbType="DateTime")] System.Nullable<System.DateTime> lastUpdated_Date, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="ServiceTaxNo", DbType="VarChar(50)")] string serviceTaxNo, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="IsTaxApplicable", DbType="Int")] System.Nullable<int> isTaxApplicable, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="CentreRoleId", DbType="Int")] System.Nullable<int> centreRoleId, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Configuration", DbType="NVarChar(MAX)")] string configuration, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Windows", DbType="NVarChar(MAX)")] string windows, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Is_valid", DbType="Bit")] System.Nullable<bool> is_valid, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TaxMethod", DbType="Char(1)")] System.Nullable<char> taxMethod, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="FontFamily", DbType="VarChar(100)")] string fontFamily, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="StateId", DbType="Int")] System.Nullable<int> stateId, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="GSTIN", DbType="VarChar(50)")] string gSTIN)
+		{
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), centre_Id, short_Name, name, address, logo, lastUpdated_By, lastUpdated_Date, serviceTaxNo, isTaxApplicable, centreRoleId, configuration, windows, is_valid, taxMethod, fontFamily, stateId, gSTIN);
 			return ((int)(result.ReturnValue));
 		}
 		

@@ -41,6 +41,22 @@ namespace GARLELIA.Brarorex.Data {
 		
 		private EntitySet<HallTicket> _HallTickets;
 
+		private System.Nullable<decimal> _UniversityId;
+		
+		private System.Nullable<decimal> _BatchSession_Id;
+		
+		private System.Nullable<decimal> _Course_Id;
+		
+		private System.Nullable<decimal> _ModuleId;
+		
+		private EntityRef<University> _University;
+		
+		private EntityRef<BatchSession> _BatchSession;
+		
+		private EntityRef<Course> _Course;
+		
+		private EntityRef<Module> _Module;
+		
     #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
@@ -71,6 +87,10 @@ namespace GARLELIA.Brarorex.Data {
 		
 		public Question()
 		{
+			this._University = default(EntityRef<University>);
+			this._BatchSession = default(EntityRef<BatchSession>);
+			this._Course = default(EntityRef<Course>);
+			this._Module = default(EntityRef<Module>);
 			this._AnswerSheets = new EntitySet<AnswerSheet>(new Action<AnswerSheet>(this.attach_AnswerSheets), new Action<AnswerSheet>(this.detach_AnswerSheets));
 			this._QuestionPaperModules = new EntitySet<QuestionPaperModule>(new Action<QuestionPaperModule>(this.attach_QuestionPaperModules), new Action<QuestionPaperModule>(this.detach_QuestionPaperModules));
 			this._HallTickets = new EntitySet<HallTicket>(new Action<HallTicket>(this.attach_HallTickets), new Action<HallTicket>(this.detach_HallTickets));
@@ -333,6 +353,230 @@ namespace GARLELIA.Brarorex.Data {
 			set
 			{
 				this._HallTickets.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UniversityId", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> UniversityId
+		{
+			get
+			{
+				return this._UniversityId;
+			}
+			set
+			{
+				if ((this._UniversityId != value))
+				{
+					if (this._University.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._UniversityId = value;
+					this.SendPropertyChanged("UniversityId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BatchSession_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> BatchSession_Id
+		{
+			get
+			{
+				return this._BatchSession_Id;
+			}
+			set
+			{
+				if ((this._BatchSession_Id != value))
+				{
+					if (this._BatchSession.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._BatchSession_Id = value;
+					this.SendPropertyChanged("BatchSession_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Course_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Course_Id
+		{
+			get
+			{
+				return this._Course_Id;
+			}
+			set
+			{
+				if ((this._Course_Id != value))
+				{
+					if (this._Course.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Course_Id = value;
+					this.SendPropertyChanged("Course_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModuleId", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> ModuleId
+		{
+			get
+			{
+				return this._ModuleId;
+			}
+			set
+			{
+				if ((this._ModuleId != value))
+				{
+					if (this._Module.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._ModuleId = value;
+					this.SendPropertyChanged("ModuleId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="University_Question", Storage="_University", ThisKey="UniversityId", OtherKey="UniversityId", IsForeignKey=true)]
+		public University University
+		{
+			get
+			{
+				return this._University.Entity;
+			}
+			set
+			{
+				University previousValue = this._University.Entity;
+				if (((previousValue != value) 
+							|| (this._University.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._University.Entity = null;
+						previousValue.Questions.Remove(this);
+					}
+					this._University.Entity = value;
+					if ((value != null))
+					{
+						value.Questions.Add(this);
+						this._UniversityId = value.UniversityId;
+					}
+					else
+					{
+						this._UniversityId = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("University");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="BatchSession_Question", Storage="_BatchSession", ThisKey="BatchSession_Id", OtherKey="BatchSession_Id", IsForeignKey=true)]
+		public BatchSession BatchSession
+		{
+			get
+			{
+				return this._BatchSession.Entity;
+			}
+			set
+			{
+				BatchSession previousValue = this._BatchSession.Entity;
+				if (((previousValue != value) 
+							|| (this._BatchSession.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._BatchSession.Entity = null;
+						previousValue.Questions.Remove(this);
+					}
+					this._BatchSession.Entity = value;
+					if ((value != null))
+					{
+						value.Questions.Add(this);
+						this._BatchSession_Id = value.BatchSession_Id;
+					}
+					else
+					{
+						this._BatchSession_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("BatchSession");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Course_Question", Storage="_Course", ThisKey="Course_Id", OtherKey="Course_Id", IsForeignKey=true)]
+		public Course Course
+		{
+			get
+			{
+				return this._Course.Entity;
+			}
+			set
+			{
+				Course previousValue = this._Course.Entity;
+				if (((previousValue != value) 
+							|| (this._Course.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Course.Entity = null;
+						previousValue.Questions.Remove(this);
+					}
+					this._Course.Entity = value;
+					if ((value != null))
+					{
+						value.Questions.Add(this);
+						this._Course_Id = value.Course_Id;
+					}
+					else
+					{
+						this._Course_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Course");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Module_Question", Storage="_Module", ThisKey="ModuleId", OtherKey="ModuleId", IsForeignKey=true)]
+		public Module Module
+		{
+			get
+			{
+				return this._Module.Entity;
+			}
+			set
+			{
+				Module previousValue = this._Module.Entity;
+				if (((previousValue != value) 
+							|| (this._Module.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Module.Entity = null;
+						previousValue.Questions.Remove(this);
+					}
+					this._Module.Entity = value;
+					if ((value != null))
+					{
+						value.Questions.Add(this);
+						this._ModuleId = value.ModuleId;
+					}
+					else
+					{
+						this._ModuleId = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Module");
+				}
 			}
 		}
 		

@@ -33,6 +33,10 @@ namespace GARLELIA.Brarorex.Data
 		
 		private EntityRef<Centre> _Centre;
 
+		private EntitySet<Course_Material> _Course_Materials;
+		
+		private EntitySet<MaterialIssue_Detail> _MaterialIssue_Details;
+		
     #region Extensibility Method Definitions
     partial void OnCreated();
     partial void OnMaterial_IdChanging(decimal value);
@@ -53,6 +57,8 @@ namespace GARLELIA.Brarorex.Data
 
 		public Material()
 		{
+			this._Course_Materials = new EntitySet<Course_Material>(new Action<Course_Material>(this.attach_Course_Materials), new Action<Course_Material>(this.detach_Course_Materials));
+			this._MaterialIssue_Details = new EntitySet<MaterialIssue_Detail>(new Action<MaterialIssue_Detail>(this.attach_MaterialIssue_Details), new Action<MaterialIssue_Detail>(this.detach_MaterialIssue_Details));
 			this._MaterialIssues = new EntitySet<MaterialIssue>(new Action<MaterialIssue>(this.attach_MaterialIssues), new Action<MaterialIssue>(this.detach_MaterialIssues));
 			this._MaterialPurchases = new EntitySet<MaterialPurchase>(new Action<MaterialPurchase>(this.attach_MaterialPurchases), new Action<MaterialPurchase>(this.detach_MaterialPurchases));
 			this._Centre = default(EntityRef<Centre>);
@@ -245,6 +251,32 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Material_Course_Material", Storage="_Course_Materials", ThisKey="Material_Id", OtherKey="Material_Id")]
+		public EntitySet<Course_Material> Course_Materials
+		{
+			get
+			{
+				return this._Course_Materials;
+			}
+			set
+			{
+				this._Course_Materials.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Material_MaterialIssue_Detail", Storage="_MaterialIssue_Details", ThisKey="Material_Id", OtherKey="Material_Id")]
+		public EntitySet<MaterialIssue_Detail> MaterialIssue_Details
+		{
+			get
+			{
+				return this._MaterialIssue_Details;
+			}
+			set
+			{
+				this._MaterialIssue_Details.Assign(value);
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -265,6 +297,30 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		
+		private void attach_Course_Materials(Course_Material entity)
+		{
+			this.SendPropertyChanging();
+			entity.Material = this;
+		}
+		
+		private void detach_Course_Materials(Course_Material entity)
+		{
+			this.SendPropertyChanging();
+			entity.Material = null;
+		}
+		
+		private void attach_MaterialIssue_Details(MaterialIssue_Detail entity)
+		{
+			this.SendPropertyChanging();
+			entity.Material = this;
+		}
+		
+		private void detach_MaterialIssue_Details(MaterialIssue_Detail entity)
+		{
+			this.SendPropertyChanging();
+			entity.Material = null;
+		}
 		private void attach_MaterialIssues(MaterialIssue entity)
 		{
 			this.SendPropertyChanging();

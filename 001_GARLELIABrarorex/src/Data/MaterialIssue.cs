@@ -42,6 +42,8 @@ namespace GARLELIA.Brarorex.Data
 		
 		private EntityRef<Centre> _Centre;
 		
+		private EntitySet<MaterialIssue_Detail> _MaterialIssue_Details;
+		
     #region Extensibility Method Definitions
     /// <summary>
     /// Any of these hooks that no other part of the class implements is dropped by the compiler,
@@ -75,6 +77,7 @@ namespace GARLELIA.Brarorex.Data
 		/// </summary>
 		public MaterialIssue()
 		{
+			this._MaterialIssue_Details = new EntitySet<MaterialIssue_Detail>(new Action<MaterialIssue_Detail>(this.attach_MaterialIssue_Details), new Action<MaterialIssue_Detail>(this.detach_MaterialIssue_Details));
 			this._Material = default(EntityRef<Material>);
 			this._Addmission = default(EntityRef<Addmission>);
 			this._Centre = default(EntityRef<Centre>);
@@ -383,6 +386,19 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="MaterialIssue_MaterialIssue_Detail", Storage="_MaterialIssue_Details", ThisKey="Material_Issue_Id", OtherKey="Material_Issue_Id")]
+		public EntitySet<MaterialIssue_Detail> MaterialIssue_Details
+		{
+			get
+			{
+				return this._MaterialIssue_Details;
+			}
+			set
+			{
+				this._MaterialIssue_Details.Assign(value);
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -403,6 +419,18 @@ namespace GARLELIA.Brarorex.Data
 				// unlike the shared empty one used for PropertyChanging.
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+		
+		private void attach_MaterialIssue_Details(MaterialIssue_Detail entity)
+		{
+			this.SendPropertyChanging();
+			entity.MaterialIssue = this;
+		}
+		
+		private void detach_MaterialIssue_Details(MaterialIssue_Detail entity)
+		{
+			this.SendPropertyChanging();
+			entity.MaterialIssue = null;
 		}
 	}
 }

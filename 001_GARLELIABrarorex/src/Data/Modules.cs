@@ -40,6 +40,16 @@ namespace GARLELIA.Brarorex.Data
 		
 		private EntitySet<QuestionsBank> _QuestionsBanks;
 		
+		private EntitySet<CourseSemesterMatrix> _CourseSemesterMatrixes;
+		
+		private EntitySet<CourseSemesterSubjectMatrix> _CourseSemesterSubjectMatrixes;
+		
+		private EntitySet<AnswerSheet> _AnswerSheets;
+		
+		private EntitySet<Question> _Questions;
+		
+		private EntitySet<Addmission_Course> _Addmission_Courses;
+		
     #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
@@ -63,6 +73,11 @@ namespace GARLELIA.Brarorex.Data
 		/// </summary>
 		public Module()
 		{
+			this._CourseSemesterMatrixes = new EntitySet<CourseSemesterMatrix>(new Action<CourseSemesterMatrix>(this.attach_CourseSemesterMatrixes), new Action<CourseSemesterMatrix>(this.detach_CourseSemesterMatrixes));
+			this._CourseSemesterSubjectMatrixes = new EntitySet<CourseSemesterSubjectMatrix>(new Action<CourseSemesterSubjectMatrix>(this.attach_CourseSemesterSubjectMatrixes), new Action<CourseSemesterSubjectMatrix>(this.detach_CourseSemesterSubjectMatrixes));
+			this._AnswerSheets = new EntitySet<AnswerSheet>(new Action<AnswerSheet>(this.attach_AnswerSheets), new Action<AnswerSheet>(this.detach_AnswerSheets));
+			this._Questions = new EntitySet<Question>(new Action<Question>(this.attach_Questions), new Action<Question>(this.detach_Questions));
+			this._Addmission_Courses = new EntitySet<Addmission_Course>(new Action<Addmission_Course>(this.attach_Addmission_Courses), new Action<Addmission_Course>(this.detach_Addmission_Courses));
 			this._BatchSchedule_CourseModules = new EntitySet<BatchSchedule_CourseModule>(new Action<BatchSchedule_CourseModule>(this.attach_BatchSchedule_CourseModules), new Action<BatchSchedule_CourseModule>(this.detach_BatchSchedule_CourseModules));
 			this._BatchScheduleDetails_CourseModules = new EntitySet<BatchScheduleDetails_CourseModule>(new Action<BatchScheduleDetails_CourseModule>(this.attach_BatchScheduleDetails_CourseModules), new Action<BatchScheduleDetails_CourseModule>(this.detach_BatchScheduleDetails_CourseModules));
 			this._CourseModules = new EntitySet<CourseModule>(new Action<CourseModule>(this.attach_CourseModules), new Action<CourseModule>(this.detach_CourseModules));
@@ -250,6 +265,71 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Module_CourseSemesterMatrix", Storage="_CourseSemesterMatrixes", ThisKey="ModuleId", OtherKey="ModuleId")]
+		public EntitySet<CourseSemesterMatrix> CourseSemesterMatrixes
+		{
+			get
+			{
+				return this._CourseSemesterMatrixes;
+			}
+			set
+			{
+				this._CourseSemesterMatrixes.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Module_CourseSemesterSubjectMatrix", Storage="_CourseSemesterSubjectMatrixes", ThisKey="ModuleId", OtherKey="ModuleId")]
+		public EntitySet<CourseSemesterSubjectMatrix> CourseSemesterSubjectMatrixes
+		{
+			get
+			{
+				return this._CourseSemesterSubjectMatrixes;
+			}
+			set
+			{
+				this._CourseSemesterSubjectMatrixes.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Module_AnswerSheet", Storage="_AnswerSheets", ThisKey="ModuleId", OtherKey="ModuleId")]
+		public EntitySet<AnswerSheet> AnswerSheets
+		{
+			get
+			{
+				return this._AnswerSheets;
+			}
+			set
+			{
+				this._AnswerSheets.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Module_Question", Storage="_Questions", ThisKey="ModuleId", OtherKey="ModuleId")]
+		public EntitySet<Question> Questions
+		{
+			get
+			{
+				return this._Questions;
+			}
+			set
+			{
+				this._Questions.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Module_Addmission_Course", Storage="_Addmission_Courses", ThisKey="ModuleId", OtherKey="Module_Id")]
+		public EntitySet<Addmission_Course> Addmission_Courses
+		{
+			get
+			{
+				return this._Addmission_Courses;
+			}
+			set
+			{
+				this._Addmission_Courses.Assign(value);
+			}
+		}
+		
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -270,6 +350,66 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		
+		private void attach_CourseSemesterMatrixes(CourseSemesterMatrix entity)
+		{
+			this.SendPropertyChanging();
+			entity.Module = this;
+		}
+		
+		private void detach_CourseSemesterMatrixes(CourseSemesterMatrix entity)
+		{
+			this.SendPropertyChanging();
+			entity.Module = null;
+		}
+		
+		private void attach_CourseSemesterSubjectMatrixes(CourseSemesterSubjectMatrix entity)
+		{
+			this.SendPropertyChanging();
+			entity.Module = this;
+		}
+		
+		private void detach_CourseSemesterSubjectMatrixes(CourseSemesterSubjectMatrix entity)
+		{
+			this.SendPropertyChanging();
+			entity.Module = null;
+		}
+		
+		private void attach_AnswerSheets(AnswerSheet entity)
+		{
+			this.SendPropertyChanging();
+			entity.Module = this;
+		}
+		
+		private void detach_AnswerSheets(AnswerSheet entity)
+		{
+			this.SendPropertyChanging();
+			entity.Module = null;
+		}
+		
+		private void attach_Questions(Question entity)
+		{
+			this.SendPropertyChanging();
+			entity.Module = this;
+		}
+		
+		private void detach_Questions(Question entity)
+		{
+			this.SendPropertyChanging();
+			entity.Module = null;
+		}
+		
+		private void attach_Addmission_Courses(Addmission_Course entity)
+		{
+			this.SendPropertyChanging();
+			entity.Module = this;
+		}
+		
+		private void detach_Addmission_Courses(Addmission_Course entity)
+		{
+			this.SendPropertyChanging();
+			entity.Module = null;
+		}
 		/// <summary>
 		/// PropertyChanging is raised on this module first, then the child is pointed at it, so
 		/// both ends of the link agree.

@@ -8,7 +8,7 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 
-namespace InstituteExamination
+namespace GARLELIA.Brarorex.Data
 {
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
@@ -37,6 +37,10 @@ namespace InstituteExamination
 		
 		private EntityRef<Module> _Module;
 		
+		private System.Nullable<decimal> _Subject_Id;
+		
+		private EntityRef<Subject> _Subject;
+		
     #region Extensibility Method Definitions
     partial void OnCreated();
     partial void OnQuestion_Paper_Module_IdChanging(decimal value);
@@ -51,6 +55,7 @@ namespace InstituteExamination
 		
 		public QuestionPaperModule()
 		{
+			this._Subject = default(EntityRef<Subject>);
 			this._Question = default(EntityRef<Question>);
 			this._Module = default(EntityRef<Module>);
 			OnCreated();
@@ -208,6 +213,62 @@ namespace InstituteExamination
 						this._ModuleId = default(decimal);
 					}
 					this.SendPropertyChanged("Module");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Subject_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Subject_Id
+		{
+			get
+			{
+				return this._Subject_Id;
+			}
+			set
+			{
+				if ((this._Subject_Id != value))
+				{
+					if (this._Subject.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Subject_Id = value;
+					this.SendPropertyChanged("Subject_Id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Subject_QuestionPaperModule", Storage="_Subject", ThisKey="Subject_Id", OtherKey="Subject_Id", IsForeignKey=true)]
+		public Subject Subject
+		{
+			get
+			{
+				return this._Subject.Entity;
+			}
+			set
+			{
+				Subject previousValue = this._Subject.Entity;
+				if (((previousValue != value) 
+							|| (this._Subject.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Subject.Entity = null;
+						previousValue.QuestionPaperModules.Remove(this);
+					}
+					this._Subject.Entity = value;
+					if ((value != null))
+					{
+						value.QuestionPaperModules.Add(this);
+						this._Subject_Id = value.Subject_Id;
+					}
+					else
+					{
+						this._Subject_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("Subject");
 				}
 			}
 		}

@@ -1,6 +1,6 @@
 #pragma warning restore 1591
 
-namespace InstituteExamination
+namespace GARLELIA.Brarorex.Data
 {
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
@@ -48,8 +48,11 @@ namespace InstituteExamination
 		
 		private EntityRef<Module> _Module;
 	
+		private EntityRef<QuestionType> _QuestionType;
+		
 		public QuestionsBank()
 		{
+			this._QuestionType = default(EntityRef<QuestionType>);
 			// The attach and detach callbacks keep each answer-sheet entry's QuestionsBank
 			// reference in step with this collection.
 			this._AnserSheet_Details = new EntitySet<AnserSheet_Detail>(new Action<AnserSheet_Detail>(this.attach_AnserSheet_Details), new Action<AnserSheet_Detail>(this.detach_AnserSheet_Details));
@@ -345,6 +348,40 @@ namespace InstituteExamination
 						this._ModuleId = default(Nullable<decimal>);
 					}
 					this.SendPropertyChanged("Module");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="QuestionType_QuestionsBank", Storage="_QuestionType", ThisKey="Type_Id", OtherKey="Type_Id", IsForeignKey=true)]
+		public QuestionType QuestionType
+		{
+			get
+			{
+				return this._QuestionType.Entity;
+			}
+			set
+			{
+				QuestionType previousValue = this._QuestionType.Entity;
+				if (((previousValue != value) 
+							|| (this._QuestionType.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._QuestionType.Entity = null;
+						previousValue.QuestionsBanks.Remove(this);
+					}
+					this._QuestionType.Entity = value;
+					if ((value != null))
+					{
+						value.QuestionsBanks.Add(this);
+						this._Type_Id = value.Type_Id;
+					}
+					else
+					{
+						this._Type_Id = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("QuestionType");
 				}
 			}
 		}

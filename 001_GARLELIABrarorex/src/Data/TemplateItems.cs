@@ -1,0 +1,11 @@
+namespace GARLELIA.Brarorex.Data
+{
+	/// <summary>
+	/// SMS template events that AutoSMSHelper is told about (frmAdmission.4.cs:335-345).
+	/// </summary>
+	public enum TemplateItems
+	{
+		AdmissionInsertion = 1,
+		AdmissionUpdation = 2
+	}
+}

@@ -1,0 +1,12 @@
+using System.Configuration;
+
+namespace SolraBex
+{
+    static class Program
+    {
+        /// <summary>
+        /// The connection string the DataContext opens (App.config, name "GARLELIA").
+        /// </summary>
+        public static string constring = ConfigurationManager.ConnectionStrings["GARLELIA"] == null ? null : ConfigurationManager.ConnectionStrings["GARLELIA"].ConnectionString;
+    }
+}
