@@ -107,6 +107,7 @@ END
 GO
 
 -- Students of the chosen batch schedules (csv of Batch_Schedule_ID) with their attendance on the day, if marked.
+-- StudentAttendanceDetails keeps no in/out times, so InTime and OutTime come back NULL.
 CREATE PROCEDURE [dbo].[GetAllBatchStudent]
     @AttendanceDate DATETIME,
     @CentreId INT,
@@ -115,7 +116,7 @@ AS
 BEGIN
     SET NOCOUNT ON
     SELECT sad.AttendanceDetailId, bsd.Batch_Schedule_Detail_ID, a.Student_Name, bt.BatchTime, sad.Present, a.IdCardNo,
-           CONVERT(VARCHAR(20), sad.InTime, 100) AS InTime, CONVERT(VARCHAR(20), sad.OutTime, 100) AS OutTime
+           CAST(NULL AS VARCHAR(20)) AS InTime, CAST(NULL AS VARCHAR(20)) AS OutTime
     FROM dbo.Batch_Schedule_Details bsd
     INNER JOIN dbo.Batch_Schedule bs ON bs.Batch_Schedule_ID = bsd.Batch_Schedule_ID
     INNER JOIN dbo.Batches bt ON bt.Batch_Id = bs.Batch_Id
@@ -132,6 +133,7 @@ GO
 
 -- Saves a day's attendance sheet (@AttendanceId 0: new sheet) and its rows
 -- "AttendanceDetailId,Batch_Schedule_Detail_ID,Present(1/0),InTime,OutTime|...". Returns the sheet id.
+-- The in/out times are not stored: StudentAttendanceDetails has no column for them.
 CREATE PROCEDURE [dbo].[InsertStudentAttendance]
     @AttendanceId INT,
     @Centre_Id INT,
@@ -143,7 +145,7 @@ AS
 BEGIN
     SET NOCOUNT ON
     DECLARE @rest VARCHAR(MAX), @rec VARCHAR(MAX), @p INT
-    DECLARE @DetailId VARCHAR(50), @BsdId VARCHAR(50), @Present VARCHAR(10), @InTime VARCHAR(50), @OutTime VARCHAR(50)
+    DECLARE @DetailId VARCHAR(50), @BsdId VARCHAR(50), @Present VARCHAR(10)
     BEGIN TRAN
     IF ISNULL(@AttendanceId, 0) = 0
     BEGIN
@@ -162,13 +164,12 @@ BEGIN
         ELSE BEGIN SET @rec = SUBSTRING(@rest, 1, @p - 1) SET @rest = SUBSTRING(@rest, @p + 1, LEN(@rest)) END
         SET @p = CHARINDEX(',', @rec) SET @DetailId = SUBSTRING(@rec, 1, @p - 1) SET @rec = SUBSTRING(@rec, @p + 1, LEN(@rec))
         SET @p = CHARINDEX(',', @rec) SET @BsdId = SUBSTRING(@rec, 1, @p - 1) SET @rec = SUBSTRING(@rec, @p + 1, LEN(@rec))
-        SET @p = CHARINDEX(',', @rec) SET @Present = SUBSTRING(@rec, 1, @p - 1) SET @rec = SUBSTRING(@rec, @p + 1, LEN(@rec))
-        SET @p = CHARINDEX(',', @rec) SET @InTime = SUBSTRING(@rec, 1, @p - 1) SET @OutTime = SUBSTRING(@rec, @p + 1, LEN(@rec))
+        SET @p = CHARINDEX(',', @rec) SET @Present = CASE WHEN @p = 0 THEN @rec ELSE SUBSTRING(@rec, 1, @p - 1) END
         IF CONVERT(INT, @DetailId) = 0
-            INSERT INTO dbo.StudentAttendanceDetails (AttendanceId, Batch_Schedule_Detail_ID, Present, InTime, OutTime)
-            VALUES (@AttendanceId, CONVERT(DECIMAL(18,0), @BsdId), CONVERT(INT, @Present), CONVERT(DATETIME, @InTime), CONVERT(DATETIME, @OutTime))
+            INSERT INTO dbo.StudentAttendanceDetails (AttendanceId, Batch_Schedule_Detail_ID, Present)
+            VALUES (@AttendanceId, CONVERT(DECIMAL(18,0), @BsdId), CONVERT(INT, @Present))
         ELSE
-            UPDATE dbo.StudentAttendanceDetails SET Present = CONVERT(INT, @Present), InTime = CONVERT(DATETIME, @InTime), OutTime = CONVERT(DATETIME, @OutTime)
+            UPDATE dbo.StudentAttendanceDetails SET Present = CONVERT(INT, @Present)
             WHERE AttendanceDetailId = CONVERT(DECIMAL(18,0), @DetailId)
     END
     COMMIT TRAN
@@ -329,15 +330,15 @@ BEGIN
     BEGIN
         INSERT INTO dbo.Centre (Short_Name, Name, Address, Logo, LastUpdated_By, LastUpdated_Date, ServiceTaxNo, CentreRoleId, IsTaxApplicable,
                                 TaxMethod, CurrenciesId, IsAuditLogApplicable, FontFamily, StateId, GSTIN)
-        VALUES (@Short_Name, @Name, @Address, @Logo, @LastUpdated_By, @LastUpdated_Date, @ServiceTaxNo, @CentreRoleId, @IsTaxApplicable,
-                @TaxMethod, @CurrenciesId, @IsAuditLogApplicable, @FontFamily, @StateId, @GSTIN)
+        VALUES (@Short_Name, @Name, @Address, @Logo, @LastUpdated_By, @LastUpdated_Date, @ServiceTaxNo, NULLIF(@CentreRoleId, 0), @IsTaxApplicable,
+                @TaxMethod, @CurrenciesId, @IsAuditLogApplicable, @FontFamily, NULLIF(@StateId, 0), @GSTIN)
         SET @Centre_Id = SCOPE_IDENTITY()
     END
     ELSE
         UPDATE dbo.Centre SET Short_Name = @Short_Name, Name = @Name, Address = @Address, Logo = @Logo, LastUpdated_By = @LastUpdated_By,
-               LastUpdated_Date = @LastUpdated_Date, ServiceTaxNo = @ServiceTaxNo, CentreRoleId = @CentreRoleId, IsTaxApplicable = @IsTaxApplicable,
+               LastUpdated_Date = @LastUpdated_Date, ServiceTaxNo = @ServiceTaxNo, CentreRoleId = NULLIF(@CentreRoleId, 0), IsTaxApplicable = @IsTaxApplicable,
                TaxMethod = ISNULL(@TaxMethod, TaxMethod), CurrenciesId = ISNULL(@CurrenciesId, CurrenciesId),
-               IsAuditLogApplicable = ISNULL(@IsAuditLogApplicable, IsAuditLogApplicable), FontFamily = @FontFamily, StateId = @StateId, GSTIN = @GSTIN
+               IsAuditLogApplicable = ISNULL(@IsAuditLogApplicable, IsAuditLogApplicable), FontFamily = @FontFamily, StateId = NULLIF(@StateId, 0), GSTIN = @GSTIN
         WHERE Centre_Id = @Centre_Id
     RETURN @Centre_Id
 END
