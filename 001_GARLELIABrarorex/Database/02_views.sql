@@ -32,8 +32,8 @@ CREATE VIEW [dbo].[vw_BooksAvalibleQty]
 AS
 SELECT b.Book_Id, b.Qty,
        CONVERT(NVARCHAR(30), (SELECT MAX(bid.ExpiryDate) FROM dbo.Books_Issue_Details bid WHERE bid.Book_Id = b.Book_Id), 106) AS ExpiryDate,
-       (SELECT COUNT(*) FROM dbo.Books_Issue_Details bid WHERE bid.Book_Id = b.Book_Id) AS IssueQty,
-       (SELECT COUNT(*) FROM dbo.Book_Return_Details brd WHERE brd.Book_Id = b.Book_Id) AS ReturnQty
+       CAST((SELECT COUNT(*) FROM dbo.Books_Issue_Details bid WHERE bid.Book_Id = b.Book_Id) AS INT) AS IssueQty,
+       CAST((SELECT COUNT(*) FROM dbo.Book_Return_Details brd WHERE brd.Book_Id = b.Book_Id) AS INT) AS ReturnQty
 FROM dbo.Books b
 GO
 
@@ -42,18 +42,18 @@ CREATE VIEW [dbo].[vw_rptInstallment]
 AS
 SELECT i.InstallmentId, i.InstallmentNo, i.InstallmentDueDate, i.Amount, a.Add_Id, a.Student_Name, a.IdCardNo,
        a.Status AS AdmissionStatus, e.Mob, e.E_Mail, a.Invoice_No,
-       (SELECT TOP 1 bt.BatchTime FROM dbo.Addmission_Course ac INNER JOIN dbo.Batch_Schedule_Details bsd ON bsd.Add_Details_Id = ac.Add_Details_Id
+       CAST((SELECT TOP 1 bt.BatchTime FROM dbo.Addmission_Course ac INNER JOIN dbo.Batch_Schedule_Details bsd ON bsd.Add_Details_Id = ac.Add_Details_Id
           INNER JOIN dbo.Batch_Schedule bs ON bs.Batch_Schedule_ID = bsd.Batch_Schedule_ID INNER JOIN dbo.Batches bt ON bt.Batch_Id = bs.Batch_Id
-          WHERE ac.Add_ID = a.Add_Id ORDER BY bsd.Batch_Schedule_Detail_ID DESC) AS BatchTime,
-       (SELECT TOP 1 c.Course_Short_Name FROM dbo.Addmission_Course ac INNER JOIN dbo.Course c ON c.Course_Id = ac.Course_ID
-          WHERE ac.Add_ID = a.Add_Id ORDER BY ac.Add_Details_Id) AS Course_Short_Name,
-       (SELECT TOP 1 bs.BatchName FROM dbo.Addmission_Course ac INNER JOIN dbo.Batch_Schedule_Details bsd ON bsd.Add_Details_Id = ac.Add_Details_Id
+          WHERE ac.Add_ID = a.Add_Id ORDER BY bsd.Batch_Schedule_Detail_ID DESC) AS VARCHAR(50)) AS BatchTime,
+       CAST((SELECT TOP 1 c.Course_Short_Name FROM dbo.Addmission_Course ac INNER JOIN dbo.Course c ON c.Course_Id = ac.Course_ID
+          WHERE ac.Add_ID = a.Add_Id ORDER BY ac.Add_Details_Id) AS CHAR(10)) AS Course_Short_Name,
+       CAST((SELECT TOP 1 bs.BatchName FROM dbo.Addmission_Course ac INNER JOIN dbo.Batch_Schedule_Details bsd ON bsd.Add_Details_Id = ac.Add_Details_Id
           INNER JOIN dbo.Batch_Schedule bs ON bs.Batch_Schedule_ID = bsd.Batch_Schedule_ID
-          WHERE ac.Add_ID = a.Add_Id ORDER BY bsd.Batch_Schedule_Detail_ID DESC) AS BatchName,
+          WHERE ac.Add_ID = a.Add_Id ORDER BY bsd.Batch_Schedule_Detail_ID DESC) AS VARCHAR(50)) AS BatchName,
        a.Add_Date, a.Addmission_Taken_By AS Emp_Id, a.Centre_Id, ce.Name AS CentreName, ce.Short_Name,
-       (SELECT MAX(r.Receipt_No) FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId) AS Receipt_No,
-       (SELECT TOP 1 bsd.Batch_Schedule_ID FROM dbo.Addmission_Course ac INNER JOIN dbo.Batch_Schedule_Details bsd ON bsd.Add_Details_Id = ac.Add_Details_Id
-          WHERE ac.Add_ID = a.Add_Id ORDER BY bsd.Batch_Schedule_Detail_ID DESC) AS Batch_Schedule_ID,
+       CAST((SELECT MAX(r.Receipt_No) FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId) AS DECIMAL(18,0)) AS Receipt_No,
+       CAST((SELECT TOP 1 bsd.Batch_Schedule_ID FROM dbo.Addmission_Course ac INNER JOIN dbo.Batch_Schedule_Details bsd ON bsd.Add_Details_Id = ac.Add_Details_Id
+          WHERE ac.Add_ID = a.Add_Id ORDER BY bsd.Batch_Schedule_Detail_ID DESC) AS DECIMAL(18,0)) AS Batch_Schedule_ID,
        a.Status, e.Aadhaar_Card_No, emp.Name AS EmployeeName
 FROM dbo.Installment i
 INNER JOIN dbo.Addmission a ON a.Add_Id = i.Add_Id
@@ -68,7 +68,7 @@ AS
 SELECT i.InstallmentId, i.Add_Id AS Add_ID, i.InstallmentNo,
        CASE WHEN i.InstallmentNo = 0 THEN 'D.P.' ELSE CONVERT(VARCHAR(10), i.InstallmentNo) END AS Installment,
        i.InstallmentDueDate, i.Amount, i.Balance,
-       (SELECT MAX(r.Receipt_No) FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId) AS Receipt_No
+       CAST((SELECT MAX(r.Receipt_No) FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId) AS DECIMAL(18,0)) AS Receipt_No
 FROM dbo.Installment i
 GO
 
@@ -300,7 +300,7 @@ SELECT ff.Fees_Followup_Id, a.Add_Id, i.InstallmentId, i.InstallmentNo, i.Instal
        ff.Remark, a.Student_Name, a.IdCardNo, i.Amount, ISNULL(i.Balance, i.Amount) AS Balance, a.Net_Fees, a.ExTaxAmount,
        CASE WHEN a.TaxApply = 1 AND a.Net_Fees > 0 THEN i.Amount * (a.Net_Fees - ISNULL(a.ExTaxAmount, a.Net_Fees)) / a.Net_Fees ELSE 0 END AS TaxAmount,
        a.TaxMethod, e.Mob, a.AddmissionCourses, a.Status,
-       (SELECT MAX(r.Receipt_No) FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId) AS Receipt_No,
+       CAST((SELECT MAX(r.Receipt_No) FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId) AS DECIMAL(18,0)) AS Receipt_No,
        ff.Centre_Id, ff.LastUpdated_By
 FROM dbo.Fees_Followup ff
 INNER JOIN dbo.Installment i ON i.InstallmentId = ff.InstallmentId

@@ -10,7 +10,7 @@ AS
 BEGIN
     SET NOCOUNT ON
     SELECT i.InstallmentId, i.InstallmentNo, i.InstallmentDueDate, i.Amount,
-           (SELECT MAX(r.Receipt_No) FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId) AS Receipt_No,
+           CAST((SELECT MAX(r.Receipt_No) FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId) AS DECIMAL(18,0)) AS Receipt_No,
            CAST(ISNULL(i.Balance, i.Amount) AS FLOAT) AS Balance
     FROM dbo.Installment i
     WHERE i.Add_Id = @Add_Id
@@ -27,7 +27,7 @@ CREATE PROCEDURE [dbo].[GetAdmissionwiseCourse]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT ISNULL(ac.Course_Fees, cc.Course_Fees) AS Course_Fees, ISNULL(ac.Royalty, cc.Royalty) AS Royalty, c.Course_Id, c.CourseName, c.Govt,
+    SELECT CAST(ISNULL(ac.Course_Fees, cc.Course_Fees) AS FLOAT) AS Course_Fees, CAST(ISNULL(ac.Royalty, cc.Royalty) AS FLOAT) AS Royalty, c.Course_Id, c.CourseName, c.Govt,
            ac.Add_Details_Id, ac.Module_Id, ac.Session_Id, ac.University_Id
     FROM dbo.Course c
     INNER JOIN dbo.Course_Centre cc ON cc.Course_Id = c.Course_Id AND cc.Centre_Id = @CentreId
@@ -393,7 +393,7 @@ BEGIN
     SET NOCOUNT ON
     SELECT bsd.Batch_Schedule_Detail_ID, a.Add_Id, a.Student_Name, ISNULL(u.UniversityName, '') AS UniversityName, c.Course_Short_Name,
            ISNULL(m.ModuleName, '') AS ModuleName, a.Add_Date, e.Mob, e.Res_Tel, e.Off_Tel,
-           ISNULL(bs.Subject_Id, CAST(0 AS DECIMAL(18,0))) AS Subject_Id, ISNULL(sb.SubjectName, '') AS SubjectName
+           CAST(ISNULL(bs.Subject_Id, 0) AS DECIMAL(18,0)) AS Subject_Id, ISNULL(sb.SubjectName, '') AS SubjectName
     FROM dbo.Batch_Schedule_Details bsd
     INNER JOIN dbo.Batch_Schedule bs ON bs.Batch_Schedule_ID = bsd.Batch_Schedule_ID
     INNER JOIN dbo.Addmission_Course ac ON ac.Add_Details_Id = bsd.Add_Details_Id
@@ -484,7 +484,7 @@ BEGIN
     WHERE ec.Enq_ID = (SELECT a.Enq_Id FROM dbo.Addmission a WHERE a.Add_Id = @Add_Id)
 
     SELECT i.InstallmentId, i.InstallmentNo, i.InstallmentDueDate, i.Amount,
-           (SELECT MAX(r.Receipt_No) FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId) AS Receipt_No
+           CAST((SELECT MAX(r.Receipt_No) FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId) AS DECIMAL(18,0)) AS Receipt_No
     FROM dbo.Installment i
     WHERE i.Add_Id = @Add_Id
     ORDER BY i.InstallmentDueDate, i.InstallmentNo
