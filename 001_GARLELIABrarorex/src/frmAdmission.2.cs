@@ -77,7 +77,7 @@ namespace GARLELIA.Brarorex
             this.lblAddress.Text = objEnquiry.Address;
             this.lblEmail.Text = objEnquiry.E_Mail;
             this.lblMobile.Text = objEnquiry.Mob;
-            this.lblAadharCardNo.Text = objEnquiry.AadharCardNo;
+            this.lblAadharCardNo.Text = objEnquiry.Aadhaar_Card_No;
             // Courses are filled only while txtAdd_Id reads "0".
             if (txtAdd_Id.Text == "0" && objEnquiry.Enquiry_Courses.Count > 0)
             {

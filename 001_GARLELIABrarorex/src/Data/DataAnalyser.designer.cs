@@ -420,8 +420,26 @@ namespace GARLELIA.Brarorex.Data
 		
 		private System.Nullable<decimal> _Receipt_No;
 		
+		private System.Nullable<double> _Balance;
+		
 		public GetAdmissionwiseInstallmentResult()
 		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Balance", DbType="Float")]
+		public System.Nullable<double> Balance
+		{
+			get
+			{
+				return this._Balance;
+			}
+			set
+			{
+				if ((this._Balance != value))
+				{
+					this._Balance = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InstallmentId", DbType="Decimal(18,0) NOT NULL")]

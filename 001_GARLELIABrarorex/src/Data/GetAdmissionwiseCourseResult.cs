@@ -32,8 +32,62 @@ namespace GARLELIA.Brarorex.Data
 		
 		private System.Nullable<decimal> _Add_Details_Id;
 		
+		private System.Nullable<decimal> _University_Id;
+		
+		private System.Nullable<decimal> _Module_Id;
+		
+		private System.Nullable<decimal> _Session_Id;
+		
 		public GetAdmissionwiseCourseResult()
 		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_University_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> University_Id
+		{
+			get
+			{
+				return this._University_Id;
+			}
+			set
+			{
+				if ((this._University_Id != value))
+				{
+					this._University_Id = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Module_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Module_Id
+		{
+			get
+			{
+				return this._Module_Id;
+			}
+			set
+			{
+				if ((this._Module_Id != value))
+				{
+					this._Module_Id = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Session_Id", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Session_Id
+		{
+			get
+			{
+				return this._Session_Id;
+			}
+			set
+			{
+				if ((this._Session_Id != value))
+				{
+					this._Session_Id = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Course_Fees", DbType="Float NOT NULL")]

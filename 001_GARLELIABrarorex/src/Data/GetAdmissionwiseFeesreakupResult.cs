@@ -46,8 +46,44 @@ namespace GARLELIA.Brarorex.Data
 		
 		private System.Nullable<double> _TotalReceipt;
 		
+		private System.Nullable<double> _BalanceAmount;
+		
+		private System.Nullable<double> _MaxDiscountPerc;
+		
 		public GetAdmissionwiseFeesreakupResult()
 		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BalanceAmount", DbType="Float")]
+		public System.Nullable<double> BalanceAmount
+		{
+			get
+			{
+				return this._BalanceAmount;
+			}
+			set
+			{
+				if ((this._BalanceAmount != value))
+				{
+					this._BalanceAmount = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaxDiscountPerc", DbType="Float")]
+		public System.Nullable<double> MaxDiscountPerc
+		{
+			get
+			{
+				return this._MaxDiscountPerc;
+			}
+			set
+			{
+				if ((this._MaxDiscountPerc != value))
+				{
+					this._MaxDiscountPerc = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Fees_Id", DbType="Decimal(18,0) NOT NULL")]
