@@ -45,12 +45,12 @@ namespace GARLELIA.Brarorex.Data
 		private EntitySet<Voucher> _Vouchers;
 
 		private EntityRef<AccountSubGroup> _AccountSubGroup;
+		private EntitySet<Agent_Payment> _Agent_Payments;
+		
 		/// <summary>
 		/// The child sets get attach and detach callbacks, so adding or removing a child here also
 		/// sets or clears that child's own Account reference.
 		/// </summary>
-		private EntitySet<Agent_Payment> _Agent_Payments;
-		
 		public Account()
 		{
 			this._Agent_Payments = new EntitySet<Agent_Payment>(new Action<Agent_Payment>(this.attach_Agent_Payments), new Action<Agent_Payment>(this.detach_Agent_Payments));

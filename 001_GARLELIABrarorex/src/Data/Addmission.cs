@@ -1137,10 +1137,6 @@ namespace GARLELIA.Brarorex.Data {
 			}
 		}
 		
-		/// <summary>
-		/// Raised before any column, reference or child collection changes; the args never name the
-		/// property.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Bus_Id", DbType="Decimal(18,0)")]
 		public System.Nullable<decimal> Bus_Id
 		{
@@ -1459,6 +1455,10 @@ namespace GARLELIA.Brarorex.Data {
 			}
 		}
 		
+		/// <summary>
+		/// Raised before any column, reference or child collection changes; the args never name the
+		/// property.
+		/// </summary>
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		/// <summary>

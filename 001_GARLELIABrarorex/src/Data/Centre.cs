@@ -1459,10 +1459,6 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
-		/// <summary>
-		/// Both events carry field and reference changes alike. Collection changes raise only
-		/// PropertyChanging, from the attach and detach handlers.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StateId", DbType="Decimal(18,0)")]
 		public System.Nullable<decimal> StateId
 		{
@@ -1690,6 +1686,10 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		/// <summary>
+		/// Both events carry field and reference changes alike. Collection changes raise only
+		/// PropertyChanging, from the attach and detach handlers.
+		/// </summary>
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;

@@ -104,14 +104,14 @@ namespace GARLELIA.Brarorex.Data
 
 		private EntityRef<Centre> _Centre;
 
-		/// <summary>
-		/// Wires the child collections to the attach and detach handlers so that adding or removing
-		/// a child updates its back reference. The EntityRefs start neither loaded nor assigned.
-		/// </summary>
 		private System.Nullable<decimal> _StateId;
 		
 		private EntityRef<State> _State;
 		
+		/// <summary>
+		/// Wires the child collections to the attach and detach handlers so that adding or removing
+		/// a child updates its back reference. The EntityRefs start neither loaded nor assigned.
+		/// </summary>
 		public Enquiry()
 		{
 			this._State = default(EntityRef<State>);
