@@ -40,7 +40,7 @@ namespace SqlServerStandIn
             var cl = Clean(rest);
             bool inlinePk = cl.Any(x => x.Is("PRIMARY"));
             bool auto = id >= 0 && (inlinePk || string.Equals(pkOfTable, name, StringComparison.OrdinalIgnoreCase));
-            string decl = auto ? "integer PRIMARY KEY AUTOINCREMENT" : type + (Db.IsText(b) ? " COLLATE NOCASE" : "");
+            string decl = auto ? "integer PRIMARY KEY AUTOINCREMENT" : type.Replace("(max)", "") + (Db.IsText(b) ? " COLLATE NOCASE" : "");
             if (auto) for (int i = 0; i < cl.Count; i++) if (cl[i].Is("PRIMARY")) { cl.RemoveRange(i, i + 1 < cl.Count && cl[i + 1].Is("KEY") ? 2 : 1); if (i < cl.Count && cl[i].IsAny("ASC", "DESC")) cl.RemoveAt(i); break; }
             return (Sql.Q(name) + " " + decl + (cl.Count > 0 ? " " + Sql.Render(Sql.Tr(cl)) : ""), type, auto, seed);
         }

@@ -277,6 +277,7 @@ namespace SqlServerStandIn
         // ---------- backup and restore: copies of the data file ----------
         public static void Backup(Session s, string path)
         {
+            if (s.TranCount > 0) throw new SqlErr(3021, "Cannot perform a backup or restore operation within a transaction.");
             if (System.IO.File.Exists(path)) System.IO.File.Delete(path);
             s.Exec("VACUUM INTO " + "'" + path.Replace("'", "''") + "'");
         }

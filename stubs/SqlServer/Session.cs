@@ -22,7 +22,7 @@ namespace SqlServerStandIn
         void Open()
         {
             conn = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = Db.File, Pooling = false }.ToString());
-            conn.Open(); TranCount = 0;
+            conn.Open();
             Functions.Register(conn, this);
             foreach (var p in Db.Procs.Values.Where(x => x.Kind == "FN")) Register(p);
             Exec("PRAGMA foreign_keys=ON; PRAGMA busy_timeout=3000");
@@ -348,10 +348,11 @@ namespace SqlServerStandIn
             if (extra >= 0) throw args[extra].name != null
                 ? new SqlErr(8145, $"{args[extra].name} is not a parameter for procedure {p.Name}.")
                 : new SqlErr(8144, $"Procedure or function {p.Name} has too many arguments specified.");
-            bool nc = NoCount;
+            bool nc = NoCount; int tc = TranCount;
             try { foreach (var s in p.Body) if (Exec(s, sc) == Sig.Return) break; }
+            catch when (TranCount > tc) { TranCount = 0; try { Exec("ROLLBACK"); } catch (SqliteException) { } throw; }
             finally { NoCount = nc; }
-            return sc.TryGetValue("@__return", out var r) && r.Value != null ? (int)Convert.ToInt64(Db.Coerce(r.Value, "int")) : 0;
+            return p.Kind == "P" && sc.TryGetValue("@__return", out var r) && r.Value != null ? (int)Convert.ToInt64(Db.Coerce(r.Value, "int")) : 0;
         }
 
         object CallFunc(Proc p, object[] a)

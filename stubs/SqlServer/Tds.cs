@@ -67,7 +67,8 @@ namespace SqlServerStandIn
                     byte[] resp;
                     lock (Db.Lock)
                     {
-                        if ((status & 0x18) != 0) Reset();
+                        if (Program.Log && (status & 0x18) != 0) Program.Write("reset " + status);
+                        if ((status & 0x08) != 0) Reset();
                         resp = type switch
                         {
                             0x12 => PreLogin(),
@@ -166,7 +167,7 @@ namespace SqlServerStandIn
             if (Program.Log) Program.Write("batch: " + text);
             var w = new W(); Out = new List<object>();
             try { RunBatch(text, new Dictionary<string, Var>()); Flush(w, 0xFD); return Done(w, 0xFD, 0, 0, 0).Get(); }
-            catch (SqlErr e) { if (Program.Log) Program.Write("error: " + e.Message); Flush(w, 0xFD); return Error(e, 0xFD, w).Get(); }
+            catch (Exception x) { var e = Err(x); if (Program.Log) Program.Write("error: " + e.Message); Flush(w, 0xFD); return Error(e, 0xFD, w).Get(); }
         }
 
         W Error(SqlErr e, int doneTok, W w = null)
@@ -439,7 +440,7 @@ namespace SqlServerStandIn
                     }
                     Done(w, 0xFE, more ? 1 : 0, 0, 0);
                 }
-                catch (SqlErr e) { if (Program.Log) Program.Write("error: " + e.Message); Flush(w, 0xFF); Error(e, 0xFE, w); }
+                catch (Exception x) { var e = Err(x); if (Program.Log) Program.Write("error: " + e.Message); Flush(w, 0xFF); Error(e, 0xFE, w); }
             }
             return w.Get();
         }
@@ -461,7 +462,9 @@ namespace SqlServerStandIn
                 }
                 return Done(w, 0xFD, 0, 0, 0).Get();
             }
-            catch (Microsoft.Data.Sqlite.SqliteException e) { return Error(Db.Map(e, "COMMIT"), 0xFD, w).Get(); }
+            catch (Exception e) { return Error(Err(e), 0xFD, w).Get(); }
         }
+
+        static SqlErr Err(Exception e) => e as SqlErr ?? (e is Microsoft.Data.Sqlite.SqliteException s ? Db.Map(s, "") : new SqlErr(50000, e.Message));
     }
 }
