@@ -59,7 +59,7 @@ namespace SqlServerStandIn
             }
             if (t[i].Is("DATABASE") || t[i].Is("SCHEMA") || t[i].Is("STATISTICS") || t[i].Is("LOGIN") || t[i].Is("USER")) return;
             if (!t[i].Is("TABLE") || i + 2 >= t.Count || t[i + 2].K != T.Grp) throw new SqlErr(102, "Incorrect syntax near 'CREATE'.", 15);
-            string tn = t[i + 1].S; bool temp = tn.StartsWith("#");
+            string tn = t[i + 1].S; bool temp = tn.StartsWith("#") || tn.StartsWith("@");
             var defs = Sql.Commas(t[i + 2].L).Where(x => x.Count > 0).ToList();
             var pkc = defs.Where(IsConstraint).Select(Clean).FirstOrDefault(x => x.Any(y => y.Is("PRIMARY")));
             var pkg = pkc?.FirstOrDefault(x => x.K == T.Grp);

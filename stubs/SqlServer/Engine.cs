@@ -191,7 +191,7 @@ namespace SqlServerStandIn
         // ---------- values ----------
         public static string Base(string ty) { if (ty == null) return null; int i = ty.IndexOf('('); return (i < 0 ? ty : ty.Substring(0, i)).Trim().ToLowerInvariant(); }
 
-        static int Arg(string ty, int n, int def)
+        public static int Arg(string ty, int n, int def)
         {
             int i = ty.IndexOf('('); if (i < 0) return def;
             var a = ty.Substring(i + 1).TrimEnd(')').Split(',');

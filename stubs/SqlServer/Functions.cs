@@ -24,6 +24,7 @@ namespace SqlServerStandIn
 
         public static void Register(SqliteConnection c, Session s)
         {
+            c.CreateCollation("NOCASE", (x, y) => string.Compare(x.TrimEnd(' '), y.TrimEnd(' '), StringComparison.OrdinalIgnoreCase));
             void F(string name, Func<object[], object> f, bool det = true) => c.CreateFunction(name, (object[] a) => Session.Wrap(() => f(a)), det);
             F("tsql_add", a => Add(N(a[0]), N(a[1])));
             F("tsql_convert", a => Db.Coerce(N(a[1]), (string)a[0], a.Length > 2 && a[2] is long st ? (int)st : 0));

@@ -164,6 +164,7 @@ namespace SqlServerStandIn
         {
             var (sql, vars, types) = Db.Translated(l);
             using var cmd = C.CreateCommand(); cmd.CommandText = sql;
+            if (Program.Log) Program.Write("  sqlite: " + sql);
             foreach (var v in vars) cmd.Parameters.AddWithValue(v, Db.Bindable(Lookup(v, sc)));
             pending = null;
             try
@@ -202,7 +203,14 @@ namespace SqlServerStandIn
                         if (it.Count < 2 || it[0].K != T.Var) throw new SqlErr(102, "Incorrect syntax near 'DECLARE'.", 15);
                         int k = it[1].Is("AS") ? 2 : 1, eq = it.FindIndex(x => x.Op("="));
                         var ty = it.GetRange(k, (eq < 0 ? it.Count : eq) - k);
-                        if (ty.Count > 0 && ty[0].IsAny("TABLE", "CURSOR")) throw new SqlErr(50000, "Table variables and cursors are not supported by this stand-in.");
+                        if (ty.Count > 1 && ty[0].Is("TABLE"))
+                        {
+                            string tv = Sql.VarName(it[0].S);
+                            Exec("DROP TABLE IF EXISTS temp." + Sql.Q(tv));
+                            Create(new List<Tok> { Tok.Id("CREATE"), Tok.Id("TABLE"), new Tok { K = T.Id, S = tv, P = new[] { tv }, Q = true }, ty[1] });
+                            continue;
+                        }
+                        if (ty.Count > 0 && ty[0].Is("CURSOR")) throw new SqlErr(50000, "Cursors are not supported by this stand-in.");
                         var v = new Var { Type = Sql.TypeText(ty) };
                         sc[Sql.VarName(it[0].S)] = v;
                         if (eq > 0) v.Value = Db.Coerce(Eval(Cached(it, () => it.Skip(eq + 1).ToList()), sc), v.Type);

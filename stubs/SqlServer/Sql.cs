@@ -182,7 +182,8 @@ namespace SqlServerStandIn
         }
 
         public static string TypeText(List<Tok> l) =>
-            string.Concat(l.Select(t => t.K == T.Grp ? "(" + string.Join(",", Commas(t.L).Select(x => Render(x).ToLowerInvariant())) + ")" : (t.K == T.Id ? t.S.ToLowerInvariant() : t.S)));
+            string.Concat(l.Select(t => (t.K is T.Id or T.Call ? t.S.ToLowerInvariant() : t.K == T.Grp ? "" : t.S) +
+                (t.K is T.Grp or T.Call ? "(" + string.Join(",", Commas(t.L).Select(x => Render(x).ToLowerInvariant())) + ")" : "")));
 
         // ---------- translation ----------
         static readonly HashSet<string> Kw = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
@@ -205,13 +206,24 @@ namespace SqlServerStandIn
             ["SYSUTCDATETIME"] = "tsql_utcnow", ["NEWID"] = "tsql_newid", ["COUNT_BIG"] = "count", ["CEILING"] = "tsql_ceiling", ["FLOOR"] = "tsql_floor",
             ["POWER"] = "tsql_power", ["SPACE"] = "tsql_space", ["REPLICATE"] = "tsql_replicate", ["ISNUMERIC"] = "tsql_isnumeric", ["ISDATE"] = "tsql_isdate",
             ["OBJECT_ID"] = "tsql_object_id", ["REVERSE"] = "tsql_reverse", ["STUFF"] = "tsql_stuff", ["CONCAT"] = "tsql_concat", ["SQUARE"] = "tsql_square",
-            ["SQRT"] = "tsql_sqrt", ["SIGN"] = "tsql_sign", ["ROUND"] = "tsql_round", ["ABS"] = "abs", ["UPPER"] = "upper", ["LOWER"] = "lower" };
+            ["SQRT"] = "tsql_sqrt", ["SIGN"] = "tsql_sign", ["ROUND"] = "tsql_round", ["ABS"] = "abs", ["UPPER"] = "upper", ["LOWER"] = "lower",
+            ["STRING_AGG"] = "group_concat" };
 
         public static Func<string, (List<Tok> body, string[] pars)> Tvf = _ => default;
 
         public static List<Tok> Tr(List<Tok> src)
         {
             var l = new List<Tok>();
+            int x = src.Count > 0 && src[0].Is("SELECT") ? src.FindIndex(t => t.Is("FOR")) : -1;
+            if (x > 0 && x + 1 < src.Count && src[x + 1].Is("XML"))
+            {
+                // (SELECT ',' + a FROM ... FOR XML PATH('')): the rows' values joined
+                var body = src.Take(x).ToList(); int f = body.FindIndex(t => t.Is("FROM")); if (f < 0) f = body.Count;
+                var item = body.GetRange(1, f - 1);
+                if (item.Count > 2 && item[^2].Is("AS")) item.RemoveRange(item.Count - 2, 2);
+                var inner = new List<Tok> { body[0] }; inner.AddRange(item); inner.Add(Tok.Raw("AS v")); inner.AddRange(body.Skip(f));
+                src = new List<Tok> { Tok.Raw("SELECT group_concat(v, '') FROM"), new Tok { K = T.Grp, L = inner } };
+            }
             // CASE ... END into one token
             for (int i = 0; i < src.Count; i++)
             {
@@ -232,6 +244,7 @@ namespace SqlServerStandIn
                 var t = l[i];
                 if (t.IsAny("FROM", "JOIN", "APPLY", "INTO", "UPDATE")) inFrom = true;
                 else if (t.IsAny("WHERE", "ON", "SELECT", "GROUP", "ORDER", "HAVING", "SET", "VALUES", "UNION")) inFrom = false;
+                if (t.K == T.Var && i > 0 && l[i - 1].IsAny("FROM", "JOIN", "INTO", "UPDATE")) { l[i] = new Tok { K = T.Id, S = VarName(t.S), P = new[] { VarName(t.S) }, Q = true }; continue; }
                 if (t.Is("CURRENT_TIMESTAMP")) { l[i] = Tok.Call("tsql_now", new List<Tok>()); continue; }
                 if (t.K == T.Var && t.S.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase)) { l[i] = Tok.Call("last_insert_rowid", new List<Tok>()); continue; }
                 if (t.K != T.Id || i + 1 >= l.Count || l[i + 1].K != T.Grp) continue;
@@ -385,7 +398,7 @@ namespace SqlServerStandIn
                 if (n == "count") return "int";
                 if (n == "last_insert_rowid") return "decimal(38,0)";
                 if (n is "dateadd" or "tsql_now" or "tsql_utcnow") return "datetime";
-                if (n is "sum" or "min" or "max" or "avg" or "ifnull" or "coalesce") { var a = Commas(t.L); return TypeOf(a[0]) ?? (a.Count > 1 && n != "ifnull" ? null : a.Count > 1 ? TypeOf(a[1]) : null); }
+                if (n is "sum" or "min" or "max" or "avg" or "ifnull" or "coalesce" or "tsql_round" or "abs") { var a = Commas(t.L); return TypeOf(a[0]) ?? (a.Count > 1 && n != "ifnull" ? null : a.Count > 1 ? TypeOf(a[1]) : null); }
                 return null;
             }
             int end = from > 0 ? from : l.Count;

@@ -207,7 +207,7 @@ namespace SqlServerStandIn
                 {
                     "int" => new TI { Type = 0x26, Len = 4 }, "bigint" => new TI { Type = 0x26, Len = 8 }, "smallint" => new TI { Type = 0x26, Len = 2 },
                     "tinyint" => new TI { Type = 0x26, Len = 1 }, "bit" => new TI { Type = 0x68, Len = 1 },
-                    "decimal" or "numeric" or "money" or "smallmoney" => new TI { Type = 0x6A, Len = 17, Prec = 38, Scale = Scale(vals) },
+                    "decimal" or "numeric" or "money" or "smallmoney" => new TI { Type = 0x6A, Len = 17, Prec = 38, Scale = Math.Max(Scale(vals), (byte)(b.EndsWith("money") ? 4 : Math.Min(10, Db.Arg(rs.Types[i], 1, 0)))) },
                     "float" => new TI { Type = 0x6D, Len = 8 }, "real" => new TI { Type = 0x6D, Len = 4 },
                     "uniqueidentifier" => new TI { Type = 0x24, Len = 16 },
                     _ when Db.IsDate(b) && b != "time" => new TI { Type = 0x6F, Len = 8 },
