@@ -8,7 +8,7 @@ CREATE PROCEDURE [dbo].[GetAdmissionwiseInstallment]
     @Add_Id INT
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT i.InstallmentId, i.InstallmentNo, i.InstallmentDueDate, i.Amount,
            CAST((SELECT MAX(r.Receipt_No) FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId) AS DECIMAL(18,0)) AS Receipt_No,
            CAST(ISNULL(i.Balance, i.Amount) AS FLOAT) AS Balance
@@ -26,7 +26,7 @@ CREATE PROCEDURE [dbo].[GetAdmissionwiseCourse]
     @IsClosed BIT
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT CAST(ISNULL(ac.Course_Fees, cc.Course_Fees) AS FLOAT) AS Course_Fees, CAST(ISNULL(ac.Royalty, cc.Royalty) AS FLOAT) AS Royalty, c.Course_Id, c.CourseName, c.Govt,
            ac.Add_Details_Id, ac.Module_Id, ac.Session_Id, ac.University_Id
     FROM dbo.Course c
@@ -42,7 +42,7 @@ CREATE PROCEDURE [dbo].[GetAdmissionwiseFeesreakup]
     @AddId INT
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT f.Fees_Id, f.Fees_Name, f.Fees_Entity, f.Tax_NotApplicable, fb.Fees_BreakUp_ID, fb.Amount, fb.Discount, fb.CashDis, fb.NetAmount,
            CAST((SELECT SUM(fr.Amount) FROM dbo.Fees_Receipt fr WHERE fr.Fees_BreakUp_Id = fb.Fees_BreakUp_ID) AS FLOAT) AS TotalReceipt,
            CAST(fb.NetAmount - ISNULL((SELECT SUM(fr.Amount) FROM dbo.Fees_Receipt fr WHERE fr.Fees_BreakUp_Id = fb.Fees_BreakUp_ID), 0) AS FLOAT) AS BalanceAmount,
@@ -58,7 +58,7 @@ CREATE PROCEDURE [dbo].[GetCourseswiseCenters]
     @CourseId INT
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT cc.Course_Centre_Id, ce.Centre_Id, ce.Short_Name + ' - ' + ce.Name AS Centres,
            CAST(ISNULL(cc.Course_Fees, 0) AS FLOAT) AS Course_Fees, CAST(ISNULL(cc.Royalty, 0) AS FLOAT) AS Royalty
     FROM dbo.Centre ce
@@ -72,7 +72,7 @@ CREATE PROCEDURE [dbo].[GetCourseswiseModule]
     @CourseId INT
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT cm.CourseModule_Id, cm.ModuleId, m.ModuleName
     FROM dbo.CourseModules cm
     INNER JOIN dbo.Module m ON m.ModuleId = cm.ModuleId
@@ -90,7 +90,7 @@ CREATE PROCEDURE [dbo].[GetPlacementStudentByJobOpening]
     @IsFullPaidOnly BIT
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT a.Add_Id, a.Student_Name, e.Mob, a.IdCardNo
     FROM dbo.Addmission a
     INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
@@ -114,7 +114,7 @@ CREATE PROCEDURE [dbo].[GetAllBatchStudent]
     @BatchScheduleIds VARCHAR(MAX)
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT sad.AttendanceDetailId, bsd.Batch_Schedule_Detail_ID, a.Student_Name, bt.BatchTime, sad.Present, a.IdCardNo,
            CAST(NULL AS VARCHAR(20)) AS InTime, CAST(NULL AS VARCHAR(20)) AS OutTime
     FROM dbo.Batch_Schedule_Details bsd
@@ -143,7 +143,7 @@ CREATE PROCEDURE [dbo].[InsertStudentAttendance]
     @AttendanceDetails VARCHAR(MAX)
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     DECLARE @rest VARCHAR(MAX), @rec VARCHAR(MAX), @p INT
     DECLARE @DetailId VARCHAR(50), @BsdId VARCHAR(50), @Present VARCHAR(10)
     BEGIN TRAN
@@ -183,7 +183,7 @@ CREATE PROCEDURE [dbo].[InsertBulkHallTicket]
     @HallTicketDetails VARCHAR(MAX)
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     DECLARE @rest VARCHAR(MAX), @rec VARCHAR(MAX), @p INT
     DECLARE @Id VARCHAR(50), @Centre_Id VARCHAR(50), @No VARCHAR(200), @Add_Id VARCHAR(50), @QP VARCHAR(50), @Exam VARCHAR(50)
     DECLARE @From VARCHAR(50), @To VARCHAR(50), @User VARCHAR(50), @Now VARCHAR(50), @ExamDate VARCHAR(50)
@@ -232,7 +232,7 @@ CREATE PROCEDURE [dbo].[InsertCourse]
     @CourseModuleDtails VARCHAR(MAX)
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     DECLARE @rest VARCHAR(MAX), @rec VARCHAR(MAX), @p INT, @Kept VARCHAR(MAX)
     DECLARE @f1 VARCHAR(50), @f2 VARCHAR(50), @f3 VARCHAR(50), @f4 VARCHAR(50)
     BEGIN TRAN
@@ -325,7 +325,7 @@ CREATE PROCEDURE [dbo].[InsertCentre]
     @CourseCentreDeleteIds VARCHAR(MAX) = NULL
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     IF ISNULL(@Centre_Id, 0) = 0
     BEGIN
         INSERT INTO dbo.Centre (Short_Name, Name, Address, Logo, LastUpdated_By, LastUpdated_Date, ServiceTaxNo, CentreRoleId, IsTaxApplicable,
@@ -352,7 +352,7 @@ CREATE PROCEDURE [dbo].[sp_BulkEnquiryAssignmentSave]
     @EnquiryIds VARCHAR(MAX)
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     UPDATE dbo.Enquiry SET Emp_Id = @AssignToId, LastUpdated_By = @UserId, Last_Updated_Date = GETDATE()
     WHERE Centre_Id = @CentreId
       AND CHARINDEX(',' + CONVERT(VARCHAR(20), CONVERT(INT, Enq_Id)) + ',', ',' + REPLACE(ISNULL(@EnquiryIds, ''), ' ', '') + ',') > 0
@@ -370,7 +370,7 @@ CREATE PROCEDURE [dbo].[GetEnquiriesToBulkAssignment]
     @StudentName VARCHAR(100) = NULL
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT e.Enq_Id, e.Enq_Date, e.Student_Name, e.Mob, e.E_Mail, s.SourceName, e.EnquiryCourses, emp.Name AS EmployeeName
     FROM dbo.Enquiry e
     LEFT OUTER JOIN dbo.Enquiry_Source s ON s.Source_Id = e.Source_Id
@@ -390,7 +390,7 @@ CREATE PROCEDURE [dbo].[GetBatchSchedulewiseBatchDetails]
     @Batch_Schedule_ID INT
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT bsd.Batch_Schedule_Detail_ID, a.Add_Id, a.Student_Name, ISNULL(u.UniversityName, '') AS UniversityName, c.Course_Short_Name,
            ISNULL(m.ModuleName, '') AS ModuleName, a.Add_Date, e.Mob, e.Res_Tel, e.Off_Tel,
            CAST(ISNULL(bs.Subject_Id, 0) AS DECIMAL(18,0)) AS Subject_Id, ISNULL(sb.SubjectName, '') AS SubjectName
@@ -415,7 +415,7 @@ CREATE PROCEDURE [dbo].[GetFeesOptionWiseCouse]
     @PaymentOptionId INT = NULL
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT cfo.PaymentOptionId, c.CourseName + ' (' + po.PaymentOptionName + ')' AS NewCourseName, c.Course_Id, cfo.Amount AS Course_Fees,
            c.Closed, c.CourseName, cfo.CourseFeesOptionId, cc.Royalty
     FROM dbo.CourseFeesOption cfo
@@ -439,7 +439,7 @@ CREATE PROCEDURE [dbo].[Receipt_ClearForm]
     @Centre_Id INT = NULL
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT TOP 1 r.Receipt_No, r.Receipt_Id, r.Receipt_Date, r.Centre_Id
     FROM dbo.Receipt r
     WHERE r.Centre_Id = @Centre_Id
@@ -453,7 +453,7 @@ CREATE PROCEDURE [dbo].[GetAdmissionById]
     @Add_Id INT
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     SELECT a.Enq_Id, e.Student_Name AS StudentName, e.Enq_Date, e.Birth_Date, s.SourceName, e.Address, e.E_Mail, e.Mob, e.Aadhaar_Card_No,
            e.StudentImage AS Student_Image, a.StudentImage, a.Add_Date, a.Password, a.Remarks, a.JobRequired, a.IdCardNo, a.Status, a.Add_Id,
            a.ExTaxAmount, a.Net_Fees, a.Royalty, a.Addmission_Taken_By, a.Invoice_No, a.TaxApply, a.TaxMethod, a.FeeStructureType,
@@ -497,7 +497,7 @@ CREATE PROCEDURE [dbo].[GetReceiptById]
     @Receipt_No INT
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     DECLARE @Add_Id DECIMAL(18,0)
     SELECT @Add_Id = Add_Id FROM dbo.Receipt WHERE Receipt_No = @Receipt_No
 
@@ -581,7 +581,7 @@ CREATE PROCEDURE [dbo].[Addmission_INSERT]
     @Addmission_InstallmentDetailsDeleteIds VARCHAR(MAX) = NULL
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     DECLARE @rest VARCHAR(MAX), @rec VARCHAR(MAX), @p INT
     DECLARE @f1 VARCHAR(100), @f2 VARCHAR(100), @f3 VARCHAR(100), @f4 VARCHAR(100), @f5 VARCHAR(100), @f6 VARCHAR(100), @f7 VARCHAR(100), @f8 VARCHAR(100)
     BEGIN TRAN
@@ -765,7 +765,7 @@ CREATE PROCEDURE [dbo].[Receipt_INSERT]
     @Receipt_TaxBreakUpDatails VARCHAR(MAX) = NULL
 AS
 BEGIN
-    SET NOCOUNT ON
+    SET NOCOUNT ON;
     DECLARE @rest VARCHAR(MAX), @rec VARCHAR(MAX), @p INT
     DECLARE @f1 VARCHAR(100), @f2 VARCHAR(100), @f3 VARCHAR(100), @f4 VARCHAR(100), @f5 VARCHAR(100)
     BEGIN TRAN
