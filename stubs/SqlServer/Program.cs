@@ -28,6 +28,9 @@ namespace SqlServerStandIn
             Db.Start(args[1], args.Length > 2 ? args[2] : null);
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
+            // started by a test: leave when that process is gone
+            if (int.TryParse(Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_PARENT"), out int parent))
+                new Thread(() => { while (true) { Thread.Sleep(1000); try { if (System.Diagnostics.Process.GetProcessById(parent).HasExited) break; } catch (ArgumentException) { break; } } Environment.Exit(0); }) { IsBackground = true }.Start();
             Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1,{port} (data file {Db.File})");
             while (true)
             {

@@ -35,6 +35,9 @@ namespace SqlServerStandIn
             try { return f(); } catch (SqlErr e) { pending = e; throw; }
         }
 
+        // COMMIT/ROLLBACK; SQLite may have ended the transaction itself after an error
+        public void End(string verb) { try { Exec(verb); } catch (SqliteException e) when (e.Message.Contains("no transaction")) { } }
+
         public void Close() { try { conn?.Dispose(); } catch { } conn = null; TranCount = 0; }
 
         public void Exec(string sql, params (string, object)[] ps)
@@ -190,8 +193,8 @@ namespace SqlServerStandIn
                         {
                             var r = new List<Tok>(t);
                             if (r[0].Is("INSERT") && !r[1].Is("INTO")) r.Insert(1, Tok.Id("INTO"));
-                            if (r[0].Is("DELETE") && !r[1].Is("FROM")) r.Insert(1, Tok.Id("FROM"));
-                            return r;
+                            if (r[0].Is("DELETE") && !r[1].Is("FROM") && !r.Skip(2).Any(x => x.Is("FROM"))) r.Insert(1, Tok.Id("FROM"));
+                            return r[0].IsAny("UPDATE", "DELETE") ? JoinedWrite(r) : r;
                         });
                         Run(l, sc, out var n); RowCount = n;
                         if (!NoCount) Out.Add(new Cnt { N = n, Cmd = (ushort)(f.Is("INSERT") ? 0xC3 : f.Is("DELETE") ? 0xC4 : 0xC5) });
@@ -239,11 +242,11 @@ namespace SqlServerStandIn
                     break;
                 case "COMMIT":
                     if (TranCount == 0) throw new SqlErr(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-                    if (--TranCount == 0) Exec("COMMIT");
+                    if (--TranCount == 0) End("COMMIT");
                     break;
                 case "ROLLBACK":
                     if (TranCount == 0) throw new SqlErr(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-                    TranCount = 0; Exec("ROLLBACK");
+                    TranCount = 0; End("ROLLBACK");
                     break;
                 case "BREAK": return Sig.Break;
                 case "CONTINUE": return Sig.Continue;
@@ -280,6 +283,50 @@ namespace SqlServerStandIn
                     throw new SqlErr(102, $"Incorrect syntax near '{f}'.", 15);
             }
             return Sig.None;
+        }
+
+        // UPDATE x SET .. FROM a JOIN b ON .. / DELETE x FROM a JOIN b ON ..: SQLite's UPDATE .. FROM, DELETE .. WHERE rowid IN
+        static List<Tok> JoinedWrite(List<Tok> r)
+        {
+            bool upd = r[0].Is("UPDATE");
+            int set = upd ? r.FindIndex(x => x.Is("SET")) : 1, from = r.FindIndex(Math.Max(set, 2), x => x.Is("FROM"));
+            if (upd) for (int i = set + 1; i < (from < 0 ? r.Count : from); i++)
+                    if ((i == set + 1 || r[i - 1].Op(",")) && r[i].K == T.Id && r[i].P.Length > 1) r[i] = new Tok { K = T.Id, S = r[i].S, P = new[] { r[i].S }, Q = true };
+            if (from < 0 || set < 0) return r;
+            int where = r.FindIndex(from, x => x.Is("WHERE")); if (where < 0) where = r.Count;
+            var f = new List<Tok>(); var conds = new List<Tok>(); bool on = false;
+            foreach (var t in r.GetRange(from + 1, where - from - 1))
+            {
+                if (t.IsAny("LEFT", "RIGHT", "FULL", "OUTER", "APPLY")) return r;
+                if (t.IsAny("INNER", "CROSS")) continue;
+                if (t.Is("JOIN") || t.Op(",")) { on = false; f.Add(new Tok { K = T.Op, S = "," }); continue; }
+                if (t.Is("ON")) { on = true; if (conds.Count > 0) conds.Add(Tok.Id("AND")); continue; }
+                if (on) conds.Add(t); else f.Add(t);
+            }
+            string target = r[1].S, table = null, alias = null; var rest = new List<List<Tok>>();
+            foreach (var src in Sql.Commas(f))
+            {
+                string al = src.Count > 1 ? src[^1].S : null;
+                if (table == null && src[0].K == T.Id && (src[0].S.Equals(target, StringComparison.OrdinalIgnoreCase) || string.Equals(al, target, StringComparison.OrdinalIgnoreCase))) { table = src[0].S; alias = al; }
+                else rest.Add(src);
+            }
+            if (table == null) return r;
+            var w = new List<Tok>(conds);
+            if (where < r.Count) { if (w.Count > 0) w.Add(Tok.Id("AND")); w.Add(new Tok { K = T.Grp, L = r.Skip(where + 1).ToList() }); }
+            var n = new List<Tok>();
+            var tbl = new Tok { K = T.Id, S = table, P = new[] { table }, Q = true };
+            if (upd)
+            {
+                n.Add(r[0]); n.Add(tbl); if (alias != null) n.AddRange(new[] { Tok.Raw("AS"), Tok.Id(alias) });
+                n.AddRange(r.GetRange(set, from - set));
+                for (int i = 0; i < rest.Count; i++) { n.Add(Tok.Raw(i == 0 ? "FROM" : ",")); n.AddRange(rest[i]); }
+                if (w.Count > 0) { n.Add(Tok.Id("WHERE")); n.AddRange(w); }
+                return n;
+            }
+            n.AddRange(new[] { Tok.Id("DELETE"), Tok.Id("FROM"), tbl, Tok.Id("WHERE"), Tok.Raw("rowid IN (SELECT " + Sql.Q(alias ?? table) + ".rowid FROM") });
+            var inner = Sql.Commas(f).SelectMany((x, i) => i == 0 ? x : new[] { Tok.Raw(",") }.Concat(x)).ToList();
+            n.AddRange(inner); if (w.Count > 0) { n.Add(Tok.Id("WHERE")); n.AddRange(w); } n.Add(Tok.Raw(")"));
+            return n;
         }
 
         void Select(List<Tok> t, Dictionary<string, Var> sc)

@@ -457,7 +457,7 @@ namespace SqlServerStandIn
                 }
                 else if (req == 7 || req == 8)
                 {
-                    if (TranCount > 0) { Exec(req == 7 ? "COMMIT" : "ROLLBACK"); TranCount = 0; }
+                    if (TranCount > 0) { TranCount = 0; End(req == 7 ? "COMMIT" : "ROLLBACK"); }
                     var e = new W().B(req == 7 ? 9 : 10).B(0).B(8).I64(tranId).Get(); w.B(0xE3).U16(e.Length).Bytes(e);
                 }
                 return Done(w, 0xFD, 0, 0, 0).Get();

@@ -34,6 +34,7 @@ namespace GARLELIA.Tests
             {
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true
             };
+            info.EnvironmentVariables["SQLSERVER_STANDIN_PARENT"] = Process.GetCurrentProcess().Id.ToString();
             process = Process.Start(info);
             process.OutputDataReceived += (s, e) => { lock (log) log.AppendLine(e.Data); };
             process.ErrorDataReceived += (s, e) => { lock (log) log.AppendLine(e.Data); };
