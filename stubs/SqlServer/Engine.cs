@@ -28,6 +28,7 @@ namespace SqlServerStandIn
     {
         public static string File, Schema, Name = "GARLELIA";
         public static readonly object Lock = new object();
+        public static Session Owner;
         public static readonly Dictionary<string, Dictionary<string, string>> Cols = new(StringComparer.OrdinalIgnoreCase);
         public static readonly Dictionary<string, Proc> Procs = new(StringComparer.OrdinalIgnoreCase);
         public static readonly List<Session> Sessions = new();
@@ -286,6 +287,7 @@ namespace SqlServerStandIn
         {
             if (!System.IO.File.Exists(path)) throw new SqlErr(3201, $"Cannot open backup device '{path}'. Operating system error 2(The system cannot find the file specified.).");
             foreach (var x in Sessions.ToArray()) x.Close();
+            Owner = null;
             SqliteConnection.ClearAllPools();
             System.IO.File.Copy(path, File, true);
             foreach (var ext in new[] { "-journal", "-wal", "-shm" }) if (System.IO.File.Exists(File + ext)) System.IO.File.Delete(File + ext);

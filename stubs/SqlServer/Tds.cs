@@ -8,6 +8,7 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Numerics;
 using System.Text;
+using System.Threading;
 
 namespace SqlServerStandIn
 {
@@ -67,6 +68,8 @@ namespace SqlServerStandIn
                     byte[] resp;
                     lock (Db.Lock)
                     {
+                        // one open transaction at a time: others wait for its end (at most 10 s)
+                        for (var end = DateTime.Now.AddSeconds(10); Db.Owner != null && Db.Owner != this && DateTime.Now < end;) Monitor.Wait(Db.Lock, 500);
                         if (Program.Log && (status & 0x18) != 0) Program.Write("reset " + status);
                         if ((status & 0x08) != 0) Reset();
                         resp = type switch
@@ -79,6 +82,7 @@ namespace SqlServerStandIn
                             0x06 => new W().B(0xFD).U16(0x20).U16(0).I64(0).Get(),
                             _ => Error(new SqlErr(50000, "Unsupported TDS message " + type), 0xFD).Get()
                         };
+                        Own();
                     }
                     Send(resp, type == 0x12 ? (byte)0x04 : (byte)0x04);
                 }
@@ -87,9 +91,15 @@ namespace SqlServerStandIn
             catch (SocketException) { }
             finally
             {
-                lock (Db.Lock) { Db.Sessions.Remove(this); if (TranCount > 0) try { Exec("ROLLBACK"); } catch { } Close(); }
+                lock (Db.Lock) { Db.Sessions.Remove(this); if (TranCount > 0) try { Exec("ROLLBACK"); } catch { } Close(); Own(); }
                 client.Close();
             }
+        }
+
+        void Own()
+        {
+            if (TranCount > 0) Db.Owner = this;
+            else if (Db.Owner == this) { Db.Owner = null; Monitor.PulseAll(Db.Lock); }
         }
 
         void Reset() { if (TranCount > 0) { TranCount = 0; try { Exec("ROLLBACK"); } catch { } } NoCount = false; }
