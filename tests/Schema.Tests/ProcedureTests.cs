@@ -51,7 +51,7 @@ namespace Schema.Tests
             add.Parameters.AddWithValue("@ExTaxAmount", "5000");
             add.Parameters.AddWithValue("@Addmission_Taken_By", 1);
             add.Parameters.AddWithValue("@NoOfInstallment", 1);
-            add.Parameters.AddWithValue("@Status", "A");
+            add.Parameters.AddWithValue("@Status", 'A');
             add.Parameters.AddWithValue("@Remarks", "");
             add.Parameters.AddWithValue("@JobRequired", true);
             add.Parameters.AddWithValue("@Password", "4321");
@@ -60,7 +60,7 @@ namespace Schema.Tests
             add.Parameters.AddWithValue("@AddmissionCourses", Course.ToString());
             add.Parameters.AddWithValue("@Royalty", 500.0);
             add.Parameters.AddWithValue("@TaxApply", true);
-            add.Parameters.AddWithValue("@TaxMethod", "E");
+            add.Parameters.AddWithValue("@TaxMethod", 'E');
             add.Parameters.AddWithValue("@RecurringAmount", 500.0);
             add.Parameters.AddWithValue("@FeesId", (int)Fees);
             add.Parameters.AddWithValue("@RecurringDate", Due2);
