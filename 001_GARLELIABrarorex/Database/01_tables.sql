@@ -2,6 +2,7 @@
 -- DataContexts of 001, 002 and 003): column names and types from the Column attributes' DbType, IDENTITY where the
 -- key is database-generated, primary keys, and foreign keys from the associations (IsForeignKey; DeleteRule).
 -- Tables come in an order where every referenced table exists first.
+-- No foreign key for the association Enquiry_Source(Source_Id): a row referencing itself by its own key.
 
 CREATE TABLE [dbo].[AccountGroup] (
     [AccountGroup_Id] DECIMAL(18,0) IDENTITY(1,1) NOT NULL,
