@@ -1,0 +1,29 @@
+using System.Drawing;
+
+namespace GARLELIA.Brarorex.Properties
+{
+    /// <summary>
+    /// The program's images. The art is not in the repository, so every image is a blank
+    /// (transparent) placeholder of icon size; each get returns a new image, as a resource
+    /// manager does.
+    /// </summary>
+    internal static class Resources
+    {
+        private static Bitmap Blank()
+        {
+            return new Bitmap(16, 16);
+        }
+
+        internal static Bitmap add_icon3 { get { return Blank(); } }
+
+        internal static Bitmap exit_icon { get { return Blank(); } }
+
+        internal static Bitmap Button_Refresh_icon { get { return Blank(); } }
+
+        internal static Bitmap List { get { return Blank(); } }
+
+        internal static Bitmap report_check { get { return Blank(); } }
+
+        internal static Bitmap Exit { get { return Blank(); } }
+    }
+}
