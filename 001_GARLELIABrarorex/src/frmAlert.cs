@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using XLibrary;
+// using XLibrary;   // not available here, and nothing from it is used
 using GARLELIA.Brarorex.Data;
 using System.Data.SqlClient;
 

@@ -330,6 +330,27 @@ namespace GARLELIA.Brarorex
 
         }
 
+        private void cmbCourse_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            // The chosen course's fee is shown as Getdata shows it (the centre's Course_Fees, else
+            // the course's own), and the plan of the chosen payment option is looked up again for
+            // this course.
+            lblCourseFees.Text = "0";
+            if (cmbCourse.SelectedIndex > 0)
+            {
+                using (GARLELIADataContext db = new GARLELIADataContext())
+                {
+                    int CourseId = Convert.ToInt32(cmbCourse.SelectedValue);
+                    Course_Centre objCourse_Centre = db.Course_Centres.Where(c => c.Course_Id == CourseId && c.Centre_Id == Utility.Centre_Id).SingleOrDefault();
+                    if (objCourse_Centre != null)
+                        lblCourseFees.Text = Convert.ToString(objCourse_Centre.Course_Fees);
+                    else
+                        lblCourseFees.Text = Convert.ToString(db.Courses.Where(c => c.Course_Id == CourseId).Select(c => c.Course_Fees).SingleOrDefault());
+                }
+            }
+            cmbPaymentOption_SelectionChangeCommitted(sender, e);
+        }
+
         private void cmbPaymentOption_SelectionChangeCommitted(object sender, EventArgs e)
         {
             // Every committed plan change starts a fresh record: the grid, amount and hidden id

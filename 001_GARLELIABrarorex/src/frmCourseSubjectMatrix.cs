@@ -13,7 +13,7 @@ namespace GARLELIA.Brarorex
 
     using GARLELIA.Brarorex.Data;
 
-    using XCoolForm.UserMessage;
+    // using XCoolForm.UserMessage;   // not available here, and nothing from it is used
     #endregion
 
     public class frmCourseSubjectMatrix : TMaster

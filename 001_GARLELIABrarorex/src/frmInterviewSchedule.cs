@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 using System.Data.Linq;
 using GARLELIA.Brarorex.Data;
 using GARLELIA.Brarorex.Message;
-using Microsoft.SqlServer.Management.Common;
+// using Microsoft.SqlServer.Management.Common;   // not available here, and nothing from it is used
 using System.Drawing;
 namespace GARLELIA.Brarorex
 {

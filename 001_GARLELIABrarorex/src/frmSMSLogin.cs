@@ -125,7 +125,7 @@ namespace GARLELIA.Brarorex
             this.label16 = new Label();
             this.label1 = new Label();
             this.label2 = new Label();
-            this.errorProvider1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
             base.SuspendLayout();
             this.txtSMSSite.Location = new Point(0x72, 11);
             this.txtSMSSite.MaxLength = 2;
@@ -210,7 +210,7 @@ namespace GARLELIA.Brarorex
             base.Name = "frmSMSLogin";
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "SMS Configuration";
-            this.errorProvider1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
         }

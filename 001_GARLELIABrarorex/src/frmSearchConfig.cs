@@ -10,7 +10,7 @@ using GARLELIA.Brarorex.Data;
 using Message;
 using System.Drawing.Text;
 using System.Configuration;
-using GARLELIA.Brarorex.Report;
+// using GARLELIA.Brarorex.Report;   // not available here, and nothing from it is used
 
 namespace GARLELIA.Brarorex
 {

@@ -7,7 +7,7 @@ using System.Web.UI.HtmlControls;
 using System.Windows.Forms;
 using GARLELIA.Brarorex.Data;
 using System.Linq;
-using XCoolForm;
+// using XCoolForm;   // not available here, and nothing from it is used
 using Message;
 
 namespace GARLELIA.Brarorex

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using GARLELIA.Brarorex.Data;
 using System.Linq;
 using System.Drawing;
-using GARLELIA.Brarorex.ReportNDataSet;
+// using GARLELIA.Brarorex.ReportNDataSet;   // not available here, and nothing from it is used
 using System.IO;
 using GARLELIA.Brarorex.Reports;
 using System.Data.OleDb;

@@ -6,8 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Message;
-using GARLELIA.Brarorex.BLL;
-using GARLELIA.Brarorex.UserInfo;
+// using GARLELIA.Brarorex.BLL;   // not available here, and nothing from it is used
+// using GARLELIA.Brarorex.UserInfo;   // not available here, and nothing from it is used
 namespace GARLELIA.Brarorex.Reports
 {
     public partial class frmEnquiry : GARLELIA.Brarorex.Reports.TReport

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using BDO;
+// using BDO;   // not available here, and nothing from it is used
 using Message;
 namespace GARLELIA.Brarorex.Reports
 {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Utility;
+// using Utility;   // Utility is a class, not a namespace
 using Microsoft.Reporting.WinForms;
 
 namespace GARLELIA.Brarorex.Reports
