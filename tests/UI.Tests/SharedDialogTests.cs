@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using GARLELIA.Brarorex;
+using Xunit;
+
+namespace UI.Tests
+{
+    public class SharedDialogTests : IClassFixture<UIDatabase>
+    {
+        private readonly UIDatabase db;
+
+        public SharedDialogTests(UIDatabase db)
+        {
+            this.db = db;
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void ListDetailsListsTheFilteredRowsOfItsListAndReturnsThePickedId()
+        {
+            // List 900 lists the University table by name; its key column is hidden.
+            db.Run("INSERT INTO Documents (Document_ID, DocumentTable, PrimaryKey) VALUES (900, 'University', 'UniversityId')");
+            db.Run("INSERT INTO SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (900, 'UniversityId', 'Id', 'N', 'N', 1)");
+            db.Run("INSERT INTO SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (900, 'UniversityName', 'University', 'Y', 'Y', 2)");
+            foreach (string name in new[] { "Pune University", "Delhi Board", "Mumbai University" })
+                db.Run("INSERT INTO University (UniversityName, LastUpdated_By, Last_Updated_Date) VALUES ('" + name + "', 1, GETDATE())");
+            int pune = Convert.ToInt32(db.Run("SELECT UniversityId FROM University WHERE UniversityName = 'Pune University'"));
+
+            using (ListDetails list = new ListDetails(900, "University.UniversityName LIKE '%University'"))
+            {
+                list.Show();
+                DataGridView grid = Find<DataGridView>(list, "gdList");
+                Assert.Equal(new[] { "Mumbai University", "Pune University" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["University"].Value.ToString()));
+
+                Find<TextBox>(list, "txtSearch").Text = "Pune";
+                Assert.Equal(1, grid.Rows.Count);
+                Find<Button>(list, "btnok").PerformClick();
+            }
+            Assert.Equal(pune, Utility.id);
+        }
+
+        [Fact]
+        public void CentreSelectionMakesThePickedCentreTheWorkingCentre()
+        {
+            db.Run("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('PN', 'Pune Centre', 'Pune', 1, GETDATE())");
+            db.Run("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('MB', 'Mumbai Centre', 'Mumbai', 1, GETDATE())");
+            int pune = Convert.ToInt32(db.Run("SELECT Centre_Id FROM Centre WHERE Short_Name = 'PN'"));
+            Utility.Centre_Id = 0;
+
+            using (frmCenterSelection selection = new frmCenterSelection())
+            {
+                selection.Show();
+                CheckedListBox centres = Find<CheckedListBox>(selection, "clbCentre");
+                centres.SetItemChecked(centres.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("Pune Centre"), true);
+                Find<Button>(selection, "btnok").PerformClick();
+            }
+            Assert.Equal(pune, Utility.Centre_Id);
+            Assert.Equal("PN", Utility.Centre_Name);
+        }
+    }
+}
