@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using GARLELIA.Brarorex.Data;
 using System.Windows.Forms;
 using System.IO;
 using System.Data;
@@ -275,19 +276,19 @@ namespace SolraBex.Controls
                     double previousRollOverFees = 0;
                     foreach (Installment objInstallment in objAdmission.Installments)
                     {
-                        if (objInstallment.Receipts != null)
+                        if (objInstallment.Receipts.Count > 0)
                         {
                             totalReceivedFees += objInstallment.Amount;
                         }
 
-                        if (objInstallment.Receipts == null && objInstallment.InstallmentDueDate.Date < DateTime.Now.Date)
+                        if (objInstallment.Receipts.Count == 0 && objInstallment.InstallmentDueDate.Date < DateTime.Now.Date)
                         {
                             previousRollOverFees += objInstallment.Amount;
                         }
                     }
                     foreach (Installment objInstallment in objAdmission.Installments)
                     {
-                        if (objInstallment.Receipts == null && Convert.ToDateTime(objInstallment.InstallmentDueDate.Date.Subtract(new TimeSpan(objAlert.DaysBefore, 0, 0, 0))).Date == DateTime.Now.Date)
+                        if (objInstallment.Receipts.Count == 0 && Convert.ToDateTime(objInstallment.InstallmentDueDate.Date.Subtract(new TimeSpan(objAlert.DaysBefore, 0, 0, 0))).Date == DateTime.Now.Date)
                         {
                             frmFeesAlert objfrmFeesAlert = new frmFeesAlert();
                             objfrmFeesAlert.InstallmentAmount = objInstallment.Amount;

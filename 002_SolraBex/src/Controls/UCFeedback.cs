@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using GARLELIA.Brarorex.Data;
 using System.Windows.Forms;
 using System.Collections;
 using System.Data;
