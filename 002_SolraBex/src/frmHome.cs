@@ -50,6 +50,11 @@ namespace SolraBex
             this.btnAttendance = new Button();
             this.btnNotices = new Button();
             this.pnlBody = new Panel();
+            this.pnlMenu.Name = "pnlMenu";
+            this.picStudent.Name = "picStudent";
+            this.btnAttendance.Name = "btnAttendance";
+            this.btnNotices.Name = "btnNotices";
+            this.pnlBody.Name = "pnlBody";
             this.pnlMenu.Dock = DockStyle.Left;
             this.pnlMenu.Width = 160;
             this.picStudent.Location = new Point(15, 15);
@@ -66,7 +71,7 @@ namespace SolraBex
             this.btnNotices.Click += new EventHandler(this.btnNotices_Click);
             this.pnlMenu.Controls.AddRange(new Control[] { this.picStudent, this.btnAttendance, this.btnNotices });
             this.pnlBody.Dock = DockStyle.Fill;
-            this.ClientSize = new Size(800, 520);
+            this.ClientSize = new Size(900, 520);
             this.Controls.Add(this.pnlBody);
             this.Controls.Add(this.pnlMenu);
             this.Font = new Font("Tahoma", 9f);

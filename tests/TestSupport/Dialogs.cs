@@ -35,7 +35,9 @@ namespace GARLELIA.Tests
             Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
             if (dialog == null)
                 return;
-            Seen.Add(string.Join("\n", new[] { dialog.Text }.Concat(All(dialog).OfType<Label>().Select(l => l.Text)).Where(t => !string.IsNullOrEmpty(t))));
+            // Mono's MessageBox draws its text itself and keeps it in the field msgbox_text.
+            System.Reflection.FieldInfo drawn = dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            Seen.Add(string.Join("\n", new[] { dialog.Text, drawn == null ? null : (string)drawn.GetValue(dialog) }.Concat(All(dialog).OfType<Label>().Select(l => l.Text)).Where(t => !string.IsNullOrEmpty(t))));
             string wanted = answers.Count > 0 ? answers.Dequeue() : null;
             Button button = All(dialog).OfType<Button>().Where(b => b.Visible)
                 .FirstOrDefault(b => wanted == null || string.Equals(b.Text.Replace("&", ""), wanted, StringComparison.OrdinalIgnoreCase));
