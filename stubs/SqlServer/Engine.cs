@@ -80,7 +80,7 @@ namespace SqlServerStandIn
         {
             if (Batches.TryGetValue(text, out var r)) return r;
             r = Parse(Split(Sql.Parse(text), text));
-            if (Batches.Count > 2000) Batches.Clear();
+            if (Batches.Count > 2000) Forget();
             return Batches[text] = r;
         }
 
@@ -91,7 +91,7 @@ namespace SqlServerStandIn
             return Done[l] = (Sql.Render(t), v.ToArray(), Sql.ColTypes(t));
         }
 
-        public static void Forget() { Done.Clear(); Batches.Clear(); }
+        public static void Forget() { Done.Clear(); Batches.Clear(); lock (Session.Derived) Session.Derived.Clear(); }
 
         // ---------- statements ----------
         static readonly HashSet<string> Starts = new(StringComparer.OrdinalIgnoreCase) {
@@ -259,7 +259,7 @@ namespace SqlServerStandIn
             if (IsText(b))
             {
                 string s;
-                if (v is string str && Dates.IsIso(str) && style != 0) s = Dates.Format(DateTime.Parse(str, CultureInfo.InvariantCulture), style);
+                if (v is string str && Dates.IsIso(str)) s = Dates.Format(DateTime.Parse(str, CultureInfo.InvariantCulture), style);
                 else if (v is double dd && style == 0) s = Text(Math.Round(dd, 6));
                 else s = Text(v);
                 int n = ty.Contains("(max", StringComparison.OrdinalIgnoreCase) || b is "text" or "ntext" or "xml" ? int.MaxValue : Arg(ty, 0, 30);

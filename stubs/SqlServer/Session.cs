@@ -15,7 +15,7 @@ namespace SqlServerStandIn
         public List<object> Out = new List<object>();
         SqlErr lastErr;
         [ThreadStatic] static SqlErr pending;
-        static readonly Dictionary<object, object> Derived = new(ReferenceEqualityComparer.Instance);
+        public static readonly Dictionary<object, object> Derived = new(ReferenceEqualityComparer.Instance);
 
         SqliteConnection C { get { if (conn == null) Open(); return conn; } }
 
