@@ -47,19 +47,9 @@ namespace SqlServer.Tests
         private readonly SqlServerFixture db;
         public SqlServerTests(SqlServerFixture db) { this.db = db; }
 
-        private DataTable Table(string sql)
-        {
-            var t = new DataTable();
-            new SqlDataAdapter(sql, db.ConnectionString).Fill(t);
-            return t;
-        }
-
-        private object Scalar(string sql) { return Table(sql).Rows[0][0]; }
-
-        private void Run(string sql)
-        {
-            using (var c = new SqlConnection(db.ConnectionString)) { c.Open(); new SqlCommand(sql, c).ExecuteNonQuery(); }
-        }
+        private DataTable Table(string sql) { return db.Query(sql); }
+        private object Scalar(string sql) { return db.Scalar(sql); }
+        private void Run(string sql) { db.Execute(sql); }
 
         [Fact]
         public void LinqToSqlInsertsQueriesUpdatesDeletesAndDetectsStaleUpdates()

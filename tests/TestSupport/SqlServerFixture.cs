@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
@@ -49,6 +50,22 @@ namespace GARLELIA.Tests
             }
             ConnectionString = "Data Source=127.0.0.1," + Port + ";Initial Catalog=GARLELIA;User ID=sa;Password=standin;";
         }
+
+        /// <summary>Runs a T-SQL batch; returns the rows it changed.</summary>
+        public int Execute(string sql)
+        {
+            using (var c = new SqlConnection(ConnectionString)) { c.Open(); return new SqlCommand(sql, c).ExecuteNonQuery(); }
+        }
+
+        /// <summary>The first result set of a T-SQL batch.</summary>
+        public DataTable Query(string sql)
+        {
+            var t = new DataTable();
+            using (var a = new SqlDataAdapter(sql, ConnectionString)) a.Fill(t);
+            return t;
+        }
+
+        public object Scalar(string sql) { return Query(sql).Rows[0][0]; }
 
         /// <summary>What the stand-in printed (its schema script errors among them).</summary>
         public string Log { get { lock (log) return log.ToString(); } }
