@@ -362,7 +362,10 @@ namespace SqlServerStandIn
             if (i >= t.Count) throw new SqlErr(102, "Incorrect syntax near 'EXEC'.", 15);
             if (t[i].K == T.Grp) { RunBatch(Db.Text(Eval(t[i].L, sc)), new Dictionary<string, Var>()); return; }
             var name = t[i].S;
-            if (!Db.Procs.TryGetValue(name, out var p) || p.Kind != "P") throw new SqlErr(2812, $"Could not find stored procedure '{name}'.");
+            if (name.EndsWith("extendedproperty", StringComparison.OrdinalIgnoreCase)) return;
+            bool dyn = name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase);
+            Proc p = null;
+            if (!dyn && (!Db.Procs.TryGetValue(name, out p) || p.Kind != "P")) throw new SqlErr(2812, $"Could not find stored procedure '{name}'.");
             var args = new List<(string name, object val, bool def, string outVar)>();
             if (i + 1 < t.Count)
                 foreach (var a in Sql.Commas(t.Skip(i + 1).ToList()))
@@ -373,6 +376,15 @@ namespace SqlServerStandIn
                     bool def = v.Count == 1 && v[0].Is("DEFAULT");
                     args.Add((pn, def ? null : Eval(v, sc), def, output && v.Count == 1 && v[0].K == T.Var ? v[0].S : null));
                 }
+            if (dyn)
+            {
+                // EXEC sp_executesql @sql, N'@a int, @b int OUTPUT', @a = 1, @b = @x OUTPUT
+                p = new Proc { Name = name, Kind = "P", Body = Db.Parsed(Db.Text(args[0].val)) };
+                if (args.Count > 1 && Db.Text(args[1].val) is string decl && decl.Trim() != "")
+                    foreach (var d in Sql.Commas(Sql.Parse(decl)))
+                        p.Pars.Add((Sql.VarName(d[0].S), Sql.TypeText(d.Skip(1).TakeWhile(x => !x.IsAny("OUTPUT", "OUT", "=")).ToList()), null, false));
+                args.RemoveRange(0, Math.Min(2, args.Count));
+            }
             int rc = CallProc(p, args.Select(x => (x.name, x.val, x.def)).ToList(), out var psc);
             foreach (var a in args.Where(x => x.outVar != null))
             {

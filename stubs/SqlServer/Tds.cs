@@ -87,14 +87,15 @@ namespace SqlServerStandIn
                     Send(resp, type == 0x12 ? (byte)0x04 : (byte)0x04);
                 }
             }
-            catch (IOException) { }
-            catch (SocketException) { }
+            catch (Exception e) when (e is IOException or SocketException || !Program.Log || Log(e)) { }
             finally
             {
                 lock (Db.Lock) { Db.Sessions.Remove(this); if (TranCount > 0) try { Exec("ROLLBACK"); } catch { } Close(); Own(); }
                 client.Close();
             }
         }
+
+        static bool Log(Exception e) { Program.Write("connection ends: " + e); return true; }
 
         void Own()
         {
