@@ -111,7 +111,7 @@ namespace SqlServerStandIn
                 if (start && cur != null)
                 {
                     var f = cur[0];
-                    if (prev != null && (prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT", "FOR", "ON") || (prev.IsAny("DELETE", "UPDATE") && i > 1 && toks[i - 2].Is("ON")))) start = false;
+                    if (prev != null && (prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT", "FOR") || (prev.Is("ON") && t.IsAny("DELETE", "UPDATE")) || (prev.IsAny("DELETE", "UPDATE") && i > 1 && toks[i - 2].Is("ON")))) start = false;
                     else if (t.Is("SELECT") && f.Is("INSERT") && !insSel && !cur.Any(x => x.Is("VALUES"))) { start = false; insSel = true; }
                     else if (t.Is("SET") && f.Is("UPDATE") && !updSet) { start = false; updSet = true; }
                     else if (f.Is("WITH") && t.IsAny("SELECT", "INSERT", "UPDATE", "DELETE") && !cur.Skip(1).Any(x => x.IsAny("SELECT", "INSERT", "UPDATE", "DELETE"))) start = false;
@@ -177,6 +177,8 @@ namespace SqlServerStandIn
                 return verb == "INSERT"
                     ? new SqlErr(547, $"The INSERT statement conflicted with the FOREIGN KEY constraint. The conflict occurred in database \"{Name}\".")
                     : new SqlErr(547, $"The {verb} statement conflicted with the REFERENCE constraint. The conflict occurred in database \"{Name}\".");
+            if (m.Contains("CHECK constraint failed"))
+                return new SqlErr(547, $"The {verb} statement conflicted with the CHECK constraint. The conflict occurred in database \"{Name}\", column '{m.Substring(m.IndexOf(':') + 1).Trim()}'.");
             if (m.Contains("NOT NULL constraint failed"))
             {
                 var tc = m.Substring(m.IndexOf(':') + 1).Trim().Split('.');

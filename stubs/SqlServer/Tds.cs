@@ -84,7 +84,7 @@ namespace SqlServerStandIn
                         };
                         Own();
                     }
-                    Send(resp, type == 0x12 ? (byte)0x04 : (byte)0x04);
+                    Send(resp, 0x04);
                 }
             }
             catch (Exception e) when (e is IOException or SocketException || !Program.Log || Log(e)) { }

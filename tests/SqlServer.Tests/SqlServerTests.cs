@@ -102,7 +102,7 @@ namespace SqlServer.Tests
     @Fields int OUTPUT
 AS
 BEGIN
-    SET NOCOUNT ON;
+    SET NOCOUNT ON
     DECLARE @Record varchar(200), @Pos int, @C1 int, @C2 int, @Count int = 0
     SET @Fields = 0
     WHILE LEN(@Packed) > 0
