@@ -112,10 +112,13 @@ namespace SqlServerStandIn
                 {
                     var f = cur[0];
                     if (prev != null && (prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT", "FOR") || (prev.Is("ON") && t.IsAny("DELETE", "UPDATE")) || (prev.IsAny("DELETE", "UPDATE") && i > 1 && toks[i - 2].Is("ON")))) start = false;
+                    else if (t.Is("IF") && prev.IsAny("TABLE", "VIEW", "PROC", "PROCEDURE", "FUNCTION", "INDEX", "TRIGGER")) start = false;
+                    else if (t.IsAny("ALTER", "DROP") && i + 1 < toks.Count && toks[i + 1].IsAny("COLUMN", "CONSTRAINT")) start = false;
+                    else if (f.IsAny("GRANT", "DENY", "REVOKE") && !t.IsAny("GRANT", "DENY", "REVOKE")) start = false;
                     else if (t.Is("SELECT") && f.Is("INSERT") && !insSel && !cur.Any(x => x.Is("VALUES"))) { start = false; insSel = true; }
                     else if (t.Is("SET") && f.Is("UPDATE") && !updSet) { start = false; updSet = true; }
                     else if (f.Is("WITH") && t.IsAny("SELECT", "INSERT", "UPDATE", "DELETE") && !cur.Skip(1).Any(x => x.IsAny("SELECT", "INSERT", "UPDATE", "DELETE"))) start = false;
-                    else if (t.Is("WITH") && (i + 1 >= toks.Count || toks[i + 1].K != T.Id || toks[i + 1].IsAny("CHECK", "NOCHECK", "TIES", "ROLLUP", "CUBE"))) start = false;
+                    else if (t.Is("WITH") && (i + 1 >= toks.Count || toks[i + 1].K != T.Id || toks[i + 1].IsAny("CHECK", "NOCHECK", "TIES", "ROLLUP", "CUBE", "NOWAIT", "LOG", "SETERROR"))) start = false;
                     else if (t.Is("WITH") && f.IsAny("CREATE", "ALTER", "BACKUP", "RESTORE")) start = false;
                 }
                 if (start || cur == null)
