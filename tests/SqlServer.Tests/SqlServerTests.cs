@@ -42,10 +42,16 @@ namespace SqlServer.Tests
         }
     }
 
-    public class SqlServerTests : IClassFixture<SqlServerFixture>
+    /// <summary>The stand-in with no schema: each test makes its own tables.</summary>
+    public class EmptyDatabase : SqlServerFixture
+    {
+        public EmptyDatabase() : base(null) { }
+    }
+
+    public class SqlServerTests : IClassFixture<EmptyDatabase>
     {
         private readonly SqlServerFixture db;
-        public SqlServerTests(SqlServerFixture db) { this.db = db; }
+        public SqlServerTests(EmptyDatabase db) { this.db = db; }
 
         private DataTable Table(string sql) { return db.Query(sql); }
         private object Scalar(string sql) { return db.Scalar(sql); }
