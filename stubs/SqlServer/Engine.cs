@@ -26,7 +26,7 @@ namespace SqlServerStandIn
 
     static class Db
     {
-        public static string File, Schema, Name = "GARLELIA";
+        public static string File, Schema, Name = "master"; // Name: the database the clients log in to
         public static readonly object Lock = new object();
         public static Session Owner;
         public static readonly Dictionary<string, Dictionary<string, string>> Cols = new(StringComparer.OrdinalIgnoreCase);

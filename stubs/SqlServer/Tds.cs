@@ -152,7 +152,7 @@ namespace SqlServerStandIn
             var r = new Rd(d); r.P = 8; int ps = r.I32();
             if (ps >= 512 && ps <= 32767) packetSize = ps;
             r.P = 68; int ib = r.U16(), cch = r.U16();
-            string db = cch > 0 ? Encoding.Unicode.GetString(d, ib, cch * 2) : "master";
+            string db = cch > 0 ? Encoding.Unicode.GetString(d, ib, cch * 2) : "master"; Db.Name = db;
             var w = new W();
             EnvChange(w, 1, db, "master");
             var env = new W().B(7).B(5).Bytes(TI.Latin1Ci).B(0).Get(); w.B(0xE3).U16(env.Length).Bytes(env);
