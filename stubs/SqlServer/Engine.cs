@@ -111,7 +111,7 @@ namespace SqlServerStandIn
                 if (start && cur != null)
                 {
                     var f = cur[0];
-                    if (prev != null && (prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT", "FOR") || (prev.Is("ON") && t.IsAny("DELETE", "UPDATE")) || (prev.IsAny("DELETE", "UPDATE") && i > 1 && toks[i - 2].Is("ON")))) start = false;
+                    if (prev != null && (prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT", "FOR", "WITH") || (f.Is("ALTER") && cur.Count > 1 && cur[1].Is("DATABASE")) || (prev.Is("ON") && t.IsAny("DELETE", "UPDATE")) || (prev.IsAny("DELETE", "UPDATE") && i > 1 && toks[i - 2].Is("ON")))) start = false;
                     else if (t.Is("IF") && prev.IsAny("TABLE", "VIEW", "PROC", "PROCEDURE", "FUNCTION", "INDEX", "TRIGGER")) start = false;
                     else if (t.IsAny("ALTER", "DROP") && i + 1 < toks.Count && toks[i + 1].IsAny("COLUMN", "CONSTRAINT")) start = false;
                     else if (f.IsAny("GRANT", "DENY", "REVOKE") && !t.IsAny("GRANT", "DENY", "REVOKE")) start = false;

@@ -274,7 +274,8 @@ namespace SqlServerStandIn
                     break;
                 case "BACKUP": case "RESTORE":
                     {
-                        var p = t.FirstOrDefault(x => x.K is T.Str or T.Var) ?? throw new SqlErr(102, "Incorrect syntax near '" + f.S + "'.", 15);
+                        int d = t.FindIndex(x => x.Is("DISK"));
+                        var p = d > 0 && d + 2 < t.Count && t[d + 2].K is T.Str or T.Var ? t[d + 2] : throw new SqlErr(102, "Incorrect syntax near '" + f.S + "'.", 15);
                         string path = Db.Text(p.K == T.Str ? p.S : Lookup(Sql.VarName(p.S), sc));
                         if (f.Is("BACKUP")) Db.Backup(this, path); else Db.Restore(this, path);
                         break;
