@@ -135,6 +135,7 @@ namespace SqlServerStandIn
         {
             if (expr.Count == 1 && expr[0].K == T.Var) return Lookup(Sql.VarName(expr[0].S), sc);
             if (expr.Count == 1 && expr[0].K == T.Str) return expr[0].S;
+            if (expr.Count == 1 && expr[0].K == T.Num) return long.TryParse(expr[0].S, out var n) ? (object)n : Db.Num(expr[0].S);
             if (expr.Count == 1 && expr[0].Is("NULL")) return null;
             var l = Cached(expr, () => { var r = new List<Tok> { Tok.Id("SELECT") }; r.AddRange(expr); return r; });
             return Run(l, sc, out _).Rows[0][0];
