@@ -42,6 +42,7 @@ namespace SqlServerStandIn
             Sql.TableCols = t => Cols.TryGetValue(t, out var c) ? c : null;
             Sql.Tvf = n => Procs.TryGetValue(n, out var p) && p.Kind == "IF" ? (p.Select, p.Pars.Select(x => x.name).ToArray()) : default;
             var s = new Session();
+            s.Fast = true; // the new database's scripts: no waits for the disk; client connections write with the default
             s.Exec("CREATE TABLE IF NOT EXISTS __cols(t TEXT, c TEXT, ty TEXT); CREATE TABLE IF NOT EXISTS __objs(n TEXT PRIMARY KEY COLLATE NOCASE, k TEXT, d TEXT)");
             Load(s);
             if (fresh && Directory.Exists(schema ?? ""))

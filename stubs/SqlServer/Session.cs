@@ -11,7 +11,7 @@ namespace SqlServerStandIn
     sealed partial class Session
     {
         SqliteConnection conn;
-        public int TranCount; public bool NoCount; public long RowCount;
+        public int TranCount; public bool NoCount, Fast; public long RowCount;
         public List<object> Out = new List<object>();
         SqlErr lastErr;
         [ThreadStatic] static SqlErr pending;
@@ -25,7 +25,7 @@ namespace SqlServerStandIn
             conn.Open();
             Functions.Register(conn, this);
             foreach (var p in Db.Procs.Values.Where(x => x.Kind == "FN")) Register(p);
-            Exec("PRAGMA foreign_keys=ON; PRAGMA busy_timeout=3000");
+            Exec("PRAGMA foreign_keys=ON; PRAGMA busy_timeout=3000" + (Fast ? "; PRAGMA synchronous=OFF" : ""));
         }
 
         public void Register(Proc p) => conn?.CreateFunction(p.Name.ToLowerInvariant(), (object[] a) => Wrap(() => CallFunc(p, a)), false);
