@@ -11,11 +11,11 @@ namespace SqlServerStandIn
     sealed partial class Session
     {
         SqliteConnection conn;
-        public int TranCount; public bool NoCount; public long RowCount;
+        public int TranCount; public bool NoCount, Fast; public long RowCount;
         public List<object> Out = new List<object>();
         SqlErr lastErr;
         [ThreadStatic] static SqlErr pending;
-        static readonly Dictionary<object, object> Derived = new(ReferenceEqualityComparer.Instance);
+        public static readonly Dictionary<object, object> Derived = new(ReferenceEqualityComparer.Instance);
 
         SqliteConnection C { get { if (conn == null) Open(); return conn; } }
 
@@ -25,7 +25,7 @@ namespace SqlServerStandIn
             conn.Open();
             Functions.Register(conn, this);
             foreach (var p in Db.Procs.Values.Where(x => x.Kind == "FN")) Register(p);
-            Exec("PRAGMA foreign_keys=ON; PRAGMA busy_timeout=3000");
+            Exec("PRAGMA foreign_keys=ON; PRAGMA busy_timeout=3000" + (Fast ? "; PRAGMA synchronous=OFF" : ""));
         }
 
         public void Register(Proc p) => conn?.CreateFunction(p.Name.ToLowerInvariant(), (object[] a) => Wrap(() => CallFunc(p, a)), false);
@@ -34,6 +34,9 @@ namespace SqlServerStandIn
         {
             try { return f(); } catch (SqlErr e) { pending = e; throw; }
         }
+
+        // COMMIT/ROLLBACK; SQLite may have ended the transaction itself after an error
+        public void End(string verb) { try { Exec(verb); } catch (SqliteException e) when (e.Message.Contains("no transaction")) { } }
 
         public void Close() { try { conn?.Dispose(); } catch { } conn = null; TranCount = 0; }
 
@@ -132,6 +135,7 @@ namespace SqlServerStandIn
         {
             if (expr.Count == 1 && expr[0].K == T.Var) return Lookup(Sql.VarName(expr[0].S), sc);
             if (expr.Count == 1 && expr[0].K == T.Str) return expr[0].S;
+            if (expr.Count == 1 && expr[0].K == T.Num) return long.TryParse(expr[0].S, out var n) ? (object)n : Db.Num(expr[0].S);
             if (expr.Count == 1 && expr[0].Is("NULL")) return null;
             var l = Cached(expr, () => { var r = new List<Tok> { Tok.Id("SELECT") }; r.AddRange(expr); return r; });
             return Run(l, sc, out _).Rows[0][0];
@@ -190,8 +194,8 @@ namespace SqlServerStandIn
                         {
                             var r = new List<Tok>(t);
                             if (r[0].Is("INSERT") && !r[1].Is("INTO")) r.Insert(1, Tok.Id("INTO"));
-                            if (r[0].Is("DELETE") && !r[1].Is("FROM")) r.Insert(1, Tok.Id("FROM"));
-                            return r;
+                            if (r[0].Is("DELETE") && !r[1].Is("FROM") && !r.Skip(2).Any(x => x.Is("FROM"))) r.Insert(1, Tok.Id("FROM"));
+                            return r[0].IsAny("UPDATE", "DELETE") ? JoinedWrite(r) : r;
                         });
                         Run(l, sc, out var n); RowCount = n;
                         if (!NoCount) Out.Add(new Cnt { N = n, Cmd = (ushort)(f.Is("INSERT") ? 0xC3 : f.Is("DELETE") ? 0xC4 : 0xC5) });
@@ -239,11 +243,11 @@ namespace SqlServerStandIn
                     break;
                 case "COMMIT":
                     if (TranCount == 0) throw new SqlErr(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-                    if (--TranCount == 0) Exec("COMMIT");
+                    if (--TranCount == 0) End("COMMIT");
                     break;
                 case "ROLLBACK":
                     if (TranCount == 0) throw new SqlErr(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-                    TranCount = 0; Exec("ROLLBACK");
+                    TranCount = 0; End("ROLLBACK");
                     break;
                 case "BREAK": return Sig.Break;
                 case "CONTINUE": return Sig.Continue;
@@ -271,7 +275,8 @@ namespace SqlServerStandIn
                     break;
                 case "BACKUP": case "RESTORE":
                     {
-                        var p = t.FirstOrDefault(x => x.K is T.Str or T.Var) ?? throw new SqlErr(102, "Incorrect syntax near '" + f.S + "'.", 15);
+                        int d = t.FindIndex(x => x.Is("DISK"));
+                        var p = d > 0 && d + 2 < t.Count && t[d + 2].K is T.Str or T.Var ? t[d + 2] : throw new SqlErr(102, "Incorrect syntax near '" + f.S + "'.", 15);
                         string path = Db.Text(p.K == T.Str ? p.S : Lookup(Sql.VarName(p.S), sc));
                         if (f.Is("BACKUP")) Db.Backup(this, path); else Db.Restore(this, path);
                         break;
@@ -280,6 +285,50 @@ namespace SqlServerStandIn
                     throw new SqlErr(102, $"Incorrect syntax near '{f}'.", 15);
             }
             return Sig.None;
+        }
+
+        // UPDATE x SET .. FROM a JOIN b ON .. / DELETE x FROM a JOIN b ON ..: SQLite's UPDATE .. FROM, DELETE .. WHERE rowid IN
+        static List<Tok> JoinedWrite(List<Tok> r)
+        {
+            bool upd = r[0].Is("UPDATE");
+            int set = upd ? r.FindIndex(x => x.Is("SET")) : 1, from = r.FindIndex(Math.Max(set, 2), x => x.Is("FROM"));
+            if (upd) for (int i = set + 1; i < (from < 0 ? r.Count : from); i++)
+                    if ((i == set + 1 || r[i - 1].Op(",")) && r[i].K == T.Id && r[i].P.Length > 1) r[i] = new Tok { K = T.Id, S = r[i].S, P = new[] { r[i].S }, Q = true };
+            if (from < 0 || set < 0) return r;
+            int where = r.FindIndex(from, x => x.Is("WHERE")); if (where < 0) where = r.Count;
+            var f = new List<Tok>(); var conds = new List<Tok>(); bool on = false;
+            foreach (var t in r.GetRange(from + 1, where - from - 1))
+            {
+                if (t.IsAny("LEFT", "RIGHT", "FULL", "OUTER", "APPLY")) return r;
+                if (t.IsAny("INNER", "CROSS")) continue;
+                if (t.Is("JOIN") || t.Op(",")) { on = false; f.Add(new Tok { K = T.Op, S = "," }); continue; }
+                if (t.Is("ON")) { on = true; if (conds.Count > 0) conds.Add(Tok.Id("AND")); continue; }
+                if (on) conds.Add(t); else f.Add(t);
+            }
+            string target = r[1].S, table = null, alias = null; var rest = new List<List<Tok>>();
+            foreach (var src in Sql.Commas(f))
+            {
+                string al = src.Count > 1 ? src[^1].S : null;
+                if (table == null && src[0].K == T.Id && (src[0].S.Equals(target, StringComparison.OrdinalIgnoreCase) || string.Equals(al, target, StringComparison.OrdinalIgnoreCase))) { table = src[0].S; alias = al; }
+                else rest.Add(src);
+            }
+            if (table == null) return r;
+            var w = new List<Tok>(conds);
+            if (where < r.Count) { if (w.Count > 0) w.Add(Tok.Id("AND")); w.Add(new Tok { K = T.Grp, L = r.Skip(where + 1).ToList() }); }
+            var n = new List<Tok>();
+            var tbl = new Tok { K = T.Id, S = table, P = new[] { table }, Q = true };
+            if (upd)
+            {
+                n.Add(r[0]); n.Add(tbl); if (alias != null) n.AddRange(new[] { Tok.Raw("AS"), Tok.Id(alias) });
+                n.AddRange(r.GetRange(set, from - set));
+                for (int i = 0; i < rest.Count; i++) { n.Add(Tok.Raw(i == 0 ? "FROM" : ",")); n.AddRange(rest[i]); }
+                if (w.Count > 0) { n.Add(Tok.Id("WHERE")); n.AddRange(w); }
+                return n;
+            }
+            n.AddRange(new[] { Tok.Id("DELETE"), Tok.Id("FROM"), tbl, Tok.Id("WHERE"), Tok.Raw("rowid IN (SELECT " + Sql.Q(alias ?? table) + ".rowid FROM") });
+            var inner = Sql.Commas(f).SelectMany((x, i) => i == 0 ? x : new[] { Tok.Raw(",") }.Concat(x)).ToList();
+            n.AddRange(inner); if (w.Count > 0) { n.Add(Tok.Id("WHERE")); n.AddRange(w); } n.Add(Tok.Raw(")"));
+            return n;
         }
 
         void Select(List<Tok> t, Dictionary<string, Var> sc)
@@ -315,7 +364,10 @@ namespace SqlServerStandIn
             if (i >= t.Count) throw new SqlErr(102, "Incorrect syntax near 'EXEC'.", 15);
             if (t[i].K == T.Grp) { RunBatch(Db.Text(Eval(t[i].L, sc)), new Dictionary<string, Var>()); return; }
             var name = t[i].S;
-            if (!Db.Procs.TryGetValue(name, out var p) || p.Kind != "P") throw new SqlErr(2812, $"Could not find stored procedure '{name}'.");
+            if (name.EndsWith("extendedproperty", StringComparison.OrdinalIgnoreCase)) return;
+            bool dyn = name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase);
+            Proc p = null;
+            if (!dyn && (!Db.Procs.TryGetValue(name, out p) || p.Kind != "P")) throw new SqlErr(2812, $"Could not find stored procedure '{name}'.");
             var args = new List<(string name, object val, bool def, string outVar)>();
             if (i + 1 < t.Count)
                 foreach (var a in Sql.Commas(t.Skip(i + 1).ToList()))
@@ -326,6 +378,15 @@ namespace SqlServerStandIn
                     bool def = v.Count == 1 && v[0].Is("DEFAULT");
                     args.Add((pn, def ? null : Eval(v, sc), def, output && v.Count == 1 && v[0].K == T.Var ? v[0].S : null));
                 }
+            if (dyn)
+            {
+                // EXEC sp_executesql @sql, N'@a int, @b int OUTPUT', @a = 1, @b = @x OUTPUT
+                p = new Proc { Name = name, Kind = "P", Body = Db.Parsed(Db.Text(args[0].val)) };
+                if (args.Count > 1 && Db.Text(args[1].val) is string decl && decl.Trim() != "")
+                    foreach (var d in Sql.Commas(Sql.Parse(decl)))
+                        p.Pars.Add((Sql.VarName(d[0].S), Sql.TypeText(d.Skip(1).TakeWhile(x => !x.IsAny("OUTPUT", "OUT", "=")).ToList()), null, false));
+                args.RemoveRange(0, Math.Min(2, args.Count));
+            }
             int rc = CallProc(p, args.Select(x => (x.name, x.val, x.def)).ToList(), out var psc);
             foreach (var a in args.Where(x => x.outVar != null))
             {

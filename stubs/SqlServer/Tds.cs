@@ -8,6 +8,7 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Numerics;
 using System.Text;
+using System.Threading;
 
 namespace SqlServerStandIn
 {
@@ -67,6 +68,8 @@ namespace SqlServerStandIn
                     byte[] resp;
                     lock (Db.Lock)
                     {
+                        // one open transaction at a time: others wait for its end (at most 10 s)
+                        for (var end = DateTime.Now.AddSeconds(10); Db.Owner != null && Db.Owner != this && DateTime.Now < end;) Monitor.Wait(Db.Lock, 500);
                         if (Program.Log && (status & 0x18) != 0) Program.Write("reset " + status);
                         if ((status & 0x08) != 0) Reset();
                         resp = type switch
@@ -79,17 +82,25 @@ namespace SqlServerStandIn
                             0x06 => new W().B(0xFD).U16(0x20).U16(0).I64(0).Get(),
                             _ => Error(new SqlErr(50000, "Unsupported TDS message " + type), 0xFD).Get()
                         };
+                        Own();
                     }
-                    Send(resp, type == 0x12 ? (byte)0x04 : (byte)0x04);
+                    Send(resp, 0x04);
                 }
             }
-            catch (IOException) { }
-            catch (SocketException) { }
+            catch (Exception e) when (e is IOException or SocketException || !Program.Log || Log(e)) { }
             finally
             {
-                lock (Db.Lock) { Db.Sessions.Remove(this); if (TranCount > 0) try { Exec("ROLLBACK"); } catch { } Close(); }
+                lock (Db.Lock) { Db.Sessions.Remove(this); if (TranCount > 0) try { Exec("ROLLBACK"); } catch { } Close(); Own(); }
                 client.Close();
             }
+        }
+
+        static bool Log(Exception e) { Program.Write("connection ends: " + e); return true; }
+
+        void Own()
+        {
+            if (TranCount > 0) Db.Owner = this;
+            else if (Db.Owner == this) { Db.Owner = null; Monitor.PulseAll(Db.Lock); }
         }
 
         void Reset() { if (TranCount > 0) { TranCount = 0; try { Exec("ROLLBACK"); } catch { } } NoCount = false; }
@@ -141,7 +152,7 @@ namespace SqlServerStandIn
             var r = new Rd(d); r.P = 8; int ps = r.I32();
             if (ps >= 512 && ps <= 32767) packetSize = ps;
             r.P = 68; int ib = r.U16(), cch = r.U16();
-            string db = cch > 0 ? Encoding.Unicode.GetString(d, ib, cch * 2) : "master";
+            string db = cch > 0 ? Encoding.Unicode.GetString(d, ib, cch * 2) : "master"; Db.Name = db;
             var w = new W();
             EnvChange(w, 1, db, "master");
             var env = new W().B(7).B(5).Bytes(TI.Latin1Ci).B(0).Get(); w.B(0xE3).U16(env.Length).Bytes(env);
@@ -457,7 +468,7 @@ namespace SqlServerStandIn
                 }
                 else if (req == 7 || req == 8)
                 {
-                    if (TranCount > 0) { Exec(req == 7 ? "COMMIT" : "ROLLBACK"); TranCount = 0; }
+                    if (TranCount > 0) { TranCount = 0; End(req == 7 ? "COMMIT" : "ROLLBACK"); }
                     var e = new W().B(req == 7 ? 9 : 10).B(0).B(8).I64(tranId).Get(); w.B(0xE3).U16(e.Length).Bytes(e);
                 }
                 return Done(w, 0xFD, 0, 0, 0).Get();
