@@ -26,7 +26,7 @@ namespace SqlServerStandIn
 
     static class Db
     {
-        public static string File, Schema, Name = "GARLELIA";
+        public static string File, Schema, Name = "master"; // Name: the database the clients log in to
         public static readonly object Lock = new object();
         public static Session Owner;
         public static readonly Dictionary<string, Dictionary<string, string>> Cols = new(StringComparer.OrdinalIgnoreCase);
@@ -42,6 +42,7 @@ namespace SqlServerStandIn
             Sql.TableCols = t => Cols.TryGetValue(t, out var c) ? c : null;
             Sql.Tvf = n => Procs.TryGetValue(n, out var p) && p.Kind == "IF" ? (p.Select, p.Pars.Select(x => x.name).ToArray()) : default;
             var s = new Session();
+            s.Fast = true; // the new database's scripts: no waits for the disk; client connections write with the default
             s.Exec("CREATE TABLE IF NOT EXISTS __cols(t TEXT, c TEXT, ty TEXT); CREATE TABLE IF NOT EXISTS __objs(n TEXT PRIMARY KEY COLLATE NOCASE, k TEXT, d TEXT)");
             Load(s);
             if (fresh && Directory.Exists(schema ?? ""))
@@ -80,7 +81,7 @@ namespace SqlServerStandIn
         {
             if (Batches.TryGetValue(text, out var r)) return r;
             r = Parse(Split(Sql.Parse(text), text));
-            if (Batches.Count > 2000) Batches.Clear();
+            if (Batches.Count > 2000) Forget();
             return Batches[text] = r;
         }
 
@@ -91,7 +92,7 @@ namespace SqlServerStandIn
             return Done[l] = (Sql.Render(t), v.ToArray(), Sql.ColTypes(t));
         }
 
-        public static void Forget() { Done.Clear(); Batches.Clear(); }
+        public static void Forget() { Done.Clear(); Batches.Clear(); lock (Session.Derived) Session.Derived.Clear(); }
 
         // ---------- statements ----------
         static readonly HashSet<string> Starts = new(StringComparer.OrdinalIgnoreCase) {
@@ -111,11 +112,14 @@ namespace SqlServerStandIn
                 if (start && cur != null)
                 {
                     var f = cur[0];
-                    if (prev != null && (prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT", "FOR", "ON") || (prev.IsAny("DELETE", "UPDATE") && i > 1 && toks[i - 2].Is("ON")))) start = false;
+                    if (prev != null && (prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT", "FOR", "WITH") || (f.Is("ALTER") && cur.Count > 1 && cur[1].Is("DATABASE")) || (prev.Is("ON") && t.IsAny("DELETE", "UPDATE")) || (prev.IsAny("DELETE", "UPDATE") && i > 1 && toks[i - 2].Is("ON")))) start = false;
+                    else if (t.Is("IF") && prev.IsAny("TABLE", "VIEW", "PROC", "PROCEDURE", "FUNCTION", "INDEX", "TRIGGER")) start = false;
+                    else if (t.IsAny("ALTER", "DROP") && i + 1 < toks.Count && toks[i + 1].IsAny("COLUMN", "CONSTRAINT")) start = false;
+                    else if (f.IsAny("GRANT", "DENY", "REVOKE") && !t.IsAny("GRANT", "DENY", "REVOKE")) start = false;
                     else if (t.Is("SELECT") && f.Is("INSERT") && !insSel && !cur.Any(x => x.Is("VALUES"))) { start = false; insSel = true; }
                     else if (t.Is("SET") && f.Is("UPDATE") && !updSet) { start = false; updSet = true; }
                     else if (f.Is("WITH") && t.IsAny("SELECT", "INSERT", "UPDATE", "DELETE") && !cur.Skip(1).Any(x => x.IsAny("SELECT", "INSERT", "UPDATE", "DELETE"))) start = false;
-                    else if (t.Is("WITH") && (i + 1 >= toks.Count || toks[i + 1].K != T.Id || toks[i + 1].IsAny("CHECK", "NOCHECK", "TIES", "ROLLUP", "CUBE"))) start = false;
+                    else if (t.Is("WITH") && (i + 1 >= toks.Count || toks[i + 1].K != T.Id || toks[i + 1].IsAny("CHECK", "NOCHECK", "TIES", "ROLLUP", "CUBE", "NOWAIT", "LOG", "SETERROR"))) start = false;
                     else if (t.Is("WITH") && f.IsAny("CREATE", "ALTER", "BACKUP", "RESTORE")) start = false;
                 }
                 if (start || cur == null)
@@ -177,6 +181,8 @@ namespace SqlServerStandIn
                 return verb == "INSERT"
                     ? new SqlErr(547, $"The INSERT statement conflicted with the FOREIGN KEY constraint. The conflict occurred in database \"{Name}\".")
                     : new SqlErr(547, $"The {verb} statement conflicted with the REFERENCE constraint. The conflict occurred in database \"{Name}\".");
+            if (m.Contains("CHECK constraint failed"))
+                return new SqlErr(547, $"The {verb} statement conflicted with the CHECK constraint. The conflict occurred in database \"{Name}\", column '{m.Substring(m.IndexOf(':') + 1).Trim()}'.");
             if (m.Contains("NOT NULL constraint failed"))
             {
                 var tc = m.Substring(m.IndexOf(':') + 1).Trim().Split('.');
@@ -259,7 +265,7 @@ namespace SqlServerStandIn
             if (IsText(b))
             {
                 string s;
-                if (v is string str && Dates.IsIso(str) && style != 0) s = Dates.Format(DateTime.Parse(str, CultureInfo.InvariantCulture), style);
+                if (v is string str && Dates.IsIso(str)) s = Dates.Format(DateTime.Parse(str, CultureInfo.InvariantCulture), style);
                 else if (v is double dd && style == 0) s = Text(Math.Round(dd, 6));
                 else s = Text(v);
                 int n = ty.Contains("(max", StringComparison.OrdinalIgnoreCase) || b is "text" or "ntext" or "xml" ? int.MaxValue : Arg(ty, 0, 30);

@@ -11,11 +11,11 @@ namespace SqlServerStandIn
     sealed partial class Session
     {
         SqliteConnection conn;
-        public int TranCount; public bool NoCount; public long RowCount;
+        public int TranCount; public bool NoCount, Fast; public long RowCount;
         public List<object> Out = new List<object>();
         SqlErr lastErr;
         [ThreadStatic] static SqlErr pending;
-        static readonly Dictionary<object, object> Derived = new(ReferenceEqualityComparer.Instance);
+        public static readonly Dictionary<object, object> Derived = new(ReferenceEqualityComparer.Instance);
 
         SqliteConnection C { get { if (conn == null) Open(); return conn; } }
 
@@ -25,7 +25,7 @@ namespace SqlServerStandIn
             conn.Open();
             Functions.Register(conn, this);
             foreach (var p in Db.Procs.Values.Where(x => x.Kind == "FN")) Register(p);
-            Exec("PRAGMA foreign_keys=ON; PRAGMA busy_timeout=3000");
+            Exec("PRAGMA foreign_keys=ON; PRAGMA busy_timeout=3000" + (Fast ? "; PRAGMA synchronous=OFF" : ""));
         }
 
         public void Register(Proc p) => conn?.CreateFunction(p.Name.ToLowerInvariant(), (object[] a) => Wrap(() => CallFunc(p, a)), false);
@@ -135,6 +135,7 @@ namespace SqlServerStandIn
         {
             if (expr.Count == 1 && expr[0].K == T.Var) return Lookup(Sql.VarName(expr[0].S), sc);
             if (expr.Count == 1 && expr[0].K == T.Str) return expr[0].S;
+            if (expr.Count == 1 && expr[0].K == T.Num) return long.TryParse(expr[0].S, out var n) ? (object)n : Db.Num(expr[0].S);
             if (expr.Count == 1 && expr[0].Is("NULL")) return null;
             var l = Cached(expr, () => { var r = new List<Tok> { Tok.Id("SELECT") }; r.AddRange(expr); return r; });
             return Run(l, sc, out _).Rows[0][0];
@@ -274,7 +275,8 @@ namespace SqlServerStandIn
                     break;
                 case "BACKUP": case "RESTORE":
                     {
-                        var p = t.FirstOrDefault(x => x.K is T.Str or T.Var) ?? throw new SqlErr(102, "Incorrect syntax near '" + f.S + "'.", 15);
+                        int d = t.FindIndex(x => x.Is("DISK"));
+                        var p = d > 0 && d + 2 < t.Count && t[d + 2].K is T.Str or T.Var ? t[d + 2] : throw new SqlErr(102, "Incorrect syntax near '" + f.S + "'.", 15);
                         string path = Db.Text(p.K == T.Str ? p.S : Lookup(Sql.VarName(p.S), sc));
                         if (f.Is("BACKUP")) Db.Backup(this, path); else Db.Restore(this, path);
                         break;
@@ -362,7 +364,10 @@ namespace SqlServerStandIn
             if (i >= t.Count) throw new SqlErr(102, "Incorrect syntax near 'EXEC'.", 15);
             if (t[i].K == T.Grp) { RunBatch(Db.Text(Eval(t[i].L, sc)), new Dictionary<string, Var>()); return; }
             var name = t[i].S;
-            if (!Db.Procs.TryGetValue(name, out var p) || p.Kind != "P") throw new SqlErr(2812, $"Could not find stored procedure '{name}'.");
+            if (name.EndsWith("extendedproperty", StringComparison.OrdinalIgnoreCase)) return;
+            bool dyn = name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase);
+            Proc p = null;
+            if (!dyn && (!Db.Procs.TryGetValue(name, out p) || p.Kind != "P")) throw new SqlErr(2812, $"Could not find stored procedure '{name}'.");
             var args = new List<(string name, object val, bool def, string outVar)>();
             if (i + 1 < t.Count)
                 foreach (var a in Sql.Commas(t.Skip(i + 1).ToList()))
@@ -373,6 +378,15 @@ namespace SqlServerStandIn
                     bool def = v.Count == 1 && v[0].Is("DEFAULT");
                     args.Add((pn, def ? null : Eval(v, sc), def, output && v.Count == 1 && v[0].K == T.Var ? v[0].S : null));
                 }
+            if (dyn)
+            {
+                // EXEC sp_executesql @sql, N'@a int, @b int OUTPUT', @a = 1, @b = @x OUTPUT
+                p = new Proc { Name = name, Kind = "P", Body = Db.Parsed(Db.Text(args[0].val)) };
+                if (args.Count > 1 && Db.Text(args[1].val) is string decl && decl.Trim() != "")
+                    foreach (var d in Sql.Commas(Sql.Parse(decl)))
+                        p.Pars.Add((Sql.VarName(d[0].S), Sql.TypeText(d.Skip(1).TakeWhile(x => !x.IsAny("OUTPUT", "OUT", "=")).ToList()), null, false));
+                args.RemoveRange(0, Math.Min(2, args.Count));
+            }
             int rc = CallProc(p, args.Select(x => (x.name, x.val, x.def)).ToList(), out var psc);
             foreach (var a in args.Where(x => x.outVar != null))
             {

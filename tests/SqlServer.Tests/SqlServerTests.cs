@@ -42,24 +42,20 @@ namespace SqlServer.Tests
         }
     }
 
-    public class SqlServerTests : IClassFixture<SqlServerFixture>
+    /// <summary>The stand-in with no schema: each test makes its own tables.</summary>
+    public class EmptyDatabase : SqlServerFixture
+    {
+        public EmptyDatabase() : base(null) { }
+    }
+
+    public class SqlServerTests : IClassFixture<EmptyDatabase>
     {
         private readonly SqlServerFixture db;
-        public SqlServerTests(SqlServerFixture db) { this.db = db; }
+        public SqlServerTests(EmptyDatabase db) { this.db = db; }
 
-        private DataTable Table(string sql)
-        {
-            var t = new DataTable();
-            new SqlDataAdapter(sql, db.ConnectionString).Fill(t);
-            return t;
-        }
-
-        private object Scalar(string sql) { return Table(sql).Rows[0][0]; }
-
-        private void Run(string sql)
-        {
-            using (var c = new SqlConnection(db.ConnectionString)) { c.Open(); new SqlCommand(sql, c).ExecuteNonQuery(); }
-        }
+        private DataTable Table(string sql) { return db.Query(sql); }
+        private object Scalar(string sql) { return db.Scalar(sql); }
+        private void Run(string sql) { db.Execute(sql); }
 
         [Fact]
         public void LinqToSqlInsertsQueriesUpdatesDeletesAndDetectsStaleUpdates()
@@ -112,7 +108,7 @@ namespace SqlServer.Tests
     @Fields int OUTPUT
 AS
 BEGIN
-    SET NOCOUNT ON;
+    SET NOCOUNT ON
     DECLARE @Record varchar(200), @Pos int, @C1 int, @C2 int, @Count int = 0
     SET @Fields = 0
     WHILE LEN(@Packed) > 0
