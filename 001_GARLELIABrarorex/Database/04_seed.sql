@@ -2,9 +2,8 @@
 -- the permission documents (the menu Tags of MDIParent and the Utility list ids are document ids), one role holding every
 -- permission, one administrator (login admin / admin), the default theme and the application settings.
 
--- Admission status codes (Addmission.Status).
+-- Admission status codes (Addmission.Status); 'A' is the one the kiosk lets in and the hall tickets list.
 INSERT INTO dbo.AddmissionStatus (StatusCode, StatusName) VALUES ('A', 'Active')
-INSERT INTO dbo.AddmissionStatus (StatusCode, StatusName) VALUES ('B', 'Batch Assigned')
 INSERT INTO dbo.AddmissionStatus (StatusCode, StatusName) VALUES ('C', 'Course Completed')
 INSERT INTO dbo.AddmissionStatus (StatusCode, StatusName) VALUES ('D', 'Drop Out')
 INSERT INTO dbo.AddmissionStatus (StatusCode, StatusName) VALUES ('P', 'Pending')
