@@ -154,6 +154,116 @@ INSERT INTO dbo.Documents (Document_ID, Add_Permission, Edit_Permission, Delete_
 INSERT INTO dbo.Documents (Document_ID, Add_Permission, Edit_Permission, Delete_Permission, ViewOwn_Permission, ViewAll_Permission, Export_Permission, SMS_Permission, Email_Permission, Status, CreatedBy, CreatedDate) VALUES (153, 1, 1, 1, 1, 1, 1, 1, 1, 'A', 1, GETDATE())
 GO
 
+-- Search lists: the table (or view) and key of list N, which the Find buttons open as ListDetails(N, filter) (the filter
+-- names that table), and its columns (SearchConfig): sequence 1 is the key, hidden (frmSearchConfig keeps 1 for the ID
+-- field); the others are searched and/or shown under the forms' captions; a RefTableName column shows that table's
+-- RefDisplayKey. First the lists of the forms in the build.
+-- 127: frmAgent
+UPDATE dbo.Documents SET DocumentTable = 'Agent', PrimaryKey = 'Agent_Id' WHERE Document_ID = 127
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (127, 'Agent_Id', 'Id', 'N', 'N', 1), (127, 'Agent_Name', 'Agent Name', 'Y', 'Y', 2), (127, 'Mobile_No', 'Mobile No.', 'Y', 'Y', 3), (127, 'EMail', 'Email Address', 'Y', 'Y', 4)
+-- 32: frmAnnouncement
+UPDATE dbo.Documents SET DocumentTable = 'Announcement', PrimaryKey = 'AnnouncementId' WHERE Document_ID = 32
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (32, 'AnnouncementId', 'Id', 'N', 'N', 1), (32, 'AnnouncementDate', 'Notice/Announcement Date', 'N', 'Y', 2), (32, 'Announcement', 'Notice/Announcement Details', 'Y', 'Y', 3)
+-- 111: frmBooksReturn
+UPDATE dbo.Documents SET DocumentTable = 'Book_Return', PrimaryKey = 'Book_Return_Id' WHERE Document_ID = 111
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (111, 'Book_Return_Id', 'Id', 'N', 'N', 1), (111, 'ReturnDate', 'Return Date', 'N', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (111, 'Add_Id', 'Student', 'Addmission', 'Add_Id', 'Student_Name', 'Y', 'Y', 3), (111, 'Emp_Id', 'Employee', 'Employee', 'Emp_Id', 'Name', 'Y', 'Y', 4)
+-- 131: frmCourseFeesOption
+UPDATE dbo.Documents SET DocumentTable = 'CourseFeesOption', PrimaryKey = 'CourseFeesOptionId' WHERE Document_ID = 131
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (131, 'CourseFeesOptionId', 'Id', 'N', 'N', 1), (131, 'Amount', 'Payment Amount', 'N', 'Y', 4)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (131, 'Course_Id', 'Course', 'Course', 'Course_Id', 'CourseName', 'Y', 'Y', 2), (131, 'PaymentOptionId', 'Payment Option', 'PaymentOption', 'PaymentOptionId', 'PaymentOptionName', 'Y', 'Y', 3)
+-- 9: frmFee
+UPDATE dbo.Documents SET DocumentTable = 'Fees', PrimaryKey = 'Fees_Id' WHERE Document_ID = 9
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (9, 'Fees_Id', 'Id', 'N', 'N', 1), (9, 'Fees_Name', 'Fees Type', 'Y', 'Y', 2), (9, 'Fees_Entity', 'Principal Fees', 'N', 'Y', 3)
+-- 70: frmFeedbackQuestion
+UPDATE dbo.Documents SET DocumentTable = 'Polls', PrimaryKey = 'PK_PollId' WHERE Document_ID = 70
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (70, 'PK_PollId', 'Id', 'N', 'N', 1), (70, 'Question', 'Feedback Question', 'Y', 'Y', 2), (70, 'Marks', 'Marks', 'N', 'Y', 3), (70, 'Active', 'Active', 'N', 'Y', 4)
+-- 83: frmInterviewSchedule
+UPDATE dbo.Documents SET DocumentTable = 'InterviewSchedule', PrimaryKey = 'InterviewScheduleId' WHERE Document_ID = 83
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (83, 'InterviewScheduleId', 'Id', 'N', 'N', 1), (83, 'InterviewDate', 'Interview Date', 'N', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (83, 'JobOpeningId', 'Job Opening', 'JobOpening', 'JobOpeningId', 'JobTitle', 'Y', 'Y', 3)
+-- 153: frmState
+UPDATE dbo.Documents SET DocumentTable = 'State', PrimaryKey = 'StateId' WHERE Document_ID = 153
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (153, 'StateId', 'Id', 'N', 'N', 1), (153, 'StateName', 'State Name', 'Y', 'Y', 2)
+-- 68: frmStudentAttendance
+UPDATE dbo.Documents SET DocumentTable = 'StudentAttendance', PrimaryKey = 'AttendanceId' WHERE Document_ID = 68
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (68, 'AttendanceId', 'Id', 'N', 'N', 1), (68, 'Attendance_Date', 'Attendance Date', 'N', 'Y', 2)
+-- 35: frmTax
+UPDATE dbo.Documents SET DocumentTable = 'Tax', PrimaryKey = 'Tax_Id' WHERE Document_ID = 35
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (35, 'Tax_Id', 'Id', 'N', 'N', 1), (35, 'TaxName', 'Tax Type', 'Y', 'Y', 2), (35, 'Taxrate', 'Tax %', 'N', 'Y', 3)
+-- 117: frmUniversity
+UPDATE dbo.Documents SET DocumentTable = 'University', PrimaryKey = 'UniversityId' WHERE Document_ID = 117
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (117, 'UniversityId', 'Id', 'N', 'N', 1), (117, 'UniversityName', 'University/Board', 'Y', 'Y', 2)
+-- The lists of forms not in the build yet.
+-- 2: frmAccountSubGroup
+UPDATE dbo.Documents SET DocumentTable = 'AccountSubGroup', PrimaryKey = 'AccountSubGroup_Id' WHERE Document_ID = 2
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (2, 'AccountSubGroup_Id', 'Id', 'N', 'N', 1), (2, 'AccountSubGroup_Name', 'Account Sub Group Name', 'Y', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (2, 'AccountGroup_Id', 'Account Group', 'AccountGroup', 'AccountGroup_Id', 'AccountGroup_Name', 'Y', 'Y', 3)
+-- 3: frmAccount
+UPDATE dbo.Documents SET DocumentTable = 'Account', PrimaryKey = 'Account_Id' WHERE Document_ID = 3
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (3, 'Account_Id', 'Id', 'N', 'N', 1), (3, 'Account_Name', 'Account Name', 'Y', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (3, 'AccountSubGroup_Id', 'Sub Group Of Account', 'AccountSubGroup', 'AccountSubGroup_Id', 'AccountSubGroup_Name', 'Y', 'Y', 3)
+-- 4: frmCentreCourse
+UPDATE dbo.Documents SET DocumentTable = 'Centre', PrimaryKey = 'Centre_Id' WHERE Document_ID = 4
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (4, 'Centre_Id', 'Id', 'N', 'N', 1), (4, 'Name', 'School/College Name', 'Y', 'Y', 2), (4, 'Short_Name', 'School/College Code', 'Y', 'Y', 3)
+-- 5: frmCourse
+UPDATE dbo.Documents SET DocumentTable = 'Course', PrimaryKey = 'Course_Id' WHERE Document_ID = 5
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (5, 'Course_Id', 'Id', 'N', 'N', 1), (5, 'CourseName', 'Course Name', 'Y', 'Y', 2), (5, 'Course_Short_Name', 'Short Name', 'Y', 'Y', 3), (5, 'Duration', 'Duration (Days)', 'N', 'Y', 4)
+-- 6: frmEducation
+UPDATE dbo.Documents SET DocumentTable = 'Education', PrimaryKey = 'Edu_Id' WHERE Document_ID = 6
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (6, 'Edu_Id', 'Id', 'N', 'N', 1), (6, 'EduName', 'Education Name', 'Y', 'Y', 2)
+-- 10: frmEnquirySource
+UPDATE dbo.Documents SET DocumentTable = 'Enquiry_Source', PrimaryKey = 'Source_Id' WHERE Document_ID = 10
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (10, 'Source_Id', 'Id', 'N', 'N', 1), (10, 'SourceName', 'Enquiry Source', 'Y', 'Y', 2)
+-- 11: frmAdmission (Utility.EnquiryList; frmAdmission.6 passes Utility.UTable.Enquiry)
+UPDATE dbo.Documents SET DocumentTable = 'Enquiry', PrimaryKey = 'Enq_Id' WHERE Document_ID = 11
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (11, 'Enq_Id', 'Id', 'N', 'N', 1), (11, 'Student_Name', 'Student Name', 'Y', 'Y', 2), (11, 'Enq_Date', 'Enquiry Date', 'N', 'Y', 3), (11, 'Mob', 'Mobile No', 'Y', 'Y', 4)
+-- 12: frmAdmission
+UPDATE dbo.Documents SET DocumentTable = 'vw_AdmissionDetails', PrimaryKey = 'Add_Id' WHERE Document_ID = 12
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (12, 'Add_Id', 'Id', 'N', 'N', 1), (12, 'IdCardNo', 'Id Card No', 'Y', 'Y', 2), (12, 'Student_Name', 'Student Name', 'Y', 'Y', 3), (12, 'Add_Date', 'Admission Date', 'N', 'Y', 4), (12, 'Mob', 'Mobile No', 'Y', 'Y', 5)
+-- 13: frmFeesReceipt (BTNClick.Receipt: Utility.ReceiptList)
+UPDATE dbo.Documents SET DocumentTable = 'vw_ReceiptSearchConfig', PrimaryKey = 'Receipt_No' WHERE Document_ID = 13
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (13, 'Receipt_No', 'Id', 'N', 'N', 1), (13, 'Receipt_Id', 'Receipt Id', 'Y', 'Y', 2), (13, 'Receipt_Date', 'Receipt Date', 'N', 'Y', 3), (13, 'Student_Name', 'Student Name', 'Y', 'Y', 4), (13, 'IdCardNo', 'Id Card No', 'Y', 'Y', 5)
+-- 16: frmOtherIncome
+UPDATE dbo.Documents SET DocumentTable = 'OtherIncome', PrimaryKey = 'Income_Id' WHERE Document_ID = 16
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (16, 'Income_Id', 'Id', 'N', 'N', 1), (16, 'Income_Date', 'Receipt Date', 'N', 'Y', 2), (16, 'Amount_Received_From', 'Amount Received From', 'Y', 'Y', 4), (16, 'Income_Amt', 'Receipt Amount', 'N', 'Y', 5)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (16, 'Account_Id', 'Account', 'Account', 'Account_Id', 'Account_Name', 'Y', 'Y', 3)
+-- 18: frmStationary (LookupTableId.Material: Utility.MaterialList)
+UPDATE dbo.Documents SET DocumentTable = 'Material', PrimaryKey = 'Material_Id' WHERE Document_ID = 18
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (18, 'Material_Id', 'Id', 'N', 'N', 1), (18, 'MaterialName', 'Material/Stationary Name', 'Y', 'Y', 2), (18, 'Opening_balance', 'Opening Stock (Units)', 'N', 'Y', 3)
+-- 67: frmBatchSchedule (Utility.ListNames.BatchSchedule: Utility.BatchScheduleList)
+UPDATE dbo.Documents SET DocumentTable = 'Batch_Schedule', PrimaryKey = 'Batch_Schedule_ID' WHERE Document_ID = 67
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (67, 'Batch_Schedule_ID', 'Id', 'N', 'N', 1), (67, 'BatchScheduleName', 'Class Name', 'Y', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (67, 'Course_Id', 'Course', 'Course', 'Course_Id', 'CourseName', 'Y', 'Y', 3), (67, 'Emp_Id', 'Faculty Name', 'Employee', 'Emp_Id', 'Name', 'Y', 'Y', 4)
+-- 115: frmArea
+UPDATE dbo.Documents SET DocumentTable = 'Area', PrimaryKey = 'AreaId' WHERE Document_ID = 115
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (115, 'AreaId', 'Id', 'N', 'N', 1), (115, 'AreaName', 'Area/Location Name', 'Y', 'Y', 2)
+-- 118: frmBatchSession
+UPDATE dbo.Documents SET DocumentTable = 'BatchSession', PrimaryKey = 'BatchSession_Id' WHERE Document_ID = 118
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (118, 'BatchSession_Id', 'Id', 'N', 'N', 1), (118, 'BatchSessionName', 'Batch Session', 'Y', 'Y', 2), (118, 'End_Date', 'End Date', 'N', 'Y', 3)
+-- 120: frmHardwareCategory
+UPDATE dbo.Documents SET DocumentTable = 'Hardware_Category', PrimaryKey = 'Hardware_Category_Id' WHERE Document_ID = 120
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (120, 'Hardware_Category_Id', 'Id', 'N', 'N', 1), (120, 'Category_Name', 'Hardware Category', 'Y', 'Y', 2)
+-- 122: frmJobDesignation (frmBooksType also opens list 122, for Book_Type)
+UPDATE dbo.Documents SET DocumentTable = 'JobDesignation', PrimaryKey = 'JobDesignationId' WHERE Document_ID = 122
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (122, 'JobDesignationId', 'Id', 'N', 'N', 1), (122, 'JobDesignationName', 'Job Designation', 'Y', 'Y', 2)
+-- 123: frmCourseSubjectMatrix
+UPDATE dbo.Documents SET DocumentTable = 'CourseSemesterSubjectMatrix', PrimaryKey = 'CourseSemesterSubjectMatrix_Id' WHERE Document_ID = 123
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (123, 'CourseSemesterSubjectMatrix_Id', 'Id', 'N', 'N', 1)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (123, 'Course_Id', 'Course', 'Course', 'Course_Id', 'CourseName', 'Y', 'Y', 2), (123, 'ModuleId', 'Semester/Year', 'Module', 'ModuleId', 'ModuleName', 'Y', 'Y', 3), (123, 'UniversityId', 'University/Board', 'University', 'UniversityId', 'UniversityName', 'Y', 'Y', 4)
+-- 129: frmDocument
+UPDATE dbo.Documents SET DocumentTable = 'Document_Required', PrimaryKey = 'Docu_Req_Id' WHERE Document_ID = 129
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (129, 'Docu_Req_Id', 'Id', 'N', 'N', 1), (129, 'Document_Name', 'Student Document', 'Y', 'Y', 2)
+-- 142: frmPickupPoint
+UPDATE dbo.Documents SET DocumentTable = 'Pickup_Point', PrimaryKey = 'Pickup_Point_Id' WHERE Document_ID = 142
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (142, 'Pickup_Point_Id', 'Id', 'N', 'N', 1), (142, 'Pinckup_Point_Name', 'Pick-Up Point', 'Y', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (142, 'Route_Id', 'Bus Route', 'Route', 'Route_Id', 'Route_Name', 'Y', 'Y', 3)
+-- 151: frmLeavingCertificate
+UPDATE dbo.Documents SET DocumentTable = 'LeavingCertificate', PrimaryKey = 'LC_Id' WHERE Document_ID = 151
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (151, 'LC_Id', 'Id', 'N', 'N', 1), (151, 'LastClassAttend', 'Last Attended Class', 'Y', 'Y', 3)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (151, 'Add_Id', 'Student Name', 'Addmission', 'Add_Id', 'Student_Name', 'Y', 'Y', 2)
+GO
+
 -- The default theme (colours are ARGB numbers: Maroon -8388608, White -1, BlanchedAlmond -5171).
 INSERT INTO dbo.Themes (ThemeName, HeaderColour, TitleBackColour, TitleForeColour, TitleFontSize, TitleFontStylye, TitleFont, BodyColour, FooterColour,
     FindBackColour, FindForeColour, FindFontSize, FindFontStylye, FindFont, DeleteBackColour, DeleteForeColour, DeleteFontSize, DeleteFontStylye, DeleteFont,

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using GARLELIA.Brarorex;
+using GARLELIA.Tests;
 using Xunit;
 
 namespace UI.Tests
@@ -42,6 +43,34 @@ namespace UI.Tests
                 Find<Button>(list, "btnok").PerformClick();
             }
             Assert.Equal(pune, Utility.id);
+        }
+
+        [Fact]
+        public void EverySeededSearchListOpensAndReturnsThePickedKey()
+        {
+            // The lists of the forms in the build are seeded; every seeded list opens without a message.
+            int[] seeded = db.Query("SELECT Document_ID FROM Documents WHERE DocumentTable IS NOT NULL AND Document_ID < 900").Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r[0])).ToArray();
+            Assert.Empty(new[] { 9, 32, 35, 68, 70, 83, 111, 117, 127, 131, 153 }.Except(seeded));
+            db.Run("INSERT INTO Agent (Agent_Name, Mobile_No, LastUpdated_By, Last_Updated_Date) VALUES ('Ravi Kulkarni', '9822000000', 1, GETDATE())");
+            int agent = Convert.ToInt32(db.Run("SELECT Agent_Id FROM Agent WHERE Agent_Name = 'Ravi Kulkarni'"));
+
+            using (Dialogs dialogs = Dialogs.Answer())
+            {
+                foreach (int id in seeded)
+                    using (ListDetails list = new ListDetails(id, ""))
+                    {
+                        list.Show();
+                        Assert.True(dialogs.Seen.Count == 0, "list " + id + ": " + string.Join(" | ", dialogs.Seen));
+                        if (id != 127)
+                            continue;
+                        DataGridView grid = Find<DataGridView>(list, "gdList");
+                        DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Agent Name"].Value.ToString() == "Ravi Kulkarni");
+                        Assert.Equal("9822000000", row.Cells["Mobile No."].Value);
+                        grid.CurrentCell = row.Cells["Agent Name"];
+                        Find<Button>(list, "btnok").PerformClick();
+                        Assert.Equal(agent, Utility.id);
+                    }
+            }
         }
 
         [Fact]
