@@ -1,6 +1,7 @@
 -- GARLELIA database: the rows the programs need to start and run: admission status codes, the alerts the code reads,
 -- the permission documents (the menu Tags of MDIParent and the Utility list ids are document ids), one role holding every
--- permission, one administrator (login admin / admin), the default theme and the application settings.
+-- permission, the search lists (the table, key and columns of each Find list), one administrator (login admin / admin),
+-- the default theme and the application settings.
 
 -- Admission status codes (Addmission.Status); 'A' is the one the kiosk lets in and the hall tickets list.
 INSERT INTO dbo.AddmissionStatus (StatusCode, StatusName) VALUES ('A', 'Active')
