@@ -263,6 +263,9 @@ INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName
 UPDATE dbo.Documents SET DocumentTable = 'LeavingCertificate', PrimaryKey = 'LC_Id' WHERE Document_ID = 151
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (151, 'LC_Id', 'Id', 'N', 'N', 1), (151, 'LastClassAttend', 'Last Attended Class', 'Y', 'Y', 3)
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (151, 'Add_Id', 'Student Name', 'Addmission', 'Add_Id', 'Student_Name', 'Y', 'Y', 2)
+-- frmSearchConfig offers the search lists by document type: one type per list, named by its table.
+INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) SELECT DocumentTable, 1 FROM dbo.Documents WHERE DocumentTable IS NOT NULL
+UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE DocumentTable IS NOT NULL
 GO
 
 -- The default theme (colours are ARGB numbers: Maroon -8388608, White -1, BlanchedAlmond -5171).
