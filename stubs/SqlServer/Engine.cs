@@ -252,7 +252,7 @@ namespace SqlServerStandIn
                         if (v is string s) { if (!Dates.TryParse(s, style, out dt)) throw new SqlErr(241, "Conversion failed when converting date and/or time from character string."); }
                         else if (v is long or double) dt = new DateTime(1900, 1, 1).AddDays(Num(v).Value);
                         else return v;
-                        if (b == "date") dt = dt.Date;
+                        if (b == "date") dt = dt.Date; else if (b == "datetime") dt = Dates.Tick(dt);
                         return dt.ToString(Dates.Iso, CultureInfo.InvariantCulture);
                     }
                 case "time":

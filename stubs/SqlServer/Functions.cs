@@ -28,8 +28,8 @@ namespace SqlServerStandIn
             void F(string name, Func<object[], object> f, bool det = true) => c.CreateFunction(name, (object[] a) => Session.Wrap(() => f(a)), det);
             F("tsql_add", a => Add(N(a[0]), N(a[1])));
             F("tsql_convert", a => Db.Coerce(N(a[1]), (string)a[0], a.Length > 2 && a[2] is long st ? (int)st : 0));
-            F("tsql_now", a => Iso(DateTime.Now), false);
-            F("tsql_utcnow", a => Iso(DateTime.UtcNow), false);
+            F("tsql_now", a => Iso(Dates.Tick(DateTime.Now)), false);
+            F("tsql_utcnow", a => Iso(Dates.Tick(DateTime.UtcNow)), false);
             F("tsql_newid", a => Guid.NewGuid().ToString().ToUpperInvariant(), false);
             F("dateadd", a =>
             {

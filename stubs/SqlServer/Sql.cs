@@ -448,6 +448,9 @@ namespace SqlServerStandIn
             return DateTime.TryParseExact(s, Lit, ci, st, out d) || DateTime.TryParseExact(s, More, ci, st, out d) || DateTime.TryParse(s, ci, st, out d);
         }
 
+        // datetime keeps time in 1/300 s: a value stored with other milliseconds would not come back equal
+        public static DateTime Tick(DateTime d) => d.Date.AddMilliseconds(Math.Round(Math.Round(d.TimeOfDay.TotalMilliseconds * 0.3) / 0.3));
+
         public static bool IsIso(string s) => s.Length == 23 && s[4] == '-' && s[7] == '-' && s[10] == ' ' && s[13] == ':' && s[19] == '.';
 
         public static string Format(DateTime d, int style)

@@ -176,6 +176,21 @@ END");
         }
 
         [Fact]
+        public void DatetimeKeepsThreeHundredthsOfASecondSoAReadValueFindsItsRow()
+        {
+            Assert.Equal("2026-12-13 11:28:40.453", Scalar("SELECT CONVERT(varchar(30), CAST('2026-12-13 11:28:40.454' AS datetime), 121)"));
+            Run("CREATE TABLE Stamp(Stamp_Id int IDENTITY(1,1) PRIMARY KEY, At datetime NOT NULL) INSERT INTO Stamp(At) VALUES (GETDATE())");
+            object at = Scalar("SELECT At FROM Stamp");
+            using (var c = new SqlConnection(db.ConnectionString))
+            {
+                c.Open();
+                var cmd = new SqlCommand("SELECT COUNT(*) FROM Stamp WHERE At = @At", c);
+                cmd.Parameters.Add("@At", SqlDbType.DateTime).Value = at;
+                Assert.Equal(1, cmd.ExecuteScalar());
+            }
+        }
+
+        [Fact]
         public void RefusalsArriveAsSqlExceptions()
         {
             Run("CREATE TABLE Owner(Owner_Id int NOT NULL PRIMARY KEY, Name varchar(20)) " +
