@@ -375,7 +375,7 @@ BEGIN
     FROM dbo.Enquiry e
     LEFT OUTER JOIN dbo.Enquiry_Source s ON s.Source_Id = e.Source_Id
     LEFT OUTER JOIN dbo.Employee emp ON emp.Emp_Id = e.Emp_Id
-    WHERE (@CentreId IS NULL OR e.Centre_Id = @CentreId)
+    WHERE (ISNULL(@CentreId, 0) = 0 OR e.Centre_Id = @CentreId)
       AND (@dtpFrom IS NULL OR e.Enq_Date >= CAST(@dtpFrom AS DATE))
       AND (@dtpTo IS NULL OR e.Enq_Date < DATEADD(day, 1, CAST(@dtpTo AS DATE)))
       AND (@EmployeeId IS NULL OR e.Emp_Id = @EmployeeId)

@@ -285,6 +285,10 @@ INSERT INTO dbo.RolePermission (RoleId, Document_ID, Add_Permission, Edit_Permis
 SELECT r.RoleId, d.Document_ID, 1, 1, 1, 1, 1, 1, 1, 1 FROM dbo.Role r CROSS JOIN dbo.Documents d WHERE r.RoleName = 'Administrator'
 GO
 
+-- Payment options of a course's fees: the id is the number of installments after the down payment (0 is the screens' "Select" row).
+INSERT INTO dbo.PaymentOption (PaymentOptionId, PaymentOptionName) VALUES (1, '1 Installment'), (2, '2 Installments'), (3, '3 Installments'), (4, '4 Installments'), (5, '5 Installments'), (6, '6 Installments'), (7, '7 Installments'), (8, '8 Installments'), (9, '9 Installments'), (10, '10 Installments'), (11, '11 Installments'), (12, '12 Installments')
+GO
+
 -- Application settings (single row, id 1): the administrator role may do everything.
 INSERT INTO dbo.ApplicationSettings (ApplicationSettingsId, RoleId, AllForm_BulkDelete, Admission_Delete, Admission_ChangeFeesAmount, Admission_ChangeCourseStatus,
     Admission_ChangeAdmissionCourse, Admission_InstallmentSetup, Admission_BackDated, Receipt_Delete, Receipt_BackDated)

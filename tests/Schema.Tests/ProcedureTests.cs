@@ -250,11 +250,10 @@ namespace Schema.Tests
                 Assert.Empty(dc.GetPlacementStudentByJobOpening((int)opening, (int)interview, null, true));
             }
 
-            db.Id("INSERT INTO PaymentOption (PaymentOptionId, PaymentOptionName) VALUES (1, 'Full')");
             db.Id("INSERT INTO CourseFeesOption (Centre_Id, Course_Id, PaymentOptionId, Amount, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 1, 4500, 1, @p2)", db.Centre, db.Course, Institute.Day);
             DataSet options = db.Proc("GetFeesOptionWiseCouse", "@CentreId", (int)db.Centre, "@PaymentOptionId", 1);
             Assert.Equal("Course_Id", options.Tables[0].Columns[2].ColumnName);
-            Assert.Equal(new object[] { db.Course, 4500.0, "Accounts (Full)" }, Row(options.Tables[0], 0, "Course_Id", "Course_Fees", "NewCourseName"));
+            Assert.Equal(new object[] { db.Course, 4500.0, "Accounts (1 Installment)" }, Row(options.Tables[0], 0, "Course_Id", "Course_Fees", "NewCourseName"));
             Assert.Equal(new object[] { db.Course, 5000.0, false }, Row(options.Tables[1], 0, "Course_Id", "Course_Fees", "Closed"));
         }
 
