@@ -24,18 +24,18 @@ namespace Schema.Tests
         {
             Thread.CurrentThread.CurrentCulture = Culture;
 
-            Centre = Id("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date, IsTaxApplicable, TaxMethod, HallTicketTNC) VALUES ('MAIN', 'Main Centre', '1 Road', 1, @p0, 1, 'E', 'Bring this ticket')", Day);
-            Module = Id("INSERT INTO Module (ModuleName, Duration, LastUpdated_By, Last_Updated_Date) VALUES ('Semester 1', 6, 1, @p0)", Day);
+            Centre = Insert("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date, IsTaxApplicable, TaxMethod, HallTicketTNC) VALUES ('MAIN', 'Main Centre', '1 Road', 1, @p0, 1, 'E', 'Bring this ticket')", Day);
+            Module = Insert("INSERT INTO Module (ModuleName, Duration, LastUpdated_By, Last_Updated_Date) VALUES ('Semester 1', 6, 1, @p0)", Day);
             using (var db = new GARLELIADataContext(ConnectionString))
                 Course = db.InsertCourse(0, "Accounts", "ACC", "6M", Day, "No", 5000, false, 500, 1, Day, "0," + Centre + ",5000,500", "", "0," + Module);
-            Source = Id("INSERT INTO Enquiry_Source (SourceName, LastUpdated_By, Last_Updated_Date) VALUES ('Paper', 1, @p0)", Day);
-            Area = Id("INSERT INTO Area (AreaName, Centre_Id, LastUpdated_By, Last_Updated_Date) VALUES ('North', @p0, 1, @p1)", Centre, Day);
-            Enquiry = Id("INSERT INTO Enquiry (Centre_Id, Enq_Date, Student_Name, Gender, Marital, Address, Mob, E_Mail, Source_Id, Emp_Id, LastUpdated_By, Last_Updated_Date, IsFollowUpRequired, EnquiryCourses, AreaId, FatherName) " +
+            Source = Insert("INSERT INTO Enquiry_Source (SourceName, LastUpdated_By, Last_Updated_Date) VALUES ('Paper', 1, @p0)", Day);
+            Area = Insert("INSERT INTO Area (AreaName, Centre_Id, LastUpdated_By, Last_Updated_Date) VALUES ('North', @p0, 1, @p1)", Centre, Day);
+            Enquiry = Insert("INSERT INTO Enquiry (Centre_Id, Enq_Date, Student_Name, Gender, Marital, Address, Mob, E_Mail, Source_Id, Emp_Id, LastUpdated_By, Last_Updated_Date, IsFollowUpRequired, EnquiryCourses, AreaId, FatherName) " +
                          "VALUES (@p0, @p1, 'Asha Rao', 'Female', 'Single', '2 Lane', '98450', 'asha@x.in', @p2, 1, 1, @p1, 1, 'Accounts', @p3, 'Ravi Rao')", Centre, Day, Source, Area);
-            Id("INSERT INTO Enquiry_Course (Cource_ID, Enq_ID, LastUpdated_By, Last_Updated_Date, Course_Fees) VALUES (@p0, @p1, 1, @p2, 5000)", Course, Enquiry, Day);
-            Id("INSERT INTO EnquiryFollowUp (Centre_Id, Enq_Id, FollowupDueDate, LastUpdated_By, Last_Updated_Date, OpportunityPercentage) VALUES (@p0, @p1, @p2, 1, @p2, '50%')", Centre, Enquiry, Day);
-            Fees = Id("INSERT INTO Fees (Fees_Name, Fees_Entity, LastUpdated_By, Last_Updated_Date) VALUES ('Tuition', 1, 1, @p0)", Day);
-            Id("INSERT INTO Tax (Tax_Id, TaxName, Taxrate, Status, LastUpdated_By, Last_Updated_Date) VALUES (1, 'GST', 18, 'A', 1, @p0)", Day);
+            Insert("INSERT INTO Enquiry_Course (Cource_ID, Enq_ID, LastUpdated_By, Last_Updated_Date, Course_Fees) VALUES (@p0, @p1, 1, @p2, 5000)", Course, Enquiry, Day);
+            Insert("INSERT INTO EnquiryFollowUp (Centre_Id, Enq_Id, FollowupDueDate, LastUpdated_By, Last_Updated_Date, OpportunityPercentage) VALUES (@p0, @p1, @p2, 1, @p2, '50%')", Centre, Enquiry, Day);
+            Fees = Insert("INSERT INTO Fees (Fees_Name, Fees_Entity, LastUpdated_By, Last_Updated_Date) VALUES ('Tuition', 1, 1, @p0)", Day);
+            Insert("INSERT INTO Tax (Tax_Id, TaxName, Taxrate, Status, LastUpdated_By, Last_Updated_Date) VALUES (1, 'GST', 18, 'A', 1, @p0)", Day);
 
             // frmAddmission.2.cs: a new admission (id 0) of 5000 + 18% tax in a down payment and one installment.
             var add = new SqlCommand();
@@ -200,8 +200,8 @@ namespace Schema.Tests
         [Fact]
         public void EnquiriesWithoutAdmissionAreListedAndHandedToAnotherEmployee()
         {
-            decimal other = db.Id("INSERT INTO Enquiry (Centre_Id, Enq_Date, Student_Name, Gender, Marital, Address, Source_Id, Emp_Id, LastUpdated_By, Last_Updated_Date, EnquiryCourses) VALUES (@p0, @p1, 'Binu K', 'Male', 'Single', '3 Lane', @p2, 1, 1, @p1, 'Accounts')", db.Centre, Institute.Day, db.Source);
-            decimal employee = db.Id("INSERT INTO Employee (Centre_Id, Name, Designation_Id, Salary, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Meera', 1, 0, 1, @p1)", db.Centre, Institute.Day);
+            decimal other = db.Insert("INSERT INTO Enquiry (Centre_Id, Enq_Date, Student_Name, Gender, Marital, Address, Source_Id, Emp_Id, LastUpdated_By, Last_Updated_Date, EnquiryCourses) VALUES (@p0, @p1, 'Binu K', 'Male', 'Single', '3 Lane', @p2, 1, 1, @p1, 'Accounts')", db.Centre, Institute.Day, db.Source);
+            decimal employee = db.Insert("INSERT INTO Employee (Centre_Id, Name, Designation_Id, Salary, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Meera', 1, 0, 1, @p1)", db.Centre, Institute.Day);
             DataTable list = db.Proc("GetEnquiriesToBulkAssignment", "@dtpFrom", Institute.Day, "@dtpTo", Institute.Day, "@CentreId", (int)db.Centre, "@EmployeeId", 1, "@StudentName", "").Tables[0];
             Assert.Equal(new object[] { other, "Binu K", "Paper", "Administrator" }, Row(list, 0, "Enq_Id", "Student_Name", "SourceName", "EmployeeName"));
             Assert.Equal(1, list.Rows.Count);
@@ -214,9 +214,9 @@ namespace Schema.Tests
         [Fact]
         public void BatchStudentsAreListedAndTheirAttendanceSaved()
         {
-            decimal batch = db.Id("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '9-11 AM', 10, 20, 1, @p1)", db.Centre, Institute.Day);
-            decimal schedule = db.Id("INSERT INTO Batch_Schedule (IsBatchEnd, Centre_Id, BatchName, Emp_Id, Batch_Id, IsActive, LastUpdated_By, Last_Updated_Date, Course_Id) VALUES (0, @p0, 'Morning', 1, @p1, 1, 1, @p2, @p3)", db.Centre, batch, Institute.Day, db.Course);
-            decimal detail = db.Id("INSERT INTO Batch_Schedule_Details (Batch_Schedule_ID, Add_Details_Id, Add_Id) SELECT @p0, Add_Details_Id, Add_ID FROM Addmission_Course WHERE Add_ID = @p1", schedule, db.AddId);
+            decimal batch = db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '9-11 AM', 10, 20, 1, @p1)", db.Centre, Institute.Day);
+            decimal schedule = db.Insert("INSERT INTO Batch_Schedule (IsBatchEnd, Centre_Id, BatchName, Emp_Id, Batch_Id, IsActive, LastUpdated_By, Last_Updated_Date, Course_Id) VALUES (0, @p0, 'Morning', 1, @p1, 1, 1, @p2, @p3)", db.Centre, batch, Institute.Day, db.Course);
+            decimal detail = db.Insert("INSERT INTO Batch_Schedule_Details (Batch_Schedule_ID, Add_Details_Id, Add_Id) SELECT @p0, Add_Details_Id, Add_ID FROM Addmission_Course WHERE Add_ID = @p1", schedule, db.AddId);
             using (var dc = new GARLELIADataContext(db.ConnectionString))
             {
                 var student = dc.GetBatchSchedulewiseBatchDetails((int)schedule).Single();
@@ -232,25 +232,25 @@ namespace Schema.Tests
         [Fact]
         public void HallTicketsPlacementAndFeeOptionsAnswerForTheAdmission()
         {
-            decimal exam = db.Id("INSERT INTO Examination (ExamDate, LastUpdated_By, Last_Updated_Date, ExamName) VALUES (@p0, 1, @p0, 'Final')", Institute.Due2);
-            decimal paper = db.Id("INSERT INTO Questions (QuestionPaper_Name, Total_Questions, Total_Marks, PassingMarks, ETimeMin, MarksPerQuestion, LastUpdated_By, Last_Updated_Date) VALUES ('Paper A', 10, 100, 40, 60, 10, 1, @p0)", Institute.Day);
+            decimal exam = db.Insert("INSERT INTO Examination (ExamDate, LastUpdated_By, Last_Updated_Date, ExamName) VALUES (@p0, 1, @p0, 'Final')", Institute.Due2);
+            decimal paper = db.Insert("INSERT INTO Questions (QuestionPaper_Name, Total_Questions, Total_Marks, PassingMarks, ETimeMin, MarksPerQuestion, LastUpdated_By, Last_Updated_Date) VALUES ('Paper A', 10, 100, 40, 60, 10, 1, @p0)", Institute.Day);
             using (var dc = new GARLELIADataContext(db.ConnectionString))
                 dc.InsertBulkHallTicket("0," + db.Centre + ",MAIN-" + db.AddId + "-" + exam + "-" + paper + "," + db.AddId + "," + paper + "," + exam + ",09:30-AM,11:30-AM,1," + Institute.Day + "," + Institute.Due2);
             DataTable ticket = db.Query(" SELECT * From vw_HallTicketTNC Where HallTicketTNC IS NOT NULL  and Centre_Id=" + db.Centre);
             Assert.Equal(new object[] { "MAIN-" + db.AddId + "-" + exam + "-" + paper, "Final", "Paper A", Institute.Due2 }, Row(ticket, 0, "Hall_Ticket_No", "ExamName", "QuestionPaper_Name", "ExamDate"));
 
-            decimal company = db.Id("INSERT INTO Company (CompanyName, Centre_Id) VALUES ('Acme', @p0)", db.Centre);
-            decimal title = db.Id("INSERT INTO JobDesignation (Centre_Id, JobDesignationName, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Clerk', 1, @p1)", db.Centre, Institute.Day);
-            decimal opening = db.Id("INSERT INTO JobOpening (Centre_Id, JobTitle, CompanyId, JobDesignationId, Requiredskills, JobOpeningDate, MinExperience, MaxExperience, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Clerk', @p1, @p2, 'Tally', @p3, '0', '2', 1, @p3)", db.Centre, company, title, Institute.Day);
-            db.Id("INSERT INTO JobOpeningCourse (JobOpeningId, Course_Id) VALUES (@p0, @p1)", opening, db.Course);
-            decimal interview = db.Id("INSERT INTO InterviewSchedule (Centre_Id, JobOpeningId, InterviewDate, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, @p2, 1, @p2)", db.Centre, opening, Institute.Due2);
+            decimal company = db.Insert("INSERT INTO Company (CompanyName, Centre_Id) VALUES ('Acme', @p0)", db.Centre);
+            decimal title = db.Insert("INSERT INTO JobDesignation (Centre_Id, JobDesignationName, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Clerk', 1, @p1)", db.Centre, Institute.Day);
+            decimal opening = db.Insert("INSERT INTO JobOpening (Centre_Id, JobTitle, CompanyId, JobDesignationId, Requiredskills, JobOpeningDate, MinExperience, MaxExperience, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Clerk', @p1, @p2, 'Tally', @p3, '0', '2', 1, @p3)", db.Centre, company, title, Institute.Day);
+            db.Insert("INSERT INTO JobOpeningCourse (JobOpeningId, Course_Id) VALUES (@p0, @p1)", opening, db.Course);
+            decimal interview = db.Insert("INSERT INTO InterviewSchedule (Centre_Id, JobOpeningId, InterviewDate, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, @p2, 1, @p2)", db.Centre, opening, Institute.Due2);
             using (var dc = new GARLELIADataContext(db.ConnectionString))
             {
                 Assert.Equal("Asha Rao", dc.GetPlacementStudentByJobOpening((int)opening, (int)interview, "A", false).Single().Student_Name);
                 Assert.Empty(dc.GetPlacementStudentByJobOpening((int)opening, (int)interview, null, true));
             }
 
-            db.Id("INSERT INTO CourseFeesOption (Centre_Id, Course_Id, PaymentOptionId, Amount, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 1, 4500, 1, @p2)", db.Centre, db.Course, Institute.Day);
+            db.Insert("INSERT INTO CourseFeesOption (Centre_Id, Course_Id, PaymentOptionId, Amount, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 1, 4500, 1, @p2)", db.Centre, db.Course, Institute.Day);
             DataSet options = db.Proc("GetFeesOptionWiseCouse", "@CentreId", (int)db.Centre, "@PaymentOptionId", 1);
             Assert.Equal("Course_Id", options.Tables[0].Columns[2].ColumnName);
             Assert.Equal(new object[] { db.Course, 4500.0, "Accounts (1 Installment)" }, Row(options.Tables[0], 0, "Course_Id", "Course_Fees", "NewCourseName"));
@@ -267,11 +267,11 @@ namespace Schema.Tests
                 var admin = dc.vw_StartupRolePermisions.Where(p => p.RoleId == 1).ToList();
                 Assert.True(admin.Count > 100 && admin.Single(p => p.Document_ID == 124).ViewAll_Permission);
             }
-            decimal role = db.Id("INSERT INTO CentreRole (CentreRoleName, LastUpdated_By, Last_Updated_Date) VALUES ('Branch', 1, @p0)", Institute.Day);
-            db.Id("INSERT INTO CentreRolePermission (CentreRoleId, Document_ID) VALUES (@p0, 12)", role);
-            decimal book = db.Id("INSERT INTO Books (Book_Name, Book_Code, Qty, Rack_No, Centre_Id, LastUpdated_By, Last_Updated_Date) VALUES ('Tally', 'B1', 3, 'R1', @p0, 1, @p1)", db.Centre, Institute.Day);
-            decimal issue = db.Id("INSERT INTO Books_Issue (IssueTo, Add_Id, Centre_Id, IssueDate, LastUpdated_By, Last_Updated_Date) VALUES (1, @p0, @p1, @p2, 1, @p2)", db.AddId, db.Centre, Institute.Day);
-            db.Id("INSERT INTO Books_Issue_Details (BooksIssue_Id, Book_Id, ExpiryDate) VALUES (@p0, @p1, @p2)", issue, book, Institute.Due2);
+            decimal role = db.Insert("INSERT INTO CentreRole (CentreRoleName, LastUpdated_By, Last_Updated_Date) VALUES ('Branch', 1, @p0)", Institute.Day);
+            db.Insert("INSERT INTO CentreRolePermission (CentreRoleId, Document_ID) VALUES (@p0, 12)", role);
+            decimal book = db.Insert("INSERT INTO Books (Book_Name, Book_Code, Qty, Rack_No, Centre_Id, LastUpdated_By, Last_Updated_Date) VALUES ('Tally', 'B1', 3, 'R1', @p0, 1, @p1)", db.Centre, Institute.Day);
+            decimal issue = db.Insert("INSERT INTO Books_Issue (IssueTo, Add_Id, Centre_Id, IssueDate, LastUpdated_By, Last_Updated_Date) VALUES (1, @p0, @p1, @p2, 1, @p2)", db.AddId, db.Centre, Institute.Day);
+            db.Insert("INSERT INTO Books_Issue_Details (BooksIssue_Id, Book_Id, ExpiryDate) VALUES (@p0, @p1, @p2)", issue, book, Institute.Due2);
             using (var dc = new GARLELIADataContext(db.ConnectionString))
             {
                 Assert.Equal(12m, dc.vw_CentreRolePermissionSettings.Single(p => p.CentreRoleId == role).Document_ID);
@@ -279,22 +279,22 @@ namespace Schema.Tests
                 Assert.Equal(new object[] { 3m, 1, 0 }, new object[] { qty.Qty, qty.IssueQty, qty.ReturnQty });
             }
 
-            decimal group = db.Id("INSERT INTO AccountGroup (AccountGroup_Name, AccountGroup_Nature, LastUpdated_By, Last_Updated_Date) VALUES ('Expenses', 'Expense', 1, @p0)", Institute.Day);
-            decimal sub = db.Id("INSERT INTO AccountSubGroup (AccountSubGroup_Name, AccountGroup_Id, LastUpdated_By, Last_Updated_Date) VALUES ('Office', @p0, 1, @p1)", group, Institute.Day);
-            decimal account = db.Id("INSERT INTO Account (Account_Name, AccountSubGroup_Id, Balance_Date, LastUpdated_By, Last_Updated_Date) VALUES ('Rent', @p0, @p1, 1, @p1)", sub, Institute.Day);
-            decimal voucher = db.Id("INSERT INTO Voucher (Centre_Id, Voucher_Date, Account_Id, Voucher_Amt, Emp_Id, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, @p2, 1200, 1, 1, @p1)", db.Centre, Institute.Day, account);
+            decimal group = db.Insert("INSERT INTO AccountGroup (AccountGroup_Name, AccountGroup_Nature, LastUpdated_By, Last_Updated_Date) VALUES ('Expenses', 'Expense', 1, @p0)", Institute.Day);
+            decimal sub = db.Insert("INSERT INTO AccountSubGroup (AccountSubGroup_Name, AccountGroup_Id, LastUpdated_By, Last_Updated_Date) VALUES ('Office', @p0, 1, @p1)", group, Institute.Day);
+            decimal account = db.Insert("INSERT INTO Account (Account_Name, AccountSubGroup_Id, Balance_Date, LastUpdated_By, Last_Updated_Date) VALUES ('Rent', @p0, @p1, 1, @p1)", sub, Institute.Day);
+            decimal voucher = db.Insert("INSERT INTO Voucher (Centre_Id, Voucher_Date, Account_Id, Voucher_Amt, Emp_Id, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, @p2, 1200, 1, 1, @p1)", db.Centre, Institute.Day, account);
             Assert.Equal(new object[] { 1200.0, "Rent" }, Row(db.Query("select * from vw_rptVoucher where Voucher_Id=" + voucher), 0, "Voucher_Amt", "Account_Name"));
-            decimal form = db.Id("INSERT INTO Feedback (FeedbackForm_Name, Centre_Id, ActiveDate, IsActive, LastUpdated_By, Last_Updated_Date) VALUES ('Term 1', @p0, @p1, 1, 1, @p1)", db.Centre, Institute.Day);
-            decimal poll = db.Id("INSERT INTO Polls (Question, Marks, Active, LastUpdated_By, Last_Updated_Date, Centre_Id) VALUES ('Pace?', 5, 1, 1, @p0, @p1)", Institute.Day, db.Centre);
-            decimal detail = db.Id("INSERT INTO FeedbackDetails (FeedbackForm_Id, PK_PollId) VALUES (@p0, @p1)", form, poll);
-            decimal option = db.Id("INSERT INTO PollOptions (FK_PollId, Answer, Marks) VALUES (@p0, 'Good', 5)", poll);
-            db.Id("INSERT INTO PollAnswer (FeedBackDetails_Id, PK_OptionId, Add_Id, Last_Updated_Date) VALUES (@p0, @p1, @p2, @p3)", detail, option, db.AddId, Institute.Day);
+            decimal form = db.Insert("INSERT INTO Feedback (FeedbackForm_Name, Centre_Id, ActiveDate, IsActive, LastUpdated_By, Last_Updated_Date) VALUES ('Term 1', @p0, @p1, 1, 1, @p1)", db.Centre, Institute.Day);
+            decimal poll = db.Insert("INSERT INTO Polls (Question, Marks, Active, LastUpdated_By, Last_Updated_Date, Centre_Id) VALUES ('Pace?', 5, 1, 1, @p0, @p1)", Institute.Day, db.Centre);
+            decimal detail = db.Insert("INSERT INTO FeedbackDetails (FeedbackForm_Id, PK_PollId) VALUES (@p0, @p1)", form, poll);
+            decimal option = db.Insert("INSERT INTO PollOptions (FK_PollId, Answer, Marks) VALUES (@p0, 'Good', 5)", poll);
+            db.Insert("INSERT INTO PollAnswer (FeedBackDetails_Id, PK_OptionId, Add_Id, Last_Updated_Date) VALUES (@p0, @p1, @p2, @p3)", detail, option, db.AddId, Institute.Day);
             Assert.Equal(new object[] { "Term 1", "Pace?", "Good", "Asha Rao" }, Row(db.Query(" SELECT * From vw_rptFeedback Where 1=1 and Centre_Id=" + db.Centre), 0, "FeedbackForm_Name", "Question", "Answer", "Student_Name"));
-            decimal scholarship = db.Id("INSERT INTO Scholarship_Application (Add_Id, Centre_Id, DISTRICT, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 'Pune', 1, @p2)", db.AddId, db.Centre, Institute.Day);
+            decimal scholarship = db.Insert("INSERT INTO Scholarship_Application (Add_Id, Centre_Id, DISTRICT, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 'Pune', 1, @p2)", db.AddId, db.Centre, Institute.Day);
             Assert.Equal(new object[] { "Pune", "Asha Rao" }, Row(db.Query("select * from vw_SCHOLARSHIP_APPLICATION where ScholarshipApplication_Id=" + scholarship), 0, "DISTRICT", "Student_Name"));
-            decimal batch = db.Id("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '5-7 PM', 10, 20, 1, @p1)", db.Centre, Institute.Day);
-            decimal schedule = db.Id("INSERT INTO Batch_Schedule (IsBatchEnd, Centre_Id, BatchName, Emp_Id, Batch_Id, IsActive, LastUpdated_By, Last_Updated_Date) VALUES (0, @p0, 'Evening', 1, @p1, 1, 1, @p2)", db.Centre, batch, Institute.Day);
-            db.Id("INSERT INTO BatchSchedule_CourseModule (Batch_Schedule_ID, Module_Id, StartDate, IsBatchEnd) VALUES (@p0, @p1, @p2, 0)", schedule, db.Module, Institute.Day);
+            decimal batch = db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '5-7 PM', 10, 20, 1, @p1)", db.Centre, Institute.Day);
+            decimal schedule = db.Insert("INSERT INTO Batch_Schedule (IsBatchEnd, Centre_Id, BatchName, Emp_Id, Batch_Id, IsActive, LastUpdated_By, Last_Updated_Date) VALUES (0, @p0, 'Evening', 1, @p1, 1, 1, @p2)", db.Centre, batch, Institute.Day);
+            db.Insert("INSERT INTO BatchSchedule_CourseModule (Batch_Schedule_ID, Module_Id, StartDate, IsBatchEnd) VALUES (@p0, @p1, @p2, 0)", schedule, db.Module, Institute.Day);
             Assert.Equal(new object[] { "Evening", "5-7 PM", "Semester 1" }, Row(db.Query("select * from vw_rptEnquiry_CourseAvailableBatch where Enq_Id=" + db.Enquiry + " and Centre_ID=" + db.Centre), 0, "BatchName", "BatchTime", "ModuleName"));
         }
     }

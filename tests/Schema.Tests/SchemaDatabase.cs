@@ -11,32 +11,6 @@ namespace Schema.Tests
     /// </summary>
     public class SchemaDatabase : SqlServerFixture
     {
-
-        private SqlCommand Command(SqlConnection connection, string text, object[] args)
-        {
-            var command = new SqlCommand(text, connection);
-            for (int i = 0; i < args.Length; i++) command.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
-            return command;
-        }
-
-        /// <summary>Runs SQL text with @p0.. parameters and returns the first value of the last SELECT.</summary>
-        public decimal Id(string sql, params object[] args)
-        {
-            using (var connection = new SqlConnection(ConnectionString))
-            {
-                connection.Open();
-                return Convert.ToDecimal(Command(connection, sql + "; SELECT SCOPE_IDENTITY()", args).ExecuteScalar());
-            }
-        }
-
-        public DataTable Query(string sql, params object[] args)
-        {
-            var ds = new DataSet();
-            using (var connection = new SqlConnection(ConnectionString))
-                new SqlDataAdapter(Command(connection, sql, args)).Fill(ds);
-            return ds.Tables[0];
-        }
-
         /// <summary>Calls a stored procedure as Utility.RunStoredProcParamsDS does: name/value pairs, every result set.</summary>
         public DataSet Proc(string name, params object[] pairs)
         {

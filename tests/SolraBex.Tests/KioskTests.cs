@@ -26,33 +26,23 @@ namespace SolraBex.Tests
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         }
 
-        private object Exec(string sql, params object[] values)
-        {
-            return db.Exec(sql, values);
-        }
-
-        private decimal Insert(string sql, params object[] values)
-        {
-            return db.Insert(sql, values);
-        }
-
         private class Student { public string Card; public decimal AddId, CentreId, ScheduleId, DetailId; }
 
         /// <summary>A centre, an admitted student (status A, password 1234) and, if asked, one batch.</summary>
         private Student NewStudent(bool withBatch, DateTime birth)
         {
             Student s = new Student { Card = "C/2026/" + Interlocked.Increment(ref next) };
-            s.CentreId = Insert("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('PUN', 'Pune Centre', 'Pune', 1, GETDATE())");
-            decimal source = Insert("INSERT INTO Enquiry_Source (LastUpdated_By, Last_Updated_Date) VALUES (1, GETDATE())");
-            decimal enq = Insert("INSERT INTO Enquiry (Centre_Id, Enq_Date, Student_Name, Birth_Date, Gender, Marital, Address, Source_Id, Emp_Id, LastUpdated_By, Last_Updated_Date) VALUES (@p0, GETDATE(), 'Asha', @p1, 'F', 'U', 'Pune', @p2, 1, 1, GETDATE())", s.CentreId, birth, source);
-            s.AddId = Insert("INSERT INTO Addmission (Centre_Id, IdCardNo, Add_Date, Student_Name, Enq_Id, Net_Fees, Addmission_Taken_By, Status, Password, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, GETDATE(), 'Asha', @p2, 9000, 1, 'A', '1234', 1, GETDATE())", s.CentreId, s.Card, enq);
+            s.CentreId = db.Insert("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('PUN', 'Pune Centre', 'Pune', 1, GETDATE())");
+            decimal source = db.Insert("INSERT INTO Enquiry_Source (LastUpdated_By, Last_Updated_Date) VALUES (1, GETDATE())");
+            decimal enq = db.Insert("INSERT INTO Enquiry (Centre_Id, Enq_Date, Student_Name, Birth_Date, Gender, Marital, Address, Source_Id, Emp_Id, LastUpdated_By, Last_Updated_Date) VALUES (@p0, GETDATE(), 'Asha', @p1, 'F', 'U', 'Pune', @p2, 1, 1, GETDATE())", s.CentreId, birth, source);
+            s.AddId = db.Insert("INSERT INTO Addmission (Centre_Id, IdCardNo, Add_Date, Student_Name, Enq_Id, Net_Fees, Addmission_Taken_By, Status, Password, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, GETDATE(), 'Asha', @p2, 9000, 1, 'A', '1234', 1, GETDATE())", s.CentreId, s.Card, enq);
             if (withBatch)
             {
-                decimal course = Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Tally', 'TLY', '3', GETDATE(), 'N', 9000, 0, 1, GETDATE())");
-                decimal addCourse = Insert("INSERT INTO Addmission_Course (Add_ID, Course_ID, Course_Fees, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 9000, 1, GETDATE())", s.AddId, course);
-                decimal batch = Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '10-11', 10, 10, 1, GETDATE())", s.CentreId);
-                s.ScheduleId = Insert("INSERT INTO Batch_Schedule (IsBatchEnd, Centre_Id, BatchName, Emp_Id, Batch_Id, IsActive, LastUpdated_By, Last_Updated_Date) VALUES (0, @p0, 'Tally Morning', 1, @p1, 1, 1, GETDATE())", s.CentreId, batch);
-                s.DetailId = Insert("INSERT INTO Batch_Schedule_Details (Batch_Schedule_ID, Add_Details_Id, Add_Id) VALUES (@p0, @p1, @p2)", s.ScheduleId, addCourse, s.AddId);
+                decimal course = db.Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Tally', 'TLY', '3', GETDATE(), 'N', 9000, 0, 1, GETDATE())");
+                decimal addCourse = db.Insert("INSERT INTO Addmission_Course (Add_ID, Course_ID, Course_Fees, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 9000, 1, GETDATE())", s.AddId, course);
+                decimal batch = db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '10-11', 10, 10, 1, GETDATE())", s.CentreId);
+                s.ScheduleId = db.Insert("INSERT INTO Batch_Schedule (IsBatchEnd, Centre_Id, BatchName, Emp_Id, Batch_Id, IsActive, LastUpdated_By, Last_Updated_Date) VALUES (0, @p0, 'Tally Morning', 1, @p1, 1, 1, GETDATE())", s.CentreId, batch);
+                s.DetailId = db.Insert("INSERT INTO Batch_Schedule_Details (Batch_Schedule_ID, Add_Details_Id, Add_Id) VALUES (@p0, @p1, @p2)", s.ScheduleId, addCourse, s.AddId);
             }
             return s;
         }
@@ -82,7 +72,7 @@ namespace SolraBex.Tests
 
         private int Count(string sql, params object[] values)
         {
-            return Convert.ToInt32(Exec(sql, values));
+            return Convert.ToInt32(db.Scalar(sql, values));
         }
 
         [Fact]
@@ -104,10 +94,10 @@ namespace SolraBex.Tests
         public void StudentMarksAttendanceOncePerBatchADayAndSeesGreetingFeesAlertAndNotices()
         {
             Student s = NewStudent(true, DateTime.Today.AddYears(-20));
-            Insert("INSERT INTO Installment (InstallmentNo, Add_Id, InstallmentDueDate, Amount) VALUES (1, @p0, @p1, 3000)", s.AddId, DateTime.Today.AddDays(5));
-            Insert("INSERT INTO Announcement (Centre_Id, Announcement, AnnouncementDate, IsStudentNotice, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Exam on Monday', @p1, 1, 1, GETDATE())", s.CentreId, DateTime.Now);
-            decimal ho = Insert("INSERT INTO HOAnnouncement (HOAnnouncement, HOAnnouncementDate, IsCentreNotice, IsStudentNotice, LastUpdated_By, Last_Updated_Date) VALUES ('Holiday on Friday', @p0, 0, 1, 1, GETDATE())", DateTime.Now);
-            Insert("INSERT INTO HOAnnouncementCentre (HOAnnouncementId, Centre_Id) VALUES (@p0, @p1)", ho, s.CentreId);
+            db.Insert("INSERT INTO Installment (InstallmentNo, Add_Id, InstallmentDueDate, Amount) VALUES (1, @p0, @p1, 3000)", s.AddId, DateTime.Today.AddDays(5));
+            db.Insert("INSERT INTO Announcement (Centre_Id, Announcement, AnnouncementDate, IsStudentNotice, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Exam on Monday', @p1, 1, 1, GETDATE())", s.CentreId, DateTime.Now);
+            decimal ho = db.Insert("INSERT INTO HOAnnouncement (HOAnnouncement, HOAnnouncementDate, IsCentreNotice, IsStudentNotice, LastUpdated_By, Last_Updated_Date) VALUES ('Holiday on Friday', @p0, 0, 1, 1, GETDATE())", DateTime.Now);
+            db.Insert("INSERT INTO HOAnnouncementCentre (HOAnnouncementId, Centre_Id) VALUES (@p0, @p1)", ho, s.CentreId);
             using (frmHome home = Open())
             using (Dialogs dialogs = Dialogs.Answer())
             {
@@ -139,13 +129,13 @@ namespace SolraBex.Tests
         public void StudentAnswersPendingFeedbackThenSeesTheNoticesList()
         {
             Student s = NewStudent(true, new DateTime(2000, 1, 1));
-            decimal form = Insert("INSERT INTO Feedback (FeedbackForm_Name, Centre_Id, ActiveDate, ActiveTill, IsActive, LastUpdated_By, Last_Updated_Date) VALUES ('Course Review', @p0, @p1, @p2, 1, 1, GETDATE())", s.CentreId, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
-            Insert("INSERT INTO FeedbackBatches (FeedbackForm_Id, Batch_Schedule_ID) VALUES (@p0, @p1)", form, s.ScheduleId);
-            decimal poll = Insert("INSERT INTO Polls (Question, Marks, Active, LastUpdated_By, Last_Updated_Date, Centre_Id) VALUES ('Was the faculty clear?', 5, 1, 1, GETDATE(), @p0)", s.CentreId);
-            Insert("INSERT INTO PollOptions (FK_PollId, Answer) VALUES (@p0, 'Yes')", poll);
-            decimal no = Insert("INSERT INTO PollOptions (FK_PollId, Answer) VALUES (@p0, 'No')", poll);
-            Insert("INSERT INTO FeedbackDetails (FeedbackForm_Id, PK_PollId) VALUES (@p0, @p1)", form, poll);
-            Insert("INSERT INTO Announcement (Centre_Id, Announcement, AnnouncementDate, IsStudentNotice, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Library closed', @p1, 1, 1, GETDATE())", s.CentreId, DateTime.Today.AddDays(-3));
+            decimal form = db.Insert("INSERT INTO Feedback (FeedbackForm_Name, Centre_Id, ActiveDate, ActiveTill, IsActive, LastUpdated_By, Last_Updated_Date) VALUES ('Course Review', @p0, @p1, @p2, 1, 1, GETDATE())", s.CentreId, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+            db.Insert("INSERT INTO FeedbackBatches (FeedbackForm_Id, Batch_Schedule_ID) VALUES (@p0, @p1)", form, s.ScheduleId);
+            decimal poll = db.Insert("INSERT INTO Polls (Question, Marks, Active, LastUpdated_By, Last_Updated_Date, Centre_Id) VALUES ('Was the faculty clear?', 5, 1, 1, GETDATE(), @p0)", s.CentreId);
+            db.Insert("INSERT INTO PollOptions (FK_PollId, Answer) VALUES (@p0, 'Yes')", poll);
+            decimal no = db.Insert("INSERT INTO PollOptions (FK_PollId, Answer) VALUES (@p0, 'No')", poll);
+            db.Insert("INSERT INTO FeedbackDetails (FeedbackForm_Id, PK_PollId) VALUES (@p0, @p1)", form, poll);
+            db.Insert("INSERT INTO Announcement (Centre_Id, Announcement, AnnouncementDate, IsStudentNotice, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Library closed', @p1, 1, 1, GETDATE())", s.CentreId, DateTime.Today.AddDays(-3));
             using (frmHome home = Open())
             using (Dialogs dialogs = Dialogs.Answer())
             {

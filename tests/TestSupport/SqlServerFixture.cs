@@ -51,21 +51,38 @@ namespace GARLELIA.Tests
             ConnectionString = "Data Source=127.0.0.1," + Port + ";Initial Catalog=GARLELIA;User ID=sa;Password=standin;";
         }
 
-        /// <summary>Runs a T-SQL batch; returns the rows it changed.</summary>
-        public int Execute(string sql)
+        private SqlCommand Command(SqlConnection connection, string sql, object[] values)
         {
-            using (var c = new SqlConnection(ConnectionString)) { c.Open(); return new SqlCommand(sql, c).ExecuteNonQuery(); }
+            var command = new SqlCommand(sql, connection);
+            for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+            return command;
         }
 
-        /// <summary>The first result set of a T-SQL batch.</summary>
-        public DataTable Query(string sql)
+        /// <summary>Runs a T-SQL batch with the values as @p0, @p1 ...; returns the rows it changed.</summary>
+        public int Execute(string sql, params object[] values)
         {
-            var t = new DataTable();
-            using (var a = new SqlDataAdapter(sql, ConnectionString)) a.Fill(t);
-            return t;
+            using (var c = new SqlConnection(ConnectionString)) { c.Open(); return Command(c, sql, values).ExecuteNonQuery(); }
         }
 
-        public object Scalar(string sql) { return Query(sql).Rows[0][0]; }
+        /// <summary>The first result set of a T-SQL batch with the values as @p0, @p1 ...</summary>
+        public DataTable Query(string sql, params object[] values)
+        {
+            var ds = new DataSet();
+            using (var c = new SqlConnection(ConnectionString)) new SqlDataAdapter(Command(c, sql, values)).Fill(ds);
+            return ds.Tables[0];
+        }
+
+        /// <summary>The first value a T-SQL batch selects.</summary>
+        public object Scalar(string sql, params object[] values)
+        {
+            using (var c = new SqlConnection(ConnectionString)) { c.Open(); return Command(c, sql, values).ExecuteScalar(); }
+        }
+
+        /// <summary>Runs an INSERT and returns the identity it made.</summary>
+        public decimal Insert(string sql, params object[] values)
+        {
+            return Convert.ToDecimal(Scalar(sql + "; SELECT SCOPE_IDENTITY()", values));
+        }
 
         /// <summary>What the stand-in printed (its schema script errors among them).</summary>
         public string Log { get { lock (log) return log.ToString(); } }

@@ -25,12 +25,12 @@ namespace UI.Tests
         public void ListDetailsListsTheFilteredRowsOfItsListAndReturnsThePickedId()
         {
             // List 900 lists the University table by name; its key column is hidden.
-            db.Run("INSERT INTO Documents (Document_ID, DocumentTable, PrimaryKey) VALUES (900, 'University', 'UniversityId')");
-            db.Run("INSERT INTO SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (900, 'UniversityId', 'Id', 'N', 'N', 1)");
-            db.Run("INSERT INTO SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (900, 'UniversityName', 'University', 'Y', 'Y', 2)");
+            db.Scalar("INSERT INTO Documents (Document_ID, DocumentTable, PrimaryKey) VALUES (900, 'University', 'UniversityId')");
+            db.Scalar("INSERT INTO SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (900, 'UniversityId', 'Id', 'N', 'N', 1)");
+            db.Scalar("INSERT INTO SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (900, 'UniversityName', 'University', 'Y', 'Y', 2)");
             foreach (string name in new[] { "Pune University", "Delhi Board", "Mumbai University" })
-                db.Run("INSERT INTO University (UniversityName, LastUpdated_By, Last_Updated_Date) VALUES ('" + name + "', 1, GETDATE())");
-            int pune = Convert.ToInt32(db.Run("SELECT UniversityId FROM University WHERE UniversityName = 'Pune University'"));
+                db.Scalar("INSERT INTO University (UniversityName, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 1, GETDATE())", name);
+            int pune = Convert.ToInt32(db.Scalar("SELECT UniversityId FROM University WHERE UniversityName = 'Pune University'"));
 
             using (ListDetails list = new ListDetails(900, "University.UniversityName LIKE '%University'"))
             {
@@ -51,8 +51,8 @@ namespace UI.Tests
             // The lists of the forms in the build are seeded; every seeded list opens without a message.
             int[] seeded = db.Query("SELECT Document_ID FROM Documents WHERE DocumentTable IS NOT NULL AND Document_ID < 900").Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r[0])).ToArray();
             Assert.Empty(new[] { 9, 32, 35, 68, 70, 83, 111, 117, 127, 131, 153 }.Except(seeded));
-            db.Run("INSERT INTO Agent (Agent_Name, Mobile_No, LastUpdated_By, Last_Updated_Date) VALUES ('Ravi Kulkarni', '9822000000', 1, GETDATE())");
-            int agent = Convert.ToInt32(db.Run("SELECT Agent_Id FROM Agent WHERE Agent_Name = 'Ravi Kulkarni'"));
+            db.Scalar("INSERT INTO Agent (Agent_Name, Mobile_No, LastUpdated_By, Last_Updated_Date) VALUES ('Ravi Kulkarni', '9822000000', 1, GETDATE())");
+            int agent = Convert.ToInt32(db.Scalar("SELECT Agent_Id FROM Agent WHERE Agent_Name = 'Ravi Kulkarni'"));
 
             using (Dialogs dialogs = Dialogs.Answer())
             {
@@ -76,9 +76,9 @@ namespace UI.Tests
         [Fact]
         public void CentreSelectionMakesThePickedCentreTheWorkingCentre()
         {
-            db.Run("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('PN', 'Pune Centre', 'Pune', 1, GETDATE())");
-            db.Run("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('MB', 'Mumbai Centre', 'Mumbai', 1, GETDATE())");
-            int pune = Convert.ToInt32(db.Run("SELECT Centre_Id FROM Centre WHERE Short_Name = 'PN'"));
+            db.Scalar("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('PN', 'Pune Centre', 'Pune', 1, GETDATE())");
+            db.Scalar("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('MB', 'Mumbai Centre', 'Mumbai', 1, GETDATE())");
+            int pune = Convert.ToInt32(db.Scalar("SELECT Centre_Id FROM Centre WHERE Short_Name = 'PN'"));
             Utility.Centre_Id = 0;
 
             using (frmCenterSelection selection = new frmCenterSelection())

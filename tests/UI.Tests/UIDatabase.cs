@@ -1,4 +1,3 @@
-using System.Data.SqlClient;
 using GARLELIA.Tests;
 
 namespace UI.Tests
@@ -12,17 +11,6 @@ namespace UI.Tests
         public UIDatabase()
         {
             typeof(GARLELIA.Brarorex.Utility).Assembly.GetType("GARLELIA.Brarorex.Program").GetField("constring").SetValue(null, ConnectionString);
-        }
-
-        /// <summary>Runs one statement and returns the first value it selects.</summary>
-        public object Run(string sql)
-        {
-            using (SqlConnection connection = new SqlConnection(ConnectionString))
-            using (SqlCommand command = new SqlCommand(sql, connection))
-            {
-                connection.Open();
-                return command.ExecuteScalar();
-            }
         }
     }
 }
