@@ -268,6 +268,24 @@ INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) SELECT DocumentTable
 UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE DocumentTable IS NOT NULL
 GO
 
+-- #11 start, login, MDIParent, Alert menu
+
+-- #13 enquiry screen and its masters (#12)
+
+-- #13 SMS, e-mail, fee follow-ups; #18 notices and import
+
+-- #14 admission and receipt
+
+-- #15 transactions
+
+-- #12 centre, accounting, vendor; #15 voucher, other income
+
+-- #17 examination, library, feedback, tickets, placement
+
+-- #16 report screens
+
+-- #18 roles, campaign, backup, photos
+
 -- The default theme (colours are ARGB numbers: Maroon -8388608, White -1, BlanchedAlmond -5171).
 INSERT INTO dbo.Themes (ThemeName, HeaderColour, TitleBackColour, TitleForeColour, TitleFontSize, TitleFontStylye, TitleFont, BodyColour, FooterColour,
     FindBackColour, FindForeColour, FindFontSize, FindFontStylye, FindFont, DeleteBackColour, DeleteForeColour, DeleteFontSize, DeleteFontStylye, DeleteFont,

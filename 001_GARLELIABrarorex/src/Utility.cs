@@ -1064,6 +1064,24 @@ namespace GARLELIA.Brarorex
         public static string CloseFontStylye = "Bold";
         public static string CloseFont = "Verdana";
         #endregion
+
+        // #11 start, login, MDIParent, Alert menu
+
+        // #13 enquiry screen and its masters (#12)
+
+        // #13 SMS, e-mail, fee follow-ups; #18 notices and import
+
+        // #14 admission and receipt
+
+        // #15 transactions
+
+        // #12 centre, accounting, vendor; #15 voucher, other income
+
+        // #17 examination, library, feedback, tickets, placement
+
+        // #16 report screens
+
+        // #18 roles, campaign, backup, photos
     }
 
     /// <summary>
