@@ -862,7 +862,9 @@ GO
 
 -- #13 SMS, e-mail, fee follow-ups; #18 notices and import
 
--- #14 admission and receipt
+-- #14 admission
+
+-- #14 receipt
 
 -- #15 transactions
 
