@@ -15,6 +15,7 @@ namespace SolraBex
         internal Panel pnlBody;
         internal Button btnAttendance;
         internal Button btnNotices;
+        internal Button btnLogout;
         private Panel pnlMenu;
 
         public frmHome()
@@ -27,12 +28,25 @@ namespace SolraBex
         public void EnableDisableMenus(bool bEnable)
         {
             btnNotices.Enabled = bEnable;
+            btnLogout.Enabled = bEnable;
         }
 
         private void btnAttendance_Click(object sender, EventArgs e)
         {
             pnlBody.Controls.Clear();
             pnlBody.Controls.Add(new UCAttendance(this));
+        }
+
+        /// <summary>
+        /// Ends the student's session: the login panel and the Attendance button return for the next student.
+        /// </summary>
+        private void btnLogout_Click(object sender, EventArgs e)
+        {
+            Program.AddId = 0;
+            picStudent.Image = null;
+            EnableDisableMenus(false);
+            btnAttendance.Enabled = true;
+            btnAttendance_Click(sender, e);
         }
 
         private void btnNotices_Click(object sender, EventArgs e)
@@ -49,11 +63,13 @@ namespace SolraBex
             this.picStudent = new PictureBox();
             this.btnAttendance = new Button();
             this.btnNotices = new Button();
+            this.btnLogout = new Button();
             this.pnlBody = new Panel();
             this.pnlMenu.Name = "pnlMenu";
             this.picStudent.Name = "picStudent";
             this.btnAttendance.Name = "btnAttendance";
             this.btnNotices.Name = "btnNotices";
+            this.btnLogout.Name = "btnLogout";
             this.pnlBody.Name = "pnlBody";
             this.pnlMenu.Dock = DockStyle.Left;
             this.pnlMenu.Width = 160;
@@ -69,7 +85,11 @@ namespace SolraBex
             this.btnNotices.Size = new Size(130, 30);
             this.btnNotices.Text = "&Notices";
             this.btnNotices.Click += new EventHandler(this.btnNotices_Click);
-            this.pnlMenu.Controls.AddRange(new Control[] { this.picStudent, this.btnAttendance, this.btnNotices });
+            this.btnLogout.Location = new Point(15, 265);
+            this.btnLogout.Size = new Size(130, 30);
+            this.btnLogout.Text = "&Log out";
+            this.btnLogout.Click += new EventHandler(this.btnLogout_Click);
+            this.pnlMenu.Controls.AddRange(new Control[] { this.picStudent, this.btnAttendance, this.btnNotices, this.btnLogout });
             this.pnlBody.Dock = DockStyle.Fill;
             this.ClientSize = new Size(900, 520);
             this.Controls.Add(this.pnlBody);

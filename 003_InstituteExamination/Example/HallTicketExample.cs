@@ -36,7 +36,7 @@ public static class HallTicketExample
         foreach (HallTicket objHallTicket in objAddmission.HallTickets)
         {
             output.WriteLine("  Hall ticket " + objHallTicket.Hall_Ticket_No + ": " + objHallTicket.Question.QuestionPaper_Name
-                + ", " + objHallTicket.Examination.ExamDate.ToShortDateString() + " " + objHallTicket.Ex_Tm_from.Trim() + "-" + objHallTicket.Ex_Tm_To.Trim());
+                + ", " + (objHallTicket.ExamDate ?? objHallTicket.Examination.ExamDate).ToShortDateString() + " " + objHallTicket.Ex_Tm_from.Trim() + "-" + objHallTicket.Ex_Tm_To.Trim());
             AnswerSheet objAnswerSheet = objHallTicket.AnswerSheets.FirstOrDefault();
             output.WriteLine(objAnswerSheet == null ? "    not answered yet"
                 : "    marks " + objAnswerSheet.Total_Marks + " out of " + objAnswerSheet.OutOfMarks);

@@ -70,6 +70,14 @@ namespace Message
             this.Name = "MSGBox";
         }
 
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            // Enter answers with the accept button, so the focus starts there.
+            if (this.AcceptButton != null)
+                this.ActiveControl = (Control) this.AcceptButton;
+        }
+
         private void btn_Click(object sender, EventArgs e)
         {
             long key = sender == this.btn1 ? this.iHitButtonKey1 : (sender == this.btn2 ? this.iHitButtonKey2 : this.iHitButtonkey3);

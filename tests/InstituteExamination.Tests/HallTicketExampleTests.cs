@@ -28,7 +28,7 @@ namespace InstituteExamination.Tests
             for (int i = 0; i < 2; i++)
             {
                 decimal paper = db.Insert("INSERT INTO Questions (QuestionPaper_Name, Total_Questions, Total_Marks, PassingMarks, ETimeMin, MarksPerQuestion, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 50, 100, 40, 60, 2, 1, GETDATE())", papers[i]);
-                tickets[i] = db.Insert("INSERT INTO HallTicket (Centre_Id, Hall_Ticket_No, Add_ID, Question_Paper_ID, Examination_Id, Ex_Tm_from, Ex_Tm_To, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, @p2, @p3, @p4, '10:00', '11:00', 1, GETDATE())", centre, "HT-" + (i + 1), add, paper, exam);
+                tickets[i] = db.Insert("INSERT INTO HallTicket (Centre_Id, Hall_Ticket_No, Add_ID, Question_Paper_ID, Examination_Id, ExamDate, Ex_Tm_from, Ex_Tm_To, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, '10:00', '11:00', 1, GETDATE())", centre, "HT-" + (i + 1), add, paper, exam, i == 0 ? (object)DBNull.Value : new DateTime(2026, 12, 22));
                 if (i == 0)
                     db.Insert("INSERT INTO AnswerSheet (Centre_Id, Exam_Date, Question_Paper_Id, Total_Marks, OutOfMarks, Hall_Ticket_Id, Estimate_Time, Exam_Ended, LastUpdated_By, Last_Updated_Date) VALUES (@p0, GETDATE(), @p1, 72, 100, @p2, 60, 1, '1', GETDATE())", centre, paper, tickets[i]);
             }
@@ -41,10 +41,10 @@ namespace InstituteExamination.Tests
             }
             string[] lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal("Ravi (PUN/2026/12/000007)", lines[0]);
-            Assert.StartsWith("  Hall ticket HT-1: Tally Theory, ", lines[1]);
+            Assert.StartsWith("  Hall ticket HT-1: Tally Theory, " + new DateTime(2026, 12, 20).ToShortDateString(), lines[1]);
             Assert.EndsWith(" 10:00-11:00", lines[1]);
             Assert.Equal("    marks 72 out of 100", lines[2]);
-            Assert.StartsWith("  Hall ticket HT-2: Tally Practical", lines[3]);
+            Assert.StartsWith("  Hall ticket HT-2: Tally Practical, " + new DateTime(2026, 12, 22).ToShortDateString(), lines[3]);
             Assert.Equal("    not answered yet", lines[4]);
             Assert.Equal("No student with identity card number NOBODY", lines[5]);
         }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using GARLELIA.Tests;
 using Xunit;
@@ -21,6 +22,26 @@ namespace Message.Tests
                 Assert.Contains("Delete this record?", dialogs.Seen[0]);
                 Assert.Contains("Course", dialogs.Seen[0]);
             }
+        }
+
+        [Fact]
+        public void YesNoBoxStartsWithTheFocusOnItsAcceptButton()
+        {
+            string focused = null;
+            Timer timer = new Timer { Interval = 20 };
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.OfType<MSGBox>().FirstOrDefault(f => f.Visible);
+                if (box == null)
+                    return;
+                timer.Stop();
+                focused = box.ActiveControl == null ? null : box.ActiveControl.Text;
+                box.Close();
+            };
+            timer.Start();
+            UMessageBox.Show("Delete this record?", UMessageBox.Buttons.YesNo, UMessageBox.Icon.Question, "Course", UMessageBox.AnimateStyle.FadeIn);
+            timer.Dispose();
+            Assert.Equal("No", focused);
         }
 
         [Fact]

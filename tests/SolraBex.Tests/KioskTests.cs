@@ -126,6 +126,29 @@ namespace SolraBex.Tests
         }
 
         [Fact]
+        public void AfterLogOutTheNextStudentOfAnotherCentreLogsInAndIsFiledUnderHerCentresSheet()
+        {
+            Student first = NewStudent(true, new DateTime(2000, 1, 1));
+            Student second = NewStudent(true, new DateTime(2000, 1, 1));
+            using (frmHome home = Open())
+            using (Dialogs dialogs = Dialogs.Answer())
+            {
+                Verify(home, first.Card, "1234");
+                Find<Button>(home, "btnLog").PerformClick();
+                Application.DoEvents();
+                Find<Button>(home, "btnLogout").PerformClick();
+                Assert.True(Find<Button>(home, "btnAttendance").Enabled);
+                Assert.False(Find<Button>(home, "btnNotices").Enabled);
+
+                Verify(home, second.Card, "1234");
+                Find<Button>(home, "btnLog").PerformClick();
+                Application.DoEvents();
+            }
+            foreach (Student s in new[] { first, second })
+                Assert.Equal(s.CentreId, Convert.ToDecimal(db.Scalar("SELECT a.Centre_Id FROM StudentAttendance a INNER JOIN StudentAttendanceDetails d ON d.AttendanceId = a.AttendanceId WHERE d.Batch_Schedule_Detail_ID = @p0", s.DetailId)));
+        }
+
+        [Fact]
         public void StudentAnswersPendingFeedbackThenSeesTheNoticesList()
         {
             Student s = NewStudent(true, new DateTime(2000, 1, 1));
@@ -133,6 +156,7 @@ namespace SolraBex.Tests
             db.Insert("INSERT INTO FeedbackBatches (FeedbackForm_Id, Batch_Schedule_ID) VALUES (@p0, @p1)", form, s.ScheduleId);
             decimal poll = db.Insert("INSERT INTO Polls (Question, Marks, Active, LastUpdated_By, Last_Updated_Date, Centre_Id) VALUES ('Was the faculty clear?', 5, 1, 1, GETDATE(), @p0)", s.CentreId);
             db.Insert("INSERT INTO PollOptions (FK_PollId, Answer) VALUES (@p0, 'Yes')", poll);
+            db.Insert("INSERT INTO PollOptions (FK_PollId, Answer) VALUES (@p0, 'Needs upgrade')", poll);
             decimal no = db.Insert("INSERT INTO PollOptions (FK_PollId, Answer) VALUES (@p0, 'No')", poll);
             db.Insert("INSERT INTO FeedbackDetails (FeedbackForm_Id, PK_PollId) VALUES (@p0, @p1)", form, poll);
             db.Insert("INSERT INTO Announcement (Centre_Id, Announcement, AnnouncementDate, IsStudentNotice, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Library closed', @p1, 1, 1, GETDATE())", s.CentreId, DateTime.Today.AddDays(-3));
@@ -143,6 +167,8 @@ namespace SolraBex.Tests
                 Find<Button>(home, "btnLog").PerformClick();
                 UCFeedback feedback = Find<Panel>(home, "pnlBody").Controls.OfType<UCFeedback>().Single();
                 Assert.Equal("Was the faculty clear?", Find<Label>(feedback, "lblQuestion").Text);
+                foreach (RadioButton option in Find<GroupBox>(feedback, "groupBox1").Controls.OfType<RadioButton>())
+                    Assert.True(option.Width >= TextRenderer.MeasureText(option.Text, option.Font).Width + 16, option.Text + " is cut off"); // text, round glyph and gap
                 Find<GroupBox>(feedback, "groupBox1").Controls.OfType<RadioButton>().Single(r => r.Text == "No").Checked = true;
                 Find<Button>(feedback, "btnNext").PerformClick();
                 Application.DoEvents();

@@ -137,7 +137,7 @@ namespace SolraBex.Controls
             using (GARLELIA_StudentAttendanceDataContext DC = new GARLELIA_StudentAttendanceDataContext())
             {
                 StudentAttendance objStudentAttendance=   DC.StudentAttendances.Where(c => c.Attendance_Date >= DateTime.Now.Date  
-                    && c.Attendance_Date <= Convert.ToDateTime(DateTime.Now.AddDays(1).Date)).FirstOrDefault();
+                    && c.Attendance_Date <= Convert.ToDateTime(DateTime.Now.AddDays(1).Date) && c.Centre_Id == Program.CentreId).FirstOrDefault();
                 StudentAttendanceDetail objStudentAttendanceDetails;
 
                 if (objStudentAttendance==null)

@@ -96,6 +96,7 @@ namespace SolraBex.Controls
                     RadioButton btn = new RadioButton();
                     btn.Tag = opt.PK_OptionId;
                     btn.Text = opt.Answer;
+                    btn.AutoSize = true;
                     btn.Location = new System.Drawing.Point(50, dYCoord);
                     groupBox1.Controls.Add(btn);
                     // Each option sits 50 pixels below the one before: 20, 70, 120 and so on.
