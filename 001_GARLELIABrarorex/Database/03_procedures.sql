@@ -803,7 +803,8 @@ BEGIN
             VALUES (@Centre_Id, SCOPE_IDENTITY(), CONVERT(DATETIME, @f3), @LastUpdated_By, @Last_Updated_Date)
         END
         ELSE
-            UPDATE dbo.Installment SET InstallmentNo = CONVERT(DECIMAL(18,0), @f2), InstallmentDueDate = CONVERT(DATETIME, @f3), Amount = CONVERT(FLOAT, @f4)
+            UPDATE dbo.Installment SET InstallmentNo = CONVERT(DECIMAL(18,0), @f2), InstallmentDueDate = CONVERT(DATETIME, @f3), Amount = CONVERT(FLOAT, @f4),
+                   Balance = CONVERT(FLOAT, @f4) - ISNULL((SELECT SUM(r.Amount) FROM dbo.Receipt r WHERE r.InstallmentId = CONVERT(DECIMAL(18,0), @f1)), 0)
             WHERE InstallmentId = CONVERT(DECIMAL(18,0), @f1) AND Add_Id = @Add_Id
     END
 

@@ -519,7 +519,7 @@ private void SendSMSConfirmation(string ReceiptNo)
 
                     if (Convert.ToString(_dt.Rows[i]["Account_Id"]) != "")
                     {
-                        cmbAccount.SelectedValue = Convert.ToInt32(_dt.Rows[i]["Account_Id"]);
+                        cmbAccount.SelectedValue = Convert.ToDecimal(_dt.Rows[i]["Account_Id"]);
                     }
                     else
                     {
@@ -580,7 +580,7 @@ private void SendSMSConfirmation(string ReceiptNo)
                     }
                     if (Convert.ToString(_dt.Rows[i]["Received_By"]) != "")
                     {
-                        ddlReceived_By.SelectedValue = Convert.ToInt32(_dt.Rows[i]["Received_By"]);
+                        ddlReceived_By.SelectedValue = Convert.ToDecimal(_dt.Rows[i]["Received_By"]);
                     }
                     if (Convert.ToString(_dt.Rows[i]["Amount"]) != "")
                     {
