@@ -66,7 +66,7 @@ namespace UI.Tests
         }
 
         /// <summary>Opens the receipt screen as the menu does and picks the student with F2.</summary>
-        private frmFeesReceipt Open(Dialogs dialogs)
+        private frmFeesReceipt Open()
         {
             frmFeesReceipt form = new frmFeesReceipt();
             form.Show();
@@ -84,7 +84,7 @@ namespace UI.Tests
         {
             int addId = Admission("Kiran Patil");
             using (Dialogs dialogs = Dialogs.Answer("OK", "OK"))
-            using (frmFeesReceipt form = Open(dialogs))
+            using (frmFeesReceipt form = Open())
             {
                 Assert.Equal("Kiran Patil", Find<TextBox>(form, "txtname").Text);
                 Assert.Equal("5000", Find<TextBox>(form, "txtInstallmentAmt").Text);
@@ -117,7 +117,7 @@ namespace UI.Tests
             int addId = Admission("Sana Shaikh");
             Utility.Receipt_InstallmentAdjustment = true;
             using (Dialogs dialogs = Dialogs.Answer("OK", "Add In Existing Installment", "OK"))
-            using (frmFeesReceipt form = Open(dialogs))
+            using (frmFeesReceipt form = Open())
             {
                 CheckBox allowLess = Find<CheckBox>(form, "chkFeesReceived");
                 Raise(allowLess, "OnClick", EventArgs.Empty);
