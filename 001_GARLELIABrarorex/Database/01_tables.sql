@@ -123,6 +123,7 @@ GO
 
 CREATE TABLE [dbo].[Designation] (
     [Designation_Id] DECIMAL(18,0) IDENTITY(1,1) NOT NULL,
+    [DesignationName] VARCHAR(50) NULL,
     [IsFacultyType] BIT NOT NULL,
     CONSTRAINT [PK_Designation] PRIMARY KEY ([Designation_Id])
 );

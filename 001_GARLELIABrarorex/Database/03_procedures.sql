@@ -859,6 +859,111 @@ GO
 -- #11 start, login, MDIParent, Alert menu
 
 -- #13 enquiry screen and its masters (#12)
+-- Saves an enquiry (frmEnquiry): a new one when @Enq_Id is 0, else its update; @return gives back its id.
+-- @Enquiry_CourseDetails: "Enq_Details_Id,Cource_ID,Course_Fees,Session_Id|..." (id 0 = new row, session 0 = none);
+-- @Enquiry_CourseDetailsDelId: "Enq_Details_Id,..." to delete; @Enquiry_EnquiryFollowUp: "yyyy-MM-dd HH:mm:ss,OpportunityPercentage"
+-- for the first follow-up of the enquiry.
+CREATE PROCEDURE [dbo].[Enquiry_INSERT_Save]
+    @Enq_Id DECIMAL(18,0),
+    @return VARCHAR(255) = NULL OUTPUT,
+    @Centre_Id DECIMAL(18,0),
+    @Enq_Date DATETIME,
+    @Student_Name VARCHAR(50),
+    @Birth_Date DATETIME = NULL,
+    @Gender CHAR(10),
+    @Marital CHAR(10),
+    @Address VARCHAR(255),
+    @Res_Tel VARCHAR(50) = NULL,
+    @Off_Tel VARCHAR(50) = NULL,
+    @Mob VARCHAR(50) = NULL,
+    @Zip CHAR(10) = NULL,
+    @E_Mail VARCHAR(50) = NULL,
+    @Edu_Id DECIMAL(18,0) = NULL,
+    @University VARCHAR(50) = NULL,
+    @IT_Knowledge VARCHAR(50) = NULL,
+    @Total_Fees FLOAT = NULL,
+    @Preferd_Batch_Time VARCHAR(50) = NULL,
+    @Source_Id DECIMAL(18,0),
+    @Emp_Id DECIMAL(18,0),
+    @Remark VARCHAR(255) = NULL,
+    @LastUpdated_By INT,
+    @Last_Updated_Date DATETIME,
+    @IsFollowUpRequired BIT = NULL,
+    @MotherName VARCHAR(50) = NULL,
+    @Cast_Id DECIMAL(18,0) = NULL,
+    @StudentImage IMAGE = NULL,
+    @EnquiryCourses VARCHAR(1000) = NULL,
+    @FatherName VARCHAR(50) = NULL,
+    @AreaId DECIMAL(18,0) = NULL,
+    @Aadhaar_Card_No VARCHAR(100) = NULL,
+    @Enquiry_CourseDetails VARCHAR(MAX) = NULL,
+    @Enquiry_CourseDetailsDelId VARCHAR(MAX) = NULL,
+    @Enquiry_EnquiryFollowUp VARCHAR(MAX) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @rest VARCHAR(MAX), @rec VARCHAR(MAX), @p INT
+    DECLARE @f1 VARCHAR(100), @f2 VARCHAR(100), @f3 VARCHAR(100), @f4 VARCHAR(100)
+    BEGIN TRAN
+    IF ISNULL(@Enq_Id, 0) = 0
+    BEGIN
+        INSERT INTO dbo.Enquiry (Centre_Id, Enq_Date, Student_Name, Birth_Date, Gender, Marital, Address, Res_Tel, Off_Tel, Mob, Zip, E_Mail, Edu_Id,
+               University, IT_Knowledge, Total_Fees, Preferd_Batch_Time, Source_Id, Emp_Id, Remark, LastUpdated_By, Last_Updated_Date, IsFollowUpRequired,
+               MotherName, Cast_Id, StudentImage, EnquiryCourses, FatherName, AreaId, Aadhaar_Card_No)
+        VALUES (@Centre_Id, @Enq_Date, @Student_Name, @Birth_Date, @Gender, @Marital, @Address, @Res_Tel, @Off_Tel, @Mob, @Zip, @E_Mail, @Edu_Id,
+               @University, @IT_Knowledge, @Total_Fees, @Preferd_Batch_Time, @Source_Id, @Emp_Id, @Remark, @LastUpdated_By, @Last_Updated_Date, @IsFollowUpRequired,
+               @MotherName, @Cast_Id, @StudentImage, @EnquiryCourses, @FatherName, @AreaId, @Aadhaar_Card_No)
+        SET @Enq_Id = SCOPE_IDENTITY()
+    END
+    ELSE
+        UPDATE dbo.Enquiry SET Enq_Date = @Enq_Date, Student_Name = @Student_Name, Birth_Date = @Birth_Date, Gender = @Gender, Marital = @Marital,
+               Address = @Address, Res_Tel = @Res_Tel, Off_Tel = @Off_Tel, Mob = @Mob, Zip = @Zip, E_Mail = @E_Mail, Edu_Id = @Edu_Id,
+               University = @University, IT_Knowledge = @IT_Knowledge, Total_Fees = @Total_Fees, Preferd_Batch_Time = @Preferd_Batch_Time,
+               Source_Id = @Source_Id, Remark = @Remark, LastUpdated_By = @LastUpdated_By, Last_Updated_Date = @Last_Updated_Date,
+               IsFollowUpRequired = @IsFollowUpRequired, MotherName = @MotherName, Cast_Id = @Cast_Id, EnquiryCourses = @EnquiryCourses,
+               FatherName = @FatherName, AreaId = @AreaId, Aadhaar_Card_No = @Aadhaar_Card_No
+        WHERE Enq_Id = @Enq_Id
+
+    SET @rest = ISNULL(@Enquiry_CourseDetails, '')
+    WHILE LEN(@rest) > 0
+    BEGIN
+        SET @p = CHARINDEX('|', @rest)
+        IF @p = 0 BEGIN SET @rec = @rest SET @rest = '' END
+        ELSE BEGIN SET @rec = SUBSTRING(@rest, 1, @p - 1) SET @rest = SUBSTRING(@rest, @p + 1, LEN(@rest)) END
+        SET @p = CHARINDEX(',', @rec) SET @f1 = SUBSTRING(@rec, 1, @p - 1) SET @rec = SUBSTRING(@rec, @p + 1, LEN(@rec))
+        SET @p = CHARINDEX(',', @rec) SET @f2 = SUBSTRING(@rec, 1, @p - 1) SET @rec = SUBSTRING(@rec, @p + 1, LEN(@rec))
+        SET @p = CHARINDEX(',', @rec) SET @f3 = SUBSTRING(@rec, 1, @p - 1) SET @f4 = SUBSTRING(@rec, @p + 1, LEN(@rec))
+        IF CONVERT(INT, @f1) = 0
+            INSERT INTO dbo.Enquiry_Course (Enq_ID, Cource_ID, Course_Fees, Session_Id, LastUpdated_By, Last_Updated_Date)
+            VALUES (@Enq_Id, CONVERT(DECIMAL(18,0), @f2), CONVERT(FLOAT, @f3), CASE WHEN CONVERT(INT, @f4) = 0 THEN NULL ELSE CONVERT(DECIMAL(18,0), @f4) END,
+                    @LastUpdated_By, @Last_Updated_Date)
+        ELSE
+            UPDATE dbo.Enquiry_Course SET Cource_ID = CONVERT(DECIMAL(18,0), @f2), Course_Fees = CONVERT(FLOAT, @f3),
+                   Session_Id = CASE WHEN CONVERT(INT, @f4) = 0 THEN NULL ELSE CONVERT(DECIMAL(18,0), @f4) END,
+                   LastUpdated_By = @LastUpdated_By, Last_Updated_Date = @Last_Updated_Date
+            WHERE Enq_Details_Id = CONVERT(DECIMAL(18,0), @f1)
+    END
+    SET @rest = ISNULL(@Enquiry_CourseDetailsDelId, '')
+    WHILE LEN(@rest) > 0
+    BEGIN
+        SET @p = CHARINDEX(',', @rest)
+        IF @p = 0 BEGIN SET @rec = @rest SET @rest = '' END
+        ELSE BEGIN SET @rec = SUBSTRING(@rest, 1, @p - 1) SET @rest = SUBSTRING(@rest, @p + 1, LEN(@rest)) END
+        DELETE FROM dbo.Enquiry_Course WHERE Enq_Details_Id = CONVERT(DECIMAL(18,0), @rec) AND Enq_ID = @Enq_Id
+    END
+
+    IF LEN(ISNULL(@Enquiry_EnquiryFollowUp, '')) > 0
+    BEGIN
+        SET @p = CHARINDEX(',', @Enquiry_EnquiryFollowUp)
+        SET @f1 = SUBSTRING(@Enquiry_EnquiryFollowUp, 1, @p - 1)
+        SET @f2 = SUBSTRING(@Enquiry_EnquiryFollowUp, @p + 1, LEN(@Enquiry_EnquiryFollowUp))
+        INSERT INTO dbo.EnquiryFollowUp (Centre_Id, Enq_Id, FollowupDueDate, LastUpdated_By, Last_Updated_Date, OpportunityPercentage)
+        VALUES (@Centre_Id, @Enq_Id, CONVERT(DATETIME, @f1, 120), @LastUpdated_By, @Last_Updated_Date, CASE WHEN LEN(@f2) = 0 THEN NULL ELSE @f2 END)
+    END
+    COMMIT TRAN
+    SET @return = CONVERT(VARCHAR(255), @Enq_Id)
+END
+GO
 
 -- #13 SMS, e-mail, fee follow-ups; #18 notices and import
 

@@ -271,6 +271,18 @@ GO
 -- #11 start, login, MDIParent, Alert menu
 
 -- #13 enquiry screen and its masters (#12)
+-- 22: frmDesignation
+UPDATE dbo.Documents SET DocumentTable = 'Designation', PrimaryKey = 'Designation_Id' WHERE Document_ID = 22
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (22, 'Designation_Id', 'Id', 'N', 'N', 1), (22, 'DesignationName', 'Designation', 'Y', 'Y', 2)
+-- 65: frmCast
+UPDATE dbo.Documents SET DocumentTable = 'Cast', PrimaryKey = 'Cast_Id' WHERE Document_ID = 65
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (65, 'Cast_Id', 'Id', 'N', 'N', 1), (65, 'CastName', 'Caste/Quota', 'Y', 'Y', 2)
+-- 69: frmModule
+UPDATE dbo.Documents SET DocumentTable = 'Module', PrimaryKey = 'ModuleId' WHERE Document_ID = 69
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (69, 'ModuleId', 'Id', 'N', 'N', 1), (69, 'ModuleName', 'Course Module', 'Y', 'Y', 2), (69, 'Duration', 'Duration', 'N', 'Y', 3)
+INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) SELECT DocumentTable, 1 FROM dbo.Documents WHERE Document_ID IN (22, 65, 69)
+UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (22, 65, 69)
+GO
 
 -- #13 SMS, e-mail, fee follow-ups; #18 notices and import
 

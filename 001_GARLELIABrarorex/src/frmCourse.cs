@@ -17,7 +17,7 @@ namespace GARLELIA.Brarorex
         #region Data Members
 
         public frmEnquiry objEnquiry;
-        public frmAddmission objAddmission;
+        public frmAdmission objAddmission;
         #endregion
         public frmCourse()
         {
@@ -65,7 +65,7 @@ namespace GARLELIA.Brarorex
             Authorization(5, "A");
             LoadCentre();
         }
-        public frmCourse(frmAddmission objAdd)
+        public frmCourse(frmAdmission objAdd)
         {
             InitializeComponent();
             objAddmission = objAdd;

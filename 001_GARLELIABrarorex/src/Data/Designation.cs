@@ -19,6 +19,7 @@ namespace GARLELIA.Brarorex.Data
 		private decimal _Designation_Id;
 		
 		private bool _IsFacultyType;
+		private string _DesignationName;
 		
 		private EntitySet<Employee> _Employees;
 		
@@ -78,6 +79,23 @@ namespace GARLELIA.Brarorex.Data
 			}
 		}
 		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DesignationName", DbType="VarChar(50)")]
+		public string DesignationName
+		{
+			get
+			{
+				return this._DesignationName;
+			}
+			set
+			{
+				if ((this._DesignationName != value))
+				{
+					this.SendPropertyChanging();
+					this._DesignationName = value;
+					this.SendPropertyChanged("DesignationName");
+				}
+			}
+		}
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Designation_Employee", Storage="_Employees", ThisKey="Designation_Id", OtherKey="Designation_Id")]
 		public EntitySet<Employee> Employees
 		{
