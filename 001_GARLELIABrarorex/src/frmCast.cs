@@ -214,6 +214,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.txtCastId);
             this.groupBox1.Controls.Add(this.Label2);
             this.groupBox1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.groupBox1.ForeColor = System.Drawing.Color.Black;
             this.groupBox1.Location = new System.Drawing.Point(139, 160);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(496, 166);
@@ -236,7 +237,6 @@ namespace GARLELIA.Brarorex
             // 
             // Label2
             // 
-            this.Label2.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.Label2.Location = new System.Drawing.Point(40, 78);
             this.Label2.Name = "Label2";
             this.Label2.Size = new System.Drawing.Size(135, 16);

@@ -241,6 +241,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.txtDuration);
             this.groupBox1.Controls.Add(this.lblDuration);
             this.groupBox1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.groupBox1.ForeColor = System.Drawing.Color.Black;
             this.groupBox1.Location = new System.Drawing.Point(139, 160);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(496, 166);
@@ -263,7 +264,6 @@ namespace GARLELIA.Brarorex
             // 
             // Label2
             // 
-            this.Label2.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.Label2.Location = new System.Drawing.Point(40, 78);
             this.Label2.Name = "Label2";
             this.Label2.Size = new System.Drawing.Size(135, 16);
@@ -279,7 +279,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblDuration
             // 
-            this.lblDuration.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.lblDuration.Location = new System.Drawing.Point(40, 111);
             this.lblDuration.Name = "lblDuration";
             this.lblDuration.Size = new System.Drawing.Size(135, 16);
