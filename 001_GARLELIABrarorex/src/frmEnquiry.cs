@@ -132,17 +132,20 @@ namespace GARLELIA.Brarorex
             cmbGender.SelectedItem = objEnquiry.Gender.Trim();
             cmbMarital.SelectedItem = objEnquiry.Marital.Trim();
             txtAddress.Text = objEnquiry.Address;
-            cmbArea.SelectedValue = objEnquiry.AreaId ?? -1m;
+            if (objEnquiry.AreaId.HasValue)
+                cmbArea.SelectedValue = objEnquiry.AreaId.Value;
             txtZip.Text = (objEnquiry.Zip ?? "").Trim();
             txtMobile.Text = objEnquiry.Mob;
             txtResTel.Text = objEnquiry.Res_Tel;
             txtOffTel.Text = objEnquiry.Off_Tel;
             txtEmail.Text = objEnquiry.E_Mail;
             txtAadhaar.Text = objEnquiry.Aadhaar_Card_No;
-            cmbEducation.SelectedValue = objEnquiry.Edu_Id ?? -1m;
+            if (objEnquiry.Edu_Id.HasValue)
+                cmbEducation.SelectedValue = objEnquiry.Edu_Id.Value;
             txtUniversity.Text = objEnquiry.University;
             txtITKnowledge.Text = objEnquiry.IT_Knowledge;
-            cmbCast.SelectedValue = objEnquiry.Cast_Id ?? -1m;
+            if (objEnquiry.Cast_Id.HasValue)
+                cmbCast.SelectedValue = objEnquiry.Cast_Id.Value;
             cmbSource.SelectedValue = objEnquiry.Source_Id;
             txtPreferredTime.Text = objEnquiry.Preferd_Batch_Time;
             txtRemark.Text = objEnquiry.Remark;
