@@ -124,6 +124,7 @@ GO
 CREATE TABLE [dbo].[Designation] (
     [Designation_Id] DECIMAL(18,0) IDENTITY(1,1) NOT NULL,
     [IsFacultyType] BIT NOT NULL,
+    [DesignationName] VARCHAR(50) NULL,
     CONSTRAINT [PK_Designation] PRIMARY KEY ([Designation_Id])
 );
 GO

@@ -279,6 +279,13 @@ GO
 -- #14 receipt
 
 -- #15 transactions
+-- 7: frmBatch
+UPDATE dbo.Documents SET DocumentTable = 'Batches', PrimaryKey = 'Batch_Id' WHERE Document_ID = 7
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (7, 'Batch_Id', 'Id', 'N', 'N', 1), (7, 'BatchTime', 'Class Name/Time', 'Y', 'Y', 2), (7, 'Max_Students', 'Max Students', 'N', 'Y', 3)
+-- 8: frmEmployee
+UPDATE dbo.Documents SET DocumentTable = 'Employee', PrimaryKey = 'Emp_Id' WHERE Document_ID = 8
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (8, 'Emp_Id', 'Id', 'N', 'N', 1), (8, 'Name', 'Employee Name', 'Y', 'Y', 2), (8, 'Contact_No', 'Contact No', 'Y', 'Y', 4)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (8, 'Designation_Id', 'Designation', 'Designation', 'Designation_Id', 'DesignationName', 'Y', 'Y', 3)
 
 -- #12 centre, accounting, vendor; #15 voucher, other income
 

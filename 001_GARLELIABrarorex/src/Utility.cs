@@ -1076,6 +1076,14 @@ namespace GARLELIA.Brarorex
         // #14 receipt
 
         // #15 transactions
+        /// <summary>
+        /// Names of the search lists opened by name (value = list id)
+        /// </summary>
+        public enum ListNames { BatchSchedule = BatchScheduleList }
+        /// <summary>
+        /// Comma-separated admission ids picked in frmBatchScheduleStudent; "" when none
+        /// </summary>
+        public static string Add_ID = "";
 
         // #12 centre, accounting, vendor; #15 voucher, other income
 

@@ -1,6 +1,6 @@
 namespace GARLELIA.Brarorex
 {
-    partial class frmBatchSchedule
+    partial class frmBatchScheduling
     {
         private System.ComponentModel.IContainer components = null;
 

@@ -10,10 +10,10 @@ using GARLELIA.Brarorex.Data;
 
 namespace GARLELIA.Brarorex
 {
-    public partial class frmBatchSchedule : TTemplate
+    public partial class frmBatchScheduling : TTemplate
     {
       
-        public frmBatchSchedule()
+        public frmBatchScheduling()
         {
             try
             {
@@ -168,6 +168,14 @@ namespace GARLELIA.Brarorex
             }
         }
         /// <summary>
+        /// Reloads the grid after frmBatchShifting has moved a student out of schedule
+        /// batchScheduleId.
+        /// </summary>
+        public void FacultyIndexChanged(int batchScheduleId)
+        {
+            FacultyIndexChanged();
+        }
+        /// <summary>
         /// Loads into the grid the students of the running schedules for the selected class and
         /// faculty, and puts the schedule id into txtId.
         /// </summary>
@@ -266,6 +274,7 @@ namespace GARLELIA.Brarorex
                 // The class name comes from the text box, which GenrateBatchName fills as the
                 // class and faculty change.
                 objBatch_Schedule.BatchScheduleName = txtname.Text;
+                objBatch_Schedule.BatchName = txtname.Text;
                 objBatch_Schedule.LastUpdated_By = Utility.UserId;
                 objBatch_Schedule.Last_Updated_Date = DateTime.Now;
                 // Each schedule belongs to the current centre; Find filters on this column.

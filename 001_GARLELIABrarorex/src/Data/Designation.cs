@@ -20,6 +20,8 @@ namespace GARLELIA.Brarorex.Data
 		
 		private bool _IsFacultyType;
 		
+		private string _DesignationName;
+		
 		private EntitySet<Employee> _Employees;
 		
 	#region Extensibility Method Definitions
@@ -74,6 +76,24 @@ namespace GARLELIA.Brarorex.Data
 					this._IsFacultyType = value;
 					this.SendPropertyChanged("IsFacultyType");
 					this.OnIsFacultyTypeChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DesignationName", DbType="VarChar(50)")]
+		public string DesignationName
+		{
+			get
+			{
+				return this._DesignationName;
+			}
+			set
+			{
+				if ((this._DesignationName != value))
+				{
+					this.SendPropertyChanging();
+					this._DesignationName = value;
+					this.SendPropertyChanged("DesignationName");
 				}
 			}
 		}
