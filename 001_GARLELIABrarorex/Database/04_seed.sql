@@ -286,6 +286,14 @@ INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable
 UPDATE dbo.Documents SET DocumentTable = 'Employee', PrimaryKey = 'Emp_Id' WHERE Document_ID = 8
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (8, 'Emp_Id', 'Id', 'N', 'N', 1), (8, 'Name', 'Employee Name', 'Y', 'Y', 2), (8, 'Contact_No', 'Contact No', 'Y', 'Y', 4)
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (8, 'Designation_Id', 'Designation', 'Designation', 'Designation_Id', 'DesignationName', 'Y', 'Y', 3)
+-- 19: frmMaterialIssue
+UPDATE dbo.Documents SET DocumentTable = 'MaterialIssue', PrimaryKey = 'Material_Issue_Id' WHERE Document_ID = 19
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (19, 'Material_Issue_Id', 'Id', 'N', 'N', 1), (19, 'Issue_Date', 'Issue Date', 'N', 'Y', 2), (19, 'Quantity', 'Quantity', 'N', 'Y', 5)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (19, 'Add_Id', 'Student Name', 'Addmission', 'Add_Id', 'Student_Name', 'Y', 'Y', 3), (19, 'Material_Id', 'Material', 'Material', 'Material_Id', 'MaterialName', 'Y', 'Y', 4)
+-- 20: frmMaterialPurchase
+UPDATE dbo.Documents SET DocumentTable = 'MaterialPurchase', PrimaryKey = 'MaterialPurchase_Id' WHERE Document_ID = 20
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (20, 'MaterialPurchase_Id', 'Id', 'N', 'N', 1), (20, 'Purchse_Date', 'Purchase Date', 'N', 'Y', 2), (20, 'Supplier_Name', 'Vendor', 'Y', 'Y', 3), (20, 'Quantity', 'Quantity', 'N', 'Y', 5)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (20, 'Material_Id', 'Material', 'Material', 'Material_Id', 'MaterialName', 'Y', 'Y', 4)
 
 -- #12 centre, accounting, vendor; #15 voucher, other income
 

@@ -1084,6 +1084,22 @@ namespace GARLELIA.Brarorex
         /// Comma-separated admission ids picked in frmBatchScheduleStudent; "" when none
         /// </summary>
         public static string Add_ID = "";
+        /// <summary>
+        /// Adds Qty (negative for an issue) to the material's StockSummary row, which starts from
+        /// the material's opening balance; the caller's SubmitChanges writes it.
+        /// </summary>
+        public static void UpdateStockSummary(GARLELIADataContext objGARLELIADataContext, decimal MaterialId, decimal Qty)
+        {
+            StockSummary objStockSummary = objGARLELIADataContext.StockSummaries.SingleOrDefault(c => c.MaterialId == MaterialId);
+            if (objStockSummary == null)
+            {
+                objStockSummary = new StockSummary { MaterialId = MaterialId, Qty = objGARLELIADataContext.Materials.Single(c => c.Material_Id == MaterialId).Opening_balance };
+                objGARLELIADataContext.StockSummaries.InsertOnSubmit(objStockSummary);
+            }
+            objStockSummary.Qty = objStockSummary.Qty + Qty;
+            objStockSummary.LastUpdated_By = UserId;
+            objStockSummary.Last_Updated_Date = DateTime.Now;
+        }
 
         // #12 centre, accounting, vendor; #15 voucher, other income
 

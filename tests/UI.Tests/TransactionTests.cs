@@ -54,6 +54,15 @@ namespace UI.Tests
             return (int)db.Insert("INSERT INTO Designation (IsFacultyType, DesignationName) VALUES (@p0, @p1)", faculty, name);
         }
 
+        /// <summary>An active student of the centre (enquiry and admission); returns Add_Id.</summary>
+        private int Student(string name)
+        {
+            decimal source = db.Insert("INSERT INTO Enquiry_Source (SourceName, LastUpdated_By, Last_Updated_Date) VALUES ('Walk-in', 1, GETDATE())");
+            decimal employee = Convert.ToDecimal(db.Scalar("SELECT MIN(Emp_Id) FROM Employee"));
+            decimal enquiry = db.Insert("INSERT INTO Enquiry (Centre_Id, Enq_Date, Student_Name, Gender, Marital, Address, Source_Id, Emp_Id, LastUpdated_By, Last_Updated_Date) VALUES (@p0, GETDATE(), @p1, 'Male', 'Single', 'Pune', @p2, @p3, 1, GETDATE())", centre, name, source, employee);
+            return (int)db.Insert("INSERT INTO Addmission (Centre_Id, Add_Date, Student_Name, Enq_Id, Net_Fees, Addmission_Taken_By, Status, LastUpdated_By, Last_Updated_Date) VALUES (@p0, GETDATE(), @p1, @p2, 0, @p3, 'A', 1, GETDATE())", centre, name, enquiry, employee);
+        }
+
         [Fact]
         public void BatchAndEmployeeAreSavedAndFoundAgain()
         {
@@ -86,6 +95,40 @@ namespace UI.Tests
                     Assert.Equal("Ravi Joshi", Find<TextBox>(form, "txtname").Text);
                     Assert.Equal("Teacher", Find<ComboBox>(form, "cmbDesignation").Text);
                 }
+            }
+        }
+
+        [Fact]
+        public void PurchaseThenIssueOfAMaterialLeaveTheRightStock()
+        {
+            int material = (int)db.Insert("INSERT INTO Material (MaterialName, Opening_balance, Centre_Id, LastUpdated_By, Last_Updated_Date) VALUES ('Notebook', 5, @p0, 1, GETDATE())", centre);
+            int student = Student("Asha Patil");
+            using (Dialogs dialogs = Dialogs.Answer())
+            {
+                using (frmMaterialPurchase form = new frmMaterialPurchase())
+                {
+                    form.Show();
+                    Find<ComboBox>(form, "cmbVendor").Text = "Sai Stationers";
+                    Find<ComboBox>(form, "cmbMaterial").SelectedValue = Convert.ToDecimal(material);
+                    Find<TextBox>(form, "txtQuantity").Text = "10";
+                    Find<Button>(form, "btnok").PerformClick();
+                }
+                Assert.Equal(15m, db.Scalar("SELECT Qty FROM StockSummary WHERE MaterialId = @p0", material));
+                using (frmMaterialIssue form = new frmMaterialIssue())
+                {
+                    form.Show();
+                    Find<ComboBox>(form, "cmbStudent").SelectedValue = Convert.ToDecimal(student);
+                    Find<ComboBox>(form, "cmbMaterial").SelectedValue = Convert.ToDecimal(material);
+                    Find<TextBox>(form, "txtQuantity").Text = "16";
+                    Find<Button>(form, "btnok").PerformClick();
+                    Assert.Equal("Quantity not available in stock.", Error(form, "txtQuantity"));
+
+                    Find<TextBox>(form, "txtQuantity").Text = "4";
+                    Find<Button>(form, "btnok").PerformClick();
+                }
+                Assert.Equal(11m, db.Scalar("SELECT Qty FROM StockSummary WHERE MaterialId = @p0", material));
+                Assert.Equal(4m, db.Scalar("SELECT Quantity FROM MaterialIssue WHERE Add_Id = @p0 AND Material_Id = @p1", student, material));
+                Assert.Equal(2, dialogs.Seen.Count);
             }
         }
     }
