@@ -867,6 +867,76 @@ GO
 -- #14 receipt
 
 -- #15 transactions
+-- Students of a class schedule with their first admission course and the schedule's subject (class schedule screen).
+CREATE PROCEDURE [dbo].[GetBatchSchedulewiseBatchDetails]
+    @Batch_Schedule_ID INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT d.Batch_Schedule_Detail_ID, d.Add_Id, e.Student_Name, u.UniversityName, c.Course_Short_Name, m.ModuleName, a.Add_Date, e.Mob, e.Res_Tel, e.Off_Tel,
+           CAST(ISNULL(s.Subject_Id, 0) AS DECIMAL(18,0)) AS Subject_Id, sj.SubjectName
+    FROM dbo.Batch_Schedule_Details d
+    INNER JOIN dbo.Batch_Schedule s ON s.Batch_Schedule_ID = d.Batch_Schedule_ID
+    INNER JOIN dbo.Addmission a ON a.Add_Id = d.Add_Id
+    INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+    LEFT OUTER JOIN dbo.Addmission_Course ac ON ac.Add_Details_Id = (SELECT MIN(x.Add_Details_Id) FROM dbo.Addmission_Course x WHERE x.Add_ID = a.Add_Id)
+    LEFT OUTER JOIN dbo.University u ON u.UniversityId = ac.University_Id
+    LEFT OUTER JOIN dbo.Course c ON c.Course_Id = ac.Course_ID
+    LEFT OUTER JOIN dbo.Module m ON m.ModuleId = ac.Module_Id
+    LEFT OUTER JOIN dbo.Subject sj ON sj.Subject_Id = s.Subject_Id
+    WHERE d.Batch_Schedule_ID = @Batch_Schedule_ID
+    ORDER BY d.Batch_Schedule_Detail_ID
+END
+GO
+
+-- Employees of the centre still working on the date, each with that day's attendance row when it has one (employee attendance).
+CREATE PROCEDURE [dbo].[GetAllEmployeeAttendance]
+    @AttendanceDate DATETIME,
+    @CenterId INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT e.Emp_Id, e.Name AS EmployeeName, d.EmpAttendanceDetail_Id, a.Attendance_Id, d.Present, d.Absent, d.InTime, d.OutTime, e.DOR, a.AttendanceDate
+    FROM dbo.Employee e
+    LEFT OUTER JOIN dbo.EmployeeAttendance a ON a.Centre_Id = e.Centre_Id AND CAST(a.AttendanceDate AS DATE) = CAST(@AttendanceDate AS DATE)
+    LEFT OUTER JOIN dbo.EmployeeAttendanceDetails d ON d.Attendance_Id = a.Attendance_Id AND d.Emp_Id = e.Emp_Id
+    WHERE e.Centre_Id = @CenterId AND (e.DOR IS NULL OR e.DOR >= CAST(@AttendanceDate AS DATE))
+    ORDER BY e.Name
+END
+GO
+
+-- Salary of the month for each employee of the centre still working at @EndDate: the latest salary details applicable
+-- by @EndDate, the month's absent days, gross (earnings), deduction (taxes and PF) and net, and the salary slip of the
+-- month (@MonthYear) when one is saved (Status 'P', else 'N').
+CREATE PROCEDURE [dbo].[GetAllEmployeeSalary]
+    @MonthYear VARCHAR(50),
+    @CenterId INT,
+    @EndDate DATETIME
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT e.Emp_Id, e.Name, es.Emp_Salary_Id, esd.Emp_Salary_Details_Id, esd.Account_Id, e.DeductionApplicable,
+           CAST(NULL AS CHAR(10)) AS Payment_Mode, CAST(NULL AS VARCHAR(50)) AS Cheque_No, CAST(NULL AS VARCHAR(50)) AS Bank_Name, CAST(NULL AS DATETIME) AS Cheque_Date,
+           sd.Basic_Salery, sd.HRA, sd.Special_Allowance, sd.Medical_Allowance, sd.Other_Allowance, sd.Conveyance, sd.Incentive, sd.ProfessionTax, sd.IncomeTax, sd.PFDeduction,
+           CAST(sd.Basic_Salery + sd.HRA + sd.Special_Allowance + sd.Medical_Allowance + sd.Other_Allowance + sd.Conveyance + sd.Incentive AS FLOAT) AS Gross_Salary,
+           CAST(ISNULL((SELECT SUM(ad.Absent) FROM dbo.EmployeeAttendanceDetails ad INNER JOIN dbo.EmployeeAttendance a ON a.Attendance_Id = ad.Attendance_Id
+                        WHERE ad.Emp_Id = e.Emp_Id AND a.AttendanceDate > DATEADD(MONTH, -1, @EndDate) AND a.AttendanceDate <= @EndDate), 0) AS FLOAT) AS AbsentDays,
+           CAST(CASE WHEN e.DeductionApplicable = 1 THEN ISNULL((SELECT SUM(ad.Absent) FROM dbo.EmployeeAttendanceDetails ad INNER JOIN dbo.EmployeeAttendance a ON a.Attendance_Id = ad.Attendance_Id
+                        WHERE ad.Emp_Id = e.Emp_Id AND a.AttendanceDate > DATEADD(MONTH, -1, @EndDate) AND a.AttendanceDate <= @EndDate), 0) ELSE 0 END AS FLOAT) AS AbsentDecuctionDays,
+           CAST(CASE WHEN es.Emp_Salary_Id IS NULL THEN 'N' ELSE 'P' END AS CHAR(1)) AS Status,
+           CAST(sd.ProfessionTax + sd.IncomeTax + ISNULL(sd.PFDeduction, 0) AS FLOAT) AS Deduction,
+           e.DeductionApplicable AS EmpDeductionApplicable, @MonthYear AS MonthYear,
+           CAST(sd.Basic_Salery + sd.HRA + sd.Special_Allowance + sd.Medical_Allowance + sd.Other_Allowance + sd.Conveyance + sd.Incentive
+                - sd.ProfessionTax - sd.IncomeTax - ISNULL(sd.PFDeduction, 0) AS FLOAT) AS Net_Salary,
+           es.SalaryDate
+    FROM dbo.Employee e
+    LEFT OUTER JOIN dbo.Salery_Details sd ON sd.Salery_details_Id = (SELECT MAX(x.Salery_details_Id) FROM dbo.Salery_Details x WHERE x.Emp_Id = e.Emp_Id AND x.Applicable_Date <= @EndDate)
+    LEFT OUTER JOIN dbo.Employee_Salary_Details esd ON esd.Emp_Id = e.Emp_Id AND esd.Emp_Salary_Id IN (SELECT y.Emp_Salary_Id FROM dbo.Employee_Salary y WHERE y.MonthYear = @MonthYear)
+    LEFT OUTER JOIN dbo.Employee_Salary es ON es.Emp_Salary_Id = esd.Emp_Salary_Id
+    WHERE e.Centre_Id = @CenterId AND (e.DOR IS NULL OR e.DOR >= DATEADD(MONTH, -1, @EndDate))
+    ORDER BY e.Name
+END
+GO
 
 -- #12 centre, accounting, vendor; #15 voucher, other income
 

@@ -294,6 +294,10 @@ INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName
 UPDATE dbo.Documents SET DocumentTable = 'MaterialPurchase', PrimaryKey = 'MaterialPurchase_Id' WHERE Document_ID = 20
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (20, 'MaterialPurchase_Id', 'Id', 'N', 'N', 1), (20, 'Purchse_Date', 'Purchase Date', 'N', 'Y', 2), (20, 'Supplier_Name', 'Vendor', 'Y', 'Y', 3), (20, 'Quantity', 'Quantity', 'N', 'Y', 5)
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (20, 'Material_Id', 'Material', 'Material', 'Material_Id', 'MaterialName', 'Y', 'Y', 4)
+-- 119: frmHardwarePurchase
+UPDATE dbo.Documents SET DocumentTable = 'Hardware_Purchase', PrimaryKey = 'Hardware_Id' WHERE Document_ID = 119
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (119, 'Hardware_Id', 'Id', 'N', 'N', 1), (119, 'Hardware_Name', 'Hardware Name', 'Y', 'Y', 2), (119, 'SerialNumber', 'Serial Number', 'Y', 'Y', 3), (119, 'DateOfPurchase', 'Date of Purchase', 'N', 'Y', 5)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (119, 'Hardware_Category_Id', 'Hardware Category', 'Hardware_Category', 'Hardware_Category_Id', 'Category_Name', 'Y', 'Y', 4)
 
 -- #12 centre, accounting, vendor; #15 voucher, other income
 

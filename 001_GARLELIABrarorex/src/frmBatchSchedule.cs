@@ -293,6 +293,8 @@ namespace GARLELIA.Brarorex
                             bth.Batch_Schedule = objBatch_Schedule;
                             bth.Batch_Schedule_Detail_ID = Convert.ToInt32(gdBatch_Schedule.Rows[i].Cells["BatchScheduleId"].Value);
                             bth.Add_Id = Convert.ToInt32(gdBatch_Schedule.Rows[i].Cells["Add_Id"].Value);
+                            // The detail row names the admission course of the student (Add_Details_Id is required).
+                            bth.Add_Details_Id = dxx.Addmission_Courses.First(c => c.Add_ID == bth.Add_Id).Add_Details_Id;
                             objBatch_Schedule.Batch_Schedule_Details.Add(bth);
                         }
                         else if (Convert.ToInt32(gdBatch_Schedule.Rows[i].Cells["BatchScheduleId"].Value) != 0 && gdBatch_Schedule.Rows[i].Visible == false)
@@ -326,6 +328,8 @@ namespace GARLELIA.Brarorex
                         // detail record.
                         bth.Batch_Schedule_Detail_ID = Convert.ToInt32(gdBatch_Schedule.Rows[i].Cells["BatchScheduleId"].Value);
                         bth.Add_Id = Convert.ToInt32(gdBatch_Schedule.Rows[i].Cells["Add_Id"].Value);
+                        // The detail row names the admission course of the student (Add_Details_Id is required).
+                        bth.Add_Details_Id = dxx.Addmission_Courses.First(c => c.Add_ID == bth.Add_Id).Add_Details_Id;
                         objBatch_Schedule.Batch_Schedule_Details.Add(bth);
                     }
                 }

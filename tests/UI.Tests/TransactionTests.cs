@@ -21,9 +21,8 @@ namespace UI.Tests
         public TransactionTests(UIDatabase db)
         {
             this.db = db;
-            if (Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Centre WHERE Short_Name = 'TX'")) == 0)
-                db.Scalar("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('TX', 'Transaction Centre', 'Pune', 1, GETDATE())");
-            centre = Convert.ToInt32(db.Scalar("SELECT Centre_Id FROM Centre WHERE Short_Name = 'TX'"));
+            // Each test works in a centre of its own, so the Find lists show only its rows.
+            centre = (int)db.Insert("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('TX', 'Transaction Centre', 'Pune', 1, GETDATE())");
             // A logged-in administrator of the centre, with every right on every document.
             Utility.UserId = 1;
             Utility.Centre_Id = centre;
@@ -130,6 +129,133 @@ namespace UI.Tests
                 Assert.Equal(4m, db.Scalar("SELECT Quantity FROM MaterialIssue WHERE Add_Id = @p0 AND Material_Id = @p1", student, material));
                 Assert.Equal(2, dialogs.Seen.Count);
             }
+        }
+
+        /// <summary>An employee of the centre with a new designation; returns Emp_Id.</summary>
+        private int Employee(string name, bool faculty)
+        {
+            return (int)db.Insert("INSERT INTO Employee (Centre_Id, Name, Designation_Id, Salary, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, @p2, 0, 1, GETDATE())", centre, name, Designation(faculty ? "Faculty" : "Office", faculty));
+        }
+
+        [Fact]
+        public void BatchIsScheduledForAFacultyAndFoundAgain()
+        {
+            int course = (int)db.Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Tally ERP', 'TALLY', '90', GETDATE(), 'N', 5000, 0, 1, GETDATE())");
+            int module = (int)db.Insert("INSERT INTO Module (ModuleName, Duration, LastUpdated_By, Last_Updated_Date) VALUES ('Semester 1', 90, 1, GETDATE())");
+            db.Execute("INSERT INTO CourseModules (Course_Id, ModuleId) VALUES (@p0, @p1)", course, module);
+            int university = (int)db.Insert("INSERT INTO University (UniversityName, LastUpdated_By, Last_Updated_Date) VALUES ('Pune Board', 1, GETDATE())");
+            int subject = (int)db.Insert("INSERT INTO Subject (SubjectName, LastUpdated_By, Last_Updated_Date) VALUES ('Accounts', 1, GETDATE())");
+            int matrix = (int)db.Insert("INSERT INTO CourseSemesterSubjectMatrix (Course_Id, ModuleId, UniversityId) VALUES (@p0, @p1, @p2)", course, module, university);
+            db.Execute("INSERT INTO CourseSubject (Subject_Id, CourseSemesterSubjectMatrix_Id) VALUES (@p0, @p1)", subject, matrix);
+            int faculty = Employee("Meena Kulkarni", true);
+            int batch = (int)db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '7AM-9AM', 10, 10, 1, GETDATE())", centre);
+            int student = Student("Kiran More");
+            db.Execute("INSERT INTO Addmission_Course (Add_ID, Course_ID, Course_Fees, LastUpdated_By, Last_Updated_Date, University_Id, Module_Id) VALUES (@p0, @p1, 5000, 1, GETDATE(), @p2, @p3)", student, course, university, module);
+
+            using (Dialogs dialogs = Dialogs.Answer("Select All", "OK", "OK", "OK"))
+            using (frmBatchScheduling form = new frmBatchScheduling())
+            {
+                form.Show();
+                Find<ComboBox>(form, "cmbbatches").SelectedValue = Convert.ToDecimal(batch);
+                Raise(form, "cmbbatches_SelectionChangeCommitted");
+                Find<ComboBox>(form, "cmbfaculty").SelectedValue = Convert.ToDecimal(faculty);
+                Find<ComboBox>(form, "cmbCourse").SelectedValue = Convert.ToDecimal(course);
+                Raise(form, "cmbCourse_SelectionChangeCommitted");
+                Find<ComboBox>(form, "cmbSemester").SelectedValue = Convert.ToDecimal(module);
+                Raise(form, "cmbSemester_SelectionChangeCommitted");
+                Find<ComboBox>(form, "cmbPaper").SelectedValue = Convert.ToDecimal(subject);
+                Find<Button>(form, "btnAdd").PerformClick();
+                Find<Button>(form, "btnok").PerformClick();
+                Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Batch_Schedule s INNER JOIN Batch_Schedule_Details d ON d.Batch_Schedule_ID = s.Batch_Schedule_ID WHERE s.Emp_Id = @p0 AND s.Batch_Id = @p1 AND s.Subject_Id = @p2 AND d.Add_Id = @p3", faculty, batch, subject, student)));
+
+                Find<Button>(form, "btnfind").PerformClick();
+                Assert.Equal("Meena Kulkarni", Find<ComboBox>(form, "cmbfaculty").Text);
+                Assert.Equal("Kiran More", Find<DataGridView>(form, "gdBatch_Schedule").Rows[0].Cells["StudentName"].Value);
+                Assert.Contains(dialogs.Seen, s => s.StartsWith("Data has been Saved Successfully."));
+            }
+        }
+
+        [Fact]
+        public void EmployeeAttendanceAndSalarySlipAreSaved()
+        {
+            int clerk = Employee("Sunil Pawar", false);
+            int newcomer = Employee("Nilesh Shah", false);
+            db.Execute("INSERT INTO Salery_Details (Applicable_Date, Emp_Id, Basic_Salery, HRA, Special_Allowance, Medical_Allowance, Other_Allowance, Conveyance, Incentive, ProfessionTax, IncomeTax, PFDeduction, LastUpdated_By, Last_Updated_Date) VALUES ('2020-01-01', @p0, 10000, 2000, 0, 0, 0, 500, 0, 200, 0, 300, 1, GETDATE())", clerk);
+            using (Dialogs.Answer())
+            {
+                using (frmEmployeeAttendance form = new frmEmployeeAttendance())
+                {
+                    form.Show();
+                    DataGridViewRow row = Find<DataGridView>(form, "gdAttendance").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["EmployeeName"].Value.ToString() == "Sunil Pawar");
+                    row.Cells["Present"].Value = false;
+                    Find<Button>(form, "btnok").PerformClick();
+                }
+                Assert.Equal(1, db.Scalar("SELECT d.Absent FROM EmployeeAttendanceDetails d INNER JOIN EmployeeAttendance a ON a.Attendance_Id = d.Attendance_Id WHERE d.Emp_Id = @p0 AND a.Centre_Id = @p1", clerk, centre));
+                Assert.Equal(1, db.Scalar("SELECT Present FROM EmployeeAttendanceDetails WHERE Emp_Id = @p0", newcomer));
+
+                using (frmEmployeeSalary form = new frmEmployeeSalary())
+                {
+                    form.Show();
+                    ComboBox employee = Find<ComboBox>(form, "cmbEmployee");
+                    employee.SelectedValue = Convert.ToDecimal(newcomer);
+                    Find<TextBox>(form, "txtWorkingDays").Text = "26";
+                    Find<Button>(form, "btnok").PerformClick();
+                    Assert.Equal("Salary Details not found for this Employee.", Error(form, "cmbEmployee"));
+
+                    employee.SelectedValue = Convert.ToDecimal(clerk);
+                    Raise(form, "cmbEmployee_SelectionChangeCommitted");
+                    Assert.Equal("12000", Find<TextBox>(form, "txtNet").Text);
+                    Find<TextBox>(form, "txtWorkingDays").Text = "26";
+                    Find<Button>(form, "btnok").PerformClick();
+                }
+                Assert.Equal(12000.0, db.Scalar("SELECT s.Total_Paid_Salary FROM Employee_Salary s INNER JOIN Employee_Salary_Details d ON d.Emp_Salary_Id = s.Emp_Salary_Id WHERE d.Emp_Id = @p0 AND s.MonthYear = @p1 AND s.WokingDays = 26", clerk, DateTime.Now.ToString("MMM-yyyy")));
+            }
+        }
+
+        [Fact]
+        public void StudentLeaveIsSavedWithTheBatchesItCovers()
+        {
+            int student = Student("Pooja Desai");
+            int batch = (int)db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '5PM-7PM', 10, 10, 1, GETDATE())", centre);
+            int schedule = (int)db.Insert("INSERT INTO Batch_Schedule (BatchScheduleName, IsBatchEnd, Centre_Id, BatchName, Emp_Id, Batch_Id, IsActive, LastUpdated_By, Last_Updated_Date) VALUES ('Evening Tally', 0, @p0, 'Evening Tally', @p1, @p2, 1, 1, GETDATE())", centre, Employee("Anil Rao", true), batch);
+            int course = (int)db.Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Tally Prime', 'TP', '90', GETDATE(), 'N', 5000, 0, 1, GETDATE())");
+            int admissionCourse = (int)db.Insert("INSERT INTO Addmission_Course (Add_ID, Course_ID, Course_Fees, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 5000, 1, GETDATE())", student, course);
+            db.Execute("INSERT INTO Batch_Schedule_Details (Batch_Schedule_ID, Add_Details_Id, Add_Id) VALUES (@p0, @p1, @p2)", schedule, admissionCourse, student);
+            using (Dialogs.Answer())
+            using (frmLeaveManagement form = new frmLeaveManagement())
+            {
+                form.Show();
+                Find<ComboBox>(form, "cmbStudent").SelectedValue = Convert.ToDecimal(student);
+                Raise(form, "cmbStudent_SelectionChangeCommitted");
+                Find<Button>(form, "btnok").PerformClick();
+                Assert.Equal("Please select Class Schedule for Leave.", Error(form, "gdBatch"));
+
+                Find<DataGridView>(form, "gdBatch").Rows[0].Cells["Select"].Value = true;
+                Find<Button>(form, "btnok").PerformClick();
+            }
+            Assert.Equal(Convert.ToDecimal(schedule), db.Scalar("SELECT b.Batch_Schedule_ID FROM Leave_Batch b INNER JOIN LeaveManagement l ON l.Leave_Id = b.Leave_Id WHERE l.Add_Id = @p0", student));
+        }
+
+        [Fact]
+        public void HardwarePurchaseIsSaved()
+        {
+            int category = (int)db.Insert("INSERT INTO Hardware_Category (Centre_Id, Category_Name, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Printer', 1, GETDATE())", centre);
+            int vendor = (int)db.Insert("INSERT INTO Vendor (Name, Mob, Centre_Id, LastUpdated_By, Last_Updated_Date) VALUES ('Om Computers', '9822022222', @p0, 1, GETDATE())", centre);
+            using (Dialogs.Answer())
+            using (frmHardwarePurchase form = new frmHardwarePurchase())
+            {
+                form.Show();
+                Find<ComboBox>(form, "cmbCategory").SelectedValue = Convert.ToDecimal(category);
+                Find<ComboBox>(form, "cmbVendor").SelectedValue = Convert.ToDecimal(vendor);
+                Find<TextBox>(form, "txtAmount").Text = "14500";
+                Find<Button>(form, "btnok").PerformClick();
+                Assert.Equal("Please enter Hardware Name.", Error(form, "txtname"));
+
+                Find<TextBox>(form, "txtname").Text = "LaserJet 1020";
+                Find<TextBox>(form, "txtSerialNumber").Text = "CN12345";
+                Find<Button>(form, "btnok").PerformClick();
+            }
+            Assert.Equal(14500.0, db.Scalar("SELECT Amount FROM Hardware_Purchase WHERE Hardware_Name = 'LaserJet 1020' AND SerialNumber = 'CN12345' AND Hardware_Category_Id = @p0 AND Vendor_Id = @p1 AND Centre_Id = @p2", category, vendor, centre));
         }
     }
 }
