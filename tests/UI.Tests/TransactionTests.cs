@@ -62,6 +62,22 @@ namespace UI.Tests
             return (int)db.Insert("INSERT INTO Addmission (Centre_Id, Add_Date, Student_Name, Enq_Id, Net_Fees, Addmission_Taken_By, Status, LastUpdated_By, Last_Updated_Date) VALUES (@p0, GETDATE(), @p1, @p2, 0, @p3, 'A', 1, GETDATE())", centre, name, enquiry, employee);
         }
 
+        /// <summary>
+        /// A running class schedule of the centre, every day from yesterday to tomorrow, with the
+        /// student in it; returns Batch_Schedule_ID.
+        /// </summary>
+        private int Schedule(int student)
+        {
+            int batch = (int)db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '5PM-7PM', 10, 10, 1, GETDATE())", centre);
+            int schedule = (int)db.Insert("INSERT INTO Batch_Schedule (BatchScheduleName, IsBatchEnd, Centre_Id, BatchName, Emp_Id, Batch_Id, Mon, Tue, Wed, Thu, Fri, Sat, Sun, IsActive, LastUpdated_By, Last_Updated_Date) VALUES ('Evening Tally', 0, @p0, 'Evening Tally', @p1, @p2, 1, 1, 1, 1, 1, 1, 1, 1, 1, GETDATE())", centre, Employee("Anil Rao", true), batch);
+            int course = (int)db.Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Tally Prime', 'TP', '90', GETDATE(), 'N', 5000, 0, 1, GETDATE())");
+            int module = (int)db.Insert("INSERT INTO Module (ModuleName, Duration, LastUpdated_By, Last_Updated_Date) VALUES ('Basics', 30, 1, GETDATE())");
+            db.Execute("INSERT INTO BatchSchedule_CourseModule (Batch_Schedule_ID, Module_Id, StartDate, EndDate, IsBatchEnd) VALUES (@p0, @p1, @p2, @p3, 0)", schedule, module, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+            int admissionCourse = (int)db.Insert("INSERT INTO Addmission_Course (Add_ID, Course_ID, Course_Fees, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 5000, 1, GETDATE())", student, course);
+            db.Execute("INSERT INTO Batch_Schedule_Details (Batch_Schedule_ID, Add_Details_Id, Add_Id) VALUES (@p0, @p1, @p2)", schedule, admissionCourse, student);
+            return schedule;
+        }
+
         [Fact]
         public void BatchAndEmployeeAreSavedAndFoundAgain()
         {
@@ -216,11 +232,7 @@ namespace UI.Tests
         public void StudentLeaveIsSavedWithTheBatchesItCovers()
         {
             int student = Student("Pooja Desai");
-            int batch = (int)db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '5PM-7PM', 10, 10, 1, GETDATE())", centre);
-            int schedule = (int)db.Insert("INSERT INTO Batch_Schedule (BatchScheduleName, IsBatchEnd, Centre_Id, BatchName, Emp_Id, Batch_Id, IsActive, LastUpdated_By, Last_Updated_Date) VALUES ('Evening Tally', 0, @p0, 'Evening Tally', @p1, @p2, 1, 1, GETDATE())", centre, Employee("Anil Rao", true), batch);
-            int course = (int)db.Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Tally Prime', 'TP', '90', GETDATE(), 'N', 5000, 0, 1, GETDATE())");
-            int admissionCourse = (int)db.Insert("INSERT INTO Addmission_Course (Add_ID, Course_ID, Course_Fees, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 5000, 1, GETDATE())", student, course);
-            db.Execute("INSERT INTO Batch_Schedule_Details (Batch_Schedule_ID, Add_Details_Id, Add_Id) VALUES (@p0, @p1, @p2)", schedule, admissionCourse, student);
+            int schedule = Schedule(student);
             using (Dialogs.Answer())
             using (frmLeaveManagement form = new frmLeaveManagement())
             {
@@ -256,6 +268,62 @@ namespace UI.Tests
                 Find<Button>(form, "btnok").PerformClick();
             }
             Assert.Equal(14500.0, db.Scalar("SELECT Amount FROM Hardware_Purchase WHERE Hardware_Name = 'LaserJet 1020' AND SerialNumber = 'CN12345' AND Hardware_Category_Id = @p0 AND Vendor_Id = @p1 AND Centre_Id = @p2", category, vendor, centre));
+        }
+
+        [Fact]
+        public void StudentAttendanceIsSavedForTheScheduledStudents()
+        {
+            int student = Student("Rahul Jadhav");
+            Schedule(student);
+            using (Dialogs.Answer())
+            using (frmStudentAttendance form = new frmStudentAttendance())
+            {
+                form.Show();
+                DataGridViewRow row = Find<DataGridView>(form, "gdStudentAttendance").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal("Rahul Jadhav", row.Cells[2].Value);
+                row.Cells[4].Value = true;
+                Find<Button>(form, "btnok").PerformClick();
+            }
+            Assert.Equal(1, db.Scalar("SELECT d.Present FROM StudentAttendanceDetails d INNER JOIN StudentAttendance a ON a.AttendanceId = d.AttendanceId WHERE a.Centre_Id = @p0", centre));
+        }
+
+        [Fact]
+        public void MastersScheduleAndAttendanceRefuseIncompleteEntries()
+        {
+            db.Execute("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '9AM-11AM', 10, 10, 1, GETDATE())", centre);
+            using (Dialogs dialogs = Dialogs.Answer())
+            {
+                using (frmBatch form = new frmBatch())
+                {
+                    form.Show();
+                    Find<TextBox>(form, "txtname").Text = "9AM-11AM";
+                    Find<TextBox>(form, "txtMaxStudents").Text = "10";
+                    Find<Button>(form, "btnok").PerformClick();
+                    Assert.Equal("9AM-11AM already exist.Duplicate entry not allowed.", Error(form, "txtname"));
+                }
+                using (frmEmployee form = new frmEmployee())
+                {
+                    form.Show();
+                    Find<TextBox>(form, "txtname").Text = "Vijay Gore";
+                    Find<Button>(form, "btnok").PerformClick();
+                    Assert.Equal("Please select Designation.", Error(form, "cmbDesignation"));
+                }
+                using (frmBatchScheduling form = new frmBatchScheduling())
+                {
+                    form.Show();
+                    Find<ComboBox>(form, "cmbbatches").SelectedIndex = 0;
+                    Find<Button>(form, "btnok").PerformClick();
+                    Assert.Equal("Please add Student for Class Schedule", Error(form, "gdBatch_Schedule"));
+                }
+                using (frmEmployeeAttendance form = new frmEmployeeAttendance())
+                {
+                    form.Show();
+                    Find<Button>(form, "btnok").PerformClick();
+                    Assert.Equal("No Employee found for Attendance.", Error(form, "gdAttendance"));
+                }
+                Assert.Empty(dialogs.Seen);
+            }
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Employee WHERE Name = 'Vijay Gore'")));
         }
     }
 }
