@@ -325,5 +325,32 @@ namespace UI.Tests
             }
             Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Employee WHERE Name = 'Vijay Gore'")));
         }
+
+        [Fact]
+        public void MaterialAndHardwareCategoryAreSavedAndFoundAgain()
+        {
+            using (Dialogs.Answer())
+            {
+                using (frmStationary form = new frmStationary())
+                {
+                    form.Show();
+                    Find<TextBox>(form, "txtname").Text = "Pen Drive";
+                    Find<TextBox>(form, "txtstock").Text = "7";
+                    Find<Button>(form, "btnok").PerformClick();
+                    Assert.Equal(7m, db.Scalar("SELECT Opening_balance FROM Material WHERE MaterialName = 'Pen Drive' AND Centre_Id = @p0", centre));
+                    Find<Button>(form, "btnfind").PerformClick();
+                    Assert.Equal("Pen Drive", Find<TextBox>(form, "txtname").Text);
+                }
+                using (frmHardwareCategory form = new frmHardwareCategory())
+                {
+                    form.Show();
+                    Find<TextBox>(form, "txtCategory_Name").Text = "Router";
+                    Find<Button>(form, "btnok").PerformClick();
+                    Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Hardware_Category WHERE Category_Name = 'Router' AND Centre_Id = @p0", centre)));
+                    Find<Button>(form, "btnfind").PerformClick();
+                    Assert.Equal("Router", Find<TextBox>(form, "txtCategory_Name").Text);
+                }
+            }
+        }
     }
 }
