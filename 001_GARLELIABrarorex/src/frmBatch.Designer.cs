@@ -79,7 +79,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.txtSystems);
             this.groupBox1.Controls.Add(this.lblMaxStudents);
             this.groupBox1.Controls.Add(this.txtMaxStudents);
-            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox1.ForeColor = System.Drawing.Color.Black;
             this.groupBox1.Location = new System.Drawing.Point(60, 50);
             this.groupBox1.Name = "groupBox1";
@@ -90,7 +90,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtid
             // 
-            this.txtid.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtid.Location = new System.Drawing.Point(200, 25);
             this.txtid.Name = "txtid";
@@ -101,7 +100,6 @@ namespace GARLELIA.Brarorex
             // 
             // Label2
             // 
-            this.Label2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label2.Location = new System.Drawing.Point(20, 28);
             this.Label2.Name = "Label2";
             this.Label2.Size = new System.Drawing.Size(170, 16);
@@ -109,7 +107,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtname
             // 
-            this.txtname.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtname.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtname.Location = new System.Drawing.Point(200, 25);
             this.txtname.MaxLength = 50;
@@ -119,7 +116,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblSystems
             // 
-            this.lblSystems.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSystems.Location = new System.Drawing.Point(20, 60);
             this.lblSystems.Name = "lblSystems";
             this.lblSystems.Size = new System.Drawing.Size(170, 16);
@@ -127,7 +123,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtSystems
             // 
-            this.txtSystems.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSystems.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSystems.Location = new System.Drawing.Point(200, 57);
             this.txtSystems.MaxLength = 8;
@@ -138,7 +133,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblMaxStudents
             // 
-            this.lblMaxStudents.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblMaxStudents.Location = new System.Drawing.Point(20, 92);
             this.lblMaxStudents.Name = "lblMaxStudents";
             this.lblMaxStudents.Size = new System.Drawing.Size(170, 16);
@@ -146,7 +140,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtMaxStudents
             // 
-            this.txtMaxStudents.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMaxStudents.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtMaxStudents.Location = new System.Drawing.Point(200, 89);
             this.txtMaxStudents.MaxLength = 8;

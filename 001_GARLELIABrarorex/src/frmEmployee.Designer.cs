@@ -111,7 +111,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.lblEmployee);
             this.groupBox1.Controls.Add(this.picEmployee);
             this.groupBox1.Controls.Add(this.btnPhoto);
-            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox1.ForeColor = System.Drawing.Color.Black;
             this.groupBox1.Location = new System.Drawing.Point(60, 50);
             this.groupBox1.Name = "groupBox1";
@@ -122,7 +122,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtid
             // 
-            this.txtid.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtid.Location = new System.Drawing.Point(200, 25);
             this.txtid.Name = "txtid";
@@ -133,7 +132,6 @@ namespace GARLELIA.Brarorex
             // 
             // Label2
             // 
-            this.Label2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label2.Location = new System.Drawing.Point(20, 28);
             this.Label2.Name = "Label2";
             this.Label2.Size = new System.Drawing.Size(170, 16);
@@ -141,7 +139,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtname
             // 
-            this.txtname.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtname.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtname.Location = new System.Drawing.Point(200, 25);
             this.txtname.MaxLength = 100;
@@ -151,7 +148,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblAddress
             // 
-            this.lblAddress.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblAddress.Location = new System.Drawing.Point(20, 60);
             this.lblAddress.Name = "lblAddress";
             this.lblAddress.Size = new System.Drawing.Size(170, 16);
@@ -159,7 +155,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtAddress
             // 
-            this.txtAddress.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtAddress.Location = new System.Drawing.Point(200, 57);
             this.txtAddress.MaxLength = 500;
@@ -170,7 +165,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblContactNo
             // 
-            this.lblContactNo.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblContactNo.Location = new System.Drawing.Point(20, 114);
             this.lblContactNo.Name = "lblContactNo";
             this.lblContactNo.Size = new System.Drawing.Size(170, 16);
@@ -178,7 +172,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtContactNo
             // 
-            this.txtContactNo.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtContactNo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtContactNo.Location = new System.Drawing.Point(200, 111);
             this.txtContactNo.MaxLength = 50;
@@ -188,7 +181,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblDesignation
             // 
-            this.lblDesignation.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDesignation.Location = new System.Drawing.Point(20, 146);
             this.lblDesignation.Name = "lblDesignation";
             this.lblDesignation.Size = new System.Drawing.Size(170, 16);
@@ -196,7 +188,6 @@ namespace GARLELIA.Brarorex
             // 
             // cmbDesignation
             // 
-            this.cmbDesignation.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbDesignation.Location = new System.Drawing.Point(200, 143);
             this.cmbDesignation.Name = "cmbDesignation";
             this.cmbDesignation.Size = new System.Drawing.Size(200, 22);
@@ -205,7 +196,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblSalary
             // 
-            this.lblSalary.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSalary.Location = new System.Drawing.Point(20, 178);
             this.lblSalary.Name = "lblSalary";
             this.lblSalary.Size = new System.Drawing.Size(170, 16);
@@ -213,7 +203,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtSalary
             // 
-            this.txtSalary.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSalary.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSalary.Location = new System.Drawing.Point(200, 175);
             this.txtSalary.MaxLength = 10;
@@ -224,7 +213,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblEMail
             // 
-            this.lblEMail.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblEMail.Location = new System.Drawing.Point(20, 210);
             this.lblEMail.Name = "lblEMail";
             this.lblEMail.Size = new System.Drawing.Size(170, 16);
@@ -232,7 +220,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtEMail
             // 
-            this.txtEMail.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEMail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtEMail.Location = new System.Drawing.Point(200, 207);
             this.txtEMail.MaxLength = 50;
@@ -242,7 +229,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblDOB
             // 
-            this.lblDOB.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDOB.Location = new System.Drawing.Point(20, 242);
             this.lblDOB.Name = "lblDOB";
             this.lblDOB.Size = new System.Drawing.Size(170, 16);
@@ -250,7 +236,6 @@ namespace GARLELIA.Brarorex
             // 
             // dtpDOB
             // 
-            this.dtpDOB.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpDOB.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpDOB.Location = new System.Drawing.Point(200, 239);
             this.dtpDOB.Name = "dtpDOB";
@@ -261,7 +246,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblDOJ
             // 
-            this.lblDOJ.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDOJ.Location = new System.Drawing.Point(20, 274);
             this.lblDOJ.Name = "lblDOJ";
             this.lblDOJ.Size = new System.Drawing.Size(170, 16);
@@ -269,7 +253,6 @@ namespace GARLELIA.Brarorex
             // 
             // dtpDOJ
             // 
-            this.dtpDOJ.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpDOJ.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpDOJ.Location = new System.Drawing.Point(200, 271);
             this.dtpDOJ.Name = "dtpDOJ";
@@ -278,7 +261,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblDOR
             // 
-            this.lblDOR.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDOR.Location = new System.Drawing.Point(20, 306);
             this.lblDOR.Name = "lblDOR";
             this.lblDOR.Size = new System.Drawing.Size(170, 16);
@@ -286,7 +268,6 @@ namespace GARLELIA.Brarorex
             // 
             // dtpDOR
             // 
-            this.dtpDOR.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpDOR.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpDOR.Location = new System.Drawing.Point(200, 303);
             this.dtpDOR.Name = "dtpDOR";
@@ -305,7 +286,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblEmployee
             // 
-            this.lblEmployee.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblEmployee.Location = new System.Drawing.Point(20, 370);
             this.lblEmployee.Name = "lblEmployee";
             this.lblEmployee.Size = new System.Drawing.Size(170, 16);

@@ -75,7 +75,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.lblAttendanceDate);
             this.groupBox1.Controls.Add(this.dtpAttendanceDate);
             this.groupBox1.Controls.Add(this.gdAttendance);
-            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox1.ForeColor = System.Drawing.Color.Black;
             this.groupBox1.Location = new System.Drawing.Point(20, 45);
             this.groupBox1.Name = "groupBox1";
@@ -86,7 +86,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtid
             // 
-            this.txtid.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtid.Location = new System.Drawing.Point(200, 25);
             this.txtid.Name = "txtid";
@@ -97,7 +96,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblAttendanceDate
             // 
-            this.lblAttendanceDate.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblAttendanceDate.Location = new System.Drawing.Point(20, 28);
             this.lblAttendanceDate.Name = "lblAttendanceDate";
             this.lblAttendanceDate.Size = new System.Drawing.Size(170, 16);
@@ -105,7 +103,6 @@ namespace GARLELIA.Brarorex
             // 
             // dtpAttendanceDate
             // 
-            this.dtpAttendanceDate.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpAttendanceDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpAttendanceDate.Location = new System.Drawing.Point(200, 25);
             this.dtpAttendanceDate.Name = "dtpAttendanceDate";

@@ -91,7 +91,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.txtWorkingDays);
             this.groupBox1.Controls.Add(this.lblPaidSalary);
             this.groupBox1.Controls.Add(this.txtPaidSalary);
-            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox1.ForeColor = System.Drawing.Color.Black;
             this.groupBox1.Location = new System.Drawing.Point(20, 45);
             this.groupBox1.Name = "groupBox1";
@@ -102,7 +102,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtid
             // 
-            this.txtid.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtid.Location = new System.Drawing.Point(200, 25);
             this.txtid.Name = "txtid";
@@ -113,7 +112,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblEmployee
             // 
-            this.lblEmployee.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblEmployee.Location = new System.Drawing.Point(20, 28);
             this.lblEmployee.Name = "lblEmployee";
             this.lblEmployee.Size = new System.Drawing.Size(170, 16);
@@ -121,7 +119,6 @@ namespace GARLELIA.Brarorex
             // 
             // cmbEmployee
             // 
-            this.cmbEmployee.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbEmployee.Location = new System.Drawing.Point(200, 25);
             this.cmbEmployee.Name = "cmbEmployee";
             this.cmbEmployee.Size = new System.Drawing.Size(240, 22);
@@ -131,7 +128,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblMonth
             // 
-            this.lblMonth.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblMonth.Location = new System.Drawing.Point(20, 60);
             this.lblMonth.Name = "lblMonth";
             this.lblMonth.Size = new System.Drawing.Size(170, 16);
@@ -139,7 +135,6 @@ namespace GARLELIA.Brarorex
             // 
             // dtpMonth
             // 
-            this.dtpMonth.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpMonth.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpMonth.CustomFormat = "MMM-yyyy";
             this.dtpMonth.Location = new System.Drawing.Point(200, 57);
@@ -150,7 +145,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblGross
             // 
-            this.lblGross.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblGross.Location = new System.Drawing.Point(20, 92);
             this.lblGross.Name = "lblGross";
             this.lblGross.Size = new System.Drawing.Size(170, 16);
@@ -158,7 +152,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtGross
             // 
-            this.txtGross.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGross.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtGross.Location = new System.Drawing.Point(200, 89);
             this.txtGross.Name = "txtGross";
@@ -168,7 +161,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblDeduction
             // 
-            this.lblDeduction.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDeduction.Location = new System.Drawing.Point(20, 124);
             this.lblDeduction.Name = "lblDeduction";
             this.lblDeduction.Size = new System.Drawing.Size(170, 16);
@@ -176,7 +168,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtDeduction
             // 
-            this.txtDeduction.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDeduction.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtDeduction.Location = new System.Drawing.Point(200, 121);
             this.txtDeduction.Name = "txtDeduction";
@@ -186,7 +177,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblNet
             // 
-            this.lblNet.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblNet.Location = new System.Drawing.Point(20, 156);
             this.lblNet.Name = "lblNet";
             this.lblNet.Size = new System.Drawing.Size(170, 16);
@@ -194,7 +184,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtNet
             // 
-            this.txtNet.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNet.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNet.Location = new System.Drawing.Point(200, 153);
             this.txtNet.Name = "txtNet";
@@ -204,7 +193,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblWorkingDays
             // 
-            this.lblWorkingDays.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblWorkingDays.Location = new System.Drawing.Point(20, 188);
             this.lblWorkingDays.Name = "lblWorkingDays";
             this.lblWorkingDays.Size = new System.Drawing.Size(170, 16);
@@ -212,7 +200,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtWorkingDays
             // 
-            this.txtWorkingDays.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtWorkingDays.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtWorkingDays.Location = new System.Drawing.Point(200, 185);
             this.txtWorkingDays.MaxLength = 3;
@@ -223,7 +210,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblPaidSalary
             // 
-            this.lblPaidSalary.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblPaidSalary.Location = new System.Drawing.Point(20, 220);
             this.lblPaidSalary.Name = "lblPaidSalary";
             this.lblPaidSalary.Size = new System.Drawing.Size(170, 16);
@@ -231,7 +217,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtPaidSalary
             // 
-            this.txtPaidSalary.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPaidSalary.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtPaidSalary.Location = new System.Drawing.Point(200, 217);
             this.txtPaidSalary.MaxLength = 10;

@@ -99,7 +99,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.dtpWarrantyDate);
             this.groupBox1.Controls.Add(this.chkIsDestroyed);
             this.groupBox1.Controls.Add(this.btnAddCategory);
-            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox1.ForeColor = System.Drawing.Color.Black;
             this.groupBox1.Location = new System.Drawing.Point(20, 45);
             this.groupBox1.Name = "groupBox1";
@@ -110,7 +110,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtid
             // 
-            this.txtid.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtid.Location = new System.Drawing.Point(200, 25);
             this.txtid.Name = "txtid";
@@ -121,7 +120,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblCategory
             // 
-            this.lblCategory.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCategory.Location = new System.Drawing.Point(20, 28);
             this.lblCategory.Name = "lblCategory";
             this.lblCategory.Size = new System.Drawing.Size(170, 16);
@@ -129,7 +127,6 @@ namespace GARLELIA.Brarorex
             // 
             // cmbCategory
             // 
-            this.cmbCategory.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbCategory.Location = new System.Drawing.Point(200, 25);
             this.cmbCategory.Name = "cmbCategory";
             this.cmbCategory.Size = new System.Drawing.Size(240, 22);
@@ -138,7 +135,6 @@ namespace GARLELIA.Brarorex
             // 
             // Label2
             // 
-            this.Label2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label2.Location = new System.Drawing.Point(20, 60);
             this.Label2.Name = "Label2";
             this.Label2.Size = new System.Drawing.Size(170, 16);
@@ -146,7 +142,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtname
             // 
-            this.txtname.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtname.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtname.Location = new System.Drawing.Point(200, 57);
             this.txtname.MaxLength = 100;
@@ -156,7 +151,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblSerialNumber
             // 
-            this.lblSerialNumber.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSerialNumber.Location = new System.Drawing.Point(20, 92);
             this.lblSerialNumber.Name = "lblSerialNumber";
             this.lblSerialNumber.Size = new System.Drawing.Size(170, 16);
@@ -164,7 +158,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtSerialNumber
             // 
-            this.txtSerialNumber.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSerialNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSerialNumber.Location = new System.Drawing.Point(200, 89);
             this.txtSerialNumber.MaxLength = 100;
@@ -174,7 +167,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblVendor
             // 
-            this.lblVendor.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblVendor.Location = new System.Drawing.Point(20, 124);
             this.lblVendor.Name = "lblVendor";
             this.lblVendor.Size = new System.Drawing.Size(170, 16);
@@ -182,7 +174,6 @@ namespace GARLELIA.Brarorex
             // 
             // cmbVendor
             // 
-            this.cmbVendor.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbVendor.Location = new System.Drawing.Point(200, 121);
             this.cmbVendor.Name = "cmbVendor";
             this.cmbVendor.Size = new System.Drawing.Size(240, 22);
@@ -191,7 +182,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblDateOfPurchase
             // 
-            this.lblDateOfPurchase.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDateOfPurchase.Location = new System.Drawing.Point(20, 156);
             this.lblDateOfPurchase.Name = "lblDateOfPurchase";
             this.lblDateOfPurchase.Size = new System.Drawing.Size(170, 16);
@@ -199,7 +189,6 @@ namespace GARLELIA.Brarorex
             // 
             // dtpDateOfPurchase
             // 
-            this.dtpDateOfPurchase.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpDateOfPurchase.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpDateOfPurchase.Location = new System.Drawing.Point(200, 153);
             this.dtpDateOfPurchase.Name = "dtpDateOfPurchase";
@@ -208,7 +197,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblAmount
             // 
-            this.lblAmount.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblAmount.Location = new System.Drawing.Point(20, 188);
             this.lblAmount.Name = "lblAmount";
             this.lblAmount.Size = new System.Drawing.Size(170, 16);
@@ -216,7 +204,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtAmount
             // 
-            this.txtAmount.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAmount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtAmount.Location = new System.Drawing.Point(200, 185);
             this.txtAmount.MaxLength = 10;
@@ -227,7 +214,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblQuantity
             // 
-            this.lblQuantity.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblQuantity.Location = new System.Drawing.Point(20, 220);
             this.lblQuantity.Name = "lblQuantity";
             this.lblQuantity.Size = new System.Drawing.Size(170, 16);
@@ -235,7 +221,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtQuantity
             // 
-            this.txtQuantity.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtQuantity.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtQuantity.Location = new System.Drawing.Point(200, 217);
             this.txtQuantity.MaxLength = 8;
@@ -246,7 +231,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblWarrantyDate
             // 
-            this.lblWarrantyDate.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblWarrantyDate.Location = new System.Drawing.Point(20, 252);
             this.lblWarrantyDate.Name = "lblWarrantyDate";
             this.lblWarrantyDate.Size = new System.Drawing.Size(170, 16);
@@ -254,7 +238,6 @@ namespace GARLELIA.Brarorex
             // 
             // dtpWarrantyDate
             // 
-            this.dtpWarrantyDate.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpWarrantyDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantyDate.Location = new System.Drawing.Point(200, 249);
             this.dtpWarrantyDate.Name = "dtpWarrantyDate";

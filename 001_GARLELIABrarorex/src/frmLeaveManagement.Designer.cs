@@ -74,7 +74,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.lblStudent);
             this.groupBox1.Controls.Add(this.cmbStudent);
             this.groupBox1.Controls.Add(this.gdBatch);
-            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox1.ForeColor = System.Drawing.Color.Black;
             this.groupBox1.Location = new System.Drawing.Point(20, 45);
             this.groupBox1.Name = "groupBox1";
@@ -85,7 +85,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtid
             // 
-            this.txtid.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtid.Location = new System.Drawing.Point(200, 25);
             this.txtid.Name = "txtid";
@@ -96,7 +95,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblStudent
             // 
-            this.lblStudent.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblStudent.Location = new System.Drawing.Point(20, 28);
             this.lblStudent.Name = "lblStudent";
             this.lblStudent.Size = new System.Drawing.Size(170, 16);
@@ -104,7 +102,6 @@ namespace GARLELIA.Brarorex
             // 
             // cmbStudent
             // 
-            this.cmbStudent.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbStudent.Location = new System.Drawing.Point(200, 25);
             this.cmbStudent.Name = "cmbStudent";
             this.cmbStudent.Size = new System.Drawing.Size(240, 22);

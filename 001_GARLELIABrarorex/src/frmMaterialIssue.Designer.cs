@@ -83,7 +83,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.lblQuantity);
             this.groupBox1.Controls.Add(this.txtQuantity);
             this.groupBox1.Controls.Add(this.btnAddMaterial);
-            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox1.ForeColor = System.Drawing.Color.Black;
             this.groupBox1.Location = new System.Drawing.Point(20, 45);
             this.groupBox1.Name = "groupBox1";
@@ -94,7 +94,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtid
             // 
-            this.txtid.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtid.Location = new System.Drawing.Point(200, 25);
             this.txtid.Name = "txtid";
@@ -105,7 +104,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblIssueDate
             // 
-            this.lblIssueDate.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblIssueDate.Location = new System.Drawing.Point(20, 28);
             this.lblIssueDate.Name = "lblIssueDate";
             this.lblIssueDate.Size = new System.Drawing.Size(170, 16);
@@ -113,7 +111,6 @@ namespace GARLELIA.Brarorex
             // 
             // dtpIssueDate
             // 
-            this.dtpIssueDate.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpIssueDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpIssueDate.Location = new System.Drawing.Point(200, 25);
             this.dtpIssueDate.Name = "dtpIssueDate";
@@ -122,7 +119,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblStudent
             // 
-            this.lblStudent.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblStudent.Location = new System.Drawing.Point(20, 60);
             this.lblStudent.Name = "lblStudent";
             this.lblStudent.Size = new System.Drawing.Size(170, 16);
@@ -130,7 +126,6 @@ namespace GARLELIA.Brarorex
             // 
             // cmbStudent
             // 
-            this.cmbStudent.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbStudent.Location = new System.Drawing.Point(200, 57);
             this.cmbStudent.Name = "cmbStudent";
             this.cmbStudent.Size = new System.Drawing.Size(240, 22);
@@ -139,7 +134,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblMaterial
             // 
-            this.lblMaterial.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblMaterial.Location = new System.Drawing.Point(20, 92);
             this.lblMaterial.Name = "lblMaterial";
             this.lblMaterial.Size = new System.Drawing.Size(170, 16);
@@ -147,7 +141,6 @@ namespace GARLELIA.Brarorex
             // 
             // cmbMaterial
             // 
-            this.cmbMaterial.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbMaterial.Location = new System.Drawing.Point(200, 89);
             this.cmbMaterial.Name = "cmbMaterial";
             this.cmbMaterial.Size = new System.Drawing.Size(240, 22);
@@ -164,7 +157,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblQuantity
             // 
-            this.lblQuantity.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblQuantity.Location = new System.Drawing.Point(20, 156);
             this.lblQuantity.Name = "lblQuantity";
             this.lblQuantity.Size = new System.Drawing.Size(170, 16);
@@ -172,7 +164,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtQuantity
             // 
-            this.txtQuantity.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtQuantity.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtQuantity.Location = new System.Drawing.Point(200, 153);
             this.txtQuantity.MaxLength = 8;

@@ -81,7 +81,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.lblQuantity);
             this.groupBox1.Controls.Add(this.txtQuantity);
             this.groupBox1.Controls.Add(this.btnAddMaterial);
-            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox1.ForeColor = System.Drawing.Color.Black;
             this.groupBox1.Location = new System.Drawing.Point(20, 45);
             this.groupBox1.Name = "groupBox1";
@@ -92,7 +92,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtid
             // 
-            this.txtid.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtid.Location = new System.Drawing.Point(200, 25);
             this.txtid.Name = "txtid";
@@ -103,7 +102,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblPurchaseDate
             // 
-            this.lblPurchaseDate.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblPurchaseDate.Location = new System.Drawing.Point(20, 28);
             this.lblPurchaseDate.Name = "lblPurchaseDate";
             this.lblPurchaseDate.Size = new System.Drawing.Size(170, 16);
@@ -111,7 +109,6 @@ namespace GARLELIA.Brarorex
             // 
             // dtpPurchaseDate
             // 
-            this.dtpPurchaseDate.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpPurchaseDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpPurchaseDate.Location = new System.Drawing.Point(200, 25);
             this.dtpPurchaseDate.Name = "dtpPurchaseDate";
@@ -120,7 +117,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblVendor
             // 
-            this.lblVendor.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblVendor.Location = new System.Drawing.Point(20, 60);
             this.lblVendor.Name = "lblVendor";
             this.lblVendor.Size = new System.Drawing.Size(170, 16);
@@ -128,7 +124,6 @@ namespace GARLELIA.Brarorex
             // 
             // cmbVendor
             // 
-            this.cmbVendor.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbVendor.Location = new System.Drawing.Point(200, 57);
             this.cmbVendor.Name = "cmbVendor";
             this.cmbVendor.Size = new System.Drawing.Size(240, 22);
@@ -137,7 +132,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblMaterial
             // 
-            this.lblMaterial.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblMaterial.Location = new System.Drawing.Point(20, 92);
             this.lblMaterial.Name = "lblMaterial";
             this.lblMaterial.Size = new System.Drawing.Size(170, 16);
@@ -145,7 +139,6 @@ namespace GARLELIA.Brarorex
             // 
             // cmbMaterial
             // 
-            this.cmbMaterial.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbMaterial.Location = new System.Drawing.Point(200, 89);
             this.cmbMaterial.Name = "cmbMaterial";
             this.cmbMaterial.Size = new System.Drawing.Size(240, 22);
@@ -154,7 +147,6 @@ namespace GARLELIA.Brarorex
             // 
             // lblQuantity
             // 
-            this.lblQuantity.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblQuantity.Location = new System.Drawing.Point(20, 124);
             this.lblQuantity.Name = "lblQuantity";
             this.lblQuantity.Size = new System.Drawing.Size(170, 16);
@@ -162,7 +154,6 @@ namespace GARLELIA.Brarorex
             // 
             // txtQuantity
             // 
-            this.txtQuantity.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtQuantity.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtQuantity.Location = new System.Drawing.Point(200, 121);
             this.txtQuantity.MaxLength = 8;
