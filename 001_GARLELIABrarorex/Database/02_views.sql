@@ -351,5 +351,326 @@ GO
 -- #17 examination, library, feedback, tickets, placement
 
 -- #16 report screens
+-- Report views: each carries Centre_Id (where the rows belong to a centre), the date column its screen filters, the
+-- row's id and, for people, Mob and E_Mail for the SMS and E-mail buttons.
+CREATE VIEW [dbo].[vw_enqAddress]
+AS
+SELECT e.Enq_Id, e.Centre_Id, e.Enq_Date, e.Student_Name, e.Address, ar.AreaName, e.Zip, e.Mob, e.E_Mail
+FROM dbo.Enquiry e
+LEFT OUTER JOIN dbo.Area ar ON ar.AreaId = e.AreaId
+GO
+-- BirthDay: the birthday in the current year, which the screen's dates filter.
+CREATE VIEW [dbo].[vw_enquiryBirthday]
+AS
+SELECT e.Enq_Id, e.Centre_Id, e.Student_Name, e.Birth_Date, DATEADD(year, DATEDIFF(year, e.Birth_Date, GETDATE()), e.Birth_Date) AS BirthDay,
+       e.Mob, e.E_Mail
+FROM dbo.Enquiry e
+WHERE e.Birth_Date IS NOT NULL
+GO
+CREATE VIEW [dbo].[vw_enquiryRemarks]
+AS
+SELECT e.Enq_Id, e.Centre_Id, e.Enq_Date, e.Student_Name, e.Remark, e.LastFollowUpRemark, e.Mob, e.E_Mail
+FROM dbo.Enquiry e
+GO
+CREATE VIEW [dbo].[vw_enqCource]
+AS
+SELECT ec.Enq_ID AS Enq_Id, e.Centre_Id, e.Enq_Date, e.Student_Name, ec.Cource_ID AS Course_Id, c.CourseName, ec.Course_Fees, e.Mob, e.E_Mail
+FROM dbo.Enquiry_Course ec
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = ec.Enq_ID
+INNER JOIN dbo.Course c ON c.Course_Id = ec.Cource_ID
+GO
+CREATE VIEW [dbo].[vw_enquirySource]
+AS
+SELECT e.Enq_Id, e.Centre_Id, e.Enq_Date, e.Student_Name, e.Source_Id, s.SourceName, e.Mob, e.E_Mail
+FROM dbo.Enquiry e
+LEFT OUTER JOIN dbo.Enquiry_Source s ON s.Source_Id = e.Source_Id
+GO
+CREATE VIEW [dbo].[vw_addmissionAddress]
+AS
+SELECT a.Add_Id, a.Centre_Id, a.Add_Date, a.IdCardNo, a.Student_Name, e.Address, ar.AreaName, e.Zip, e.Mob, e.E_Mail
+FROM dbo.Addmission a
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+LEFT OUTER JOIN dbo.Area ar ON ar.AreaId = e.AreaId
+GO
+CREATE VIEW [dbo].[vw_admissionBirthday]
+AS
+SELECT a.Add_Id, a.Centre_Id, a.IdCardNo, a.Student_Name, e.Birth_Date, DATEADD(year, DATEDIFF(year, e.Birth_Date, GETDATE()), e.Birth_Date) AS BirthDay,
+       e.Mob, e.E_Mail
+FROM dbo.Addmission a
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+WHERE e.Birth_Date IS NOT NULL
+GO
+CREATE VIEW [dbo].[vw_AdmissionCourse]
+AS
+SELECT ac.Add_ID AS Add_Id, a.Centre_Id, a.Add_Date, a.IdCardNo, a.Student_Name, ac.Course_ID AS Course_Id, c.CourseName, ac.Course_Fees, e.Mob, e.E_Mail
+FROM dbo.Addmission_Course ac
+INNER JOIN dbo.Addmission a ON a.Add_Id = ac.Add_ID
+INNER JOIN dbo.Course c ON c.Course_Id = ac.Course_ID
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+GO
+-- Each enquiry and whether it became an admission.
+CREATE VIEW [dbo].[vw_AddmissionEnquiry]
+AS
+SELECT e.Enq_Id, e.Centre_Id, e.Enq_Date, e.Student_Name, e.EnquiryCourses,
+       CASE WHEN EXISTS (SELECT 1 FROM dbo.Addmission a WHERE a.Enq_Id = e.Enq_Id) THEN 'Admitted' ELSE 'Not admitted' END AS AdmissionStatus,
+       (SELECT MIN(a.Add_Date) FROM dbo.Addmission a WHERE a.Enq_Id = e.Enq_Id) AS Add_Date, e.Mob, e.E_Mail
+FROM dbo.Enquiry e
+GO
+CREATE VIEW [dbo].[vw_AdmissionSource]
+AS
+SELECT a.Add_Id, a.Centre_Id, a.Add_Date, a.IdCardNo, a.Student_Name, e.Source_Id, s.SourceName, a.Net_Fees, e.Mob, e.E_Mail
+FROM dbo.Addmission a
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+LEFT OUTER JOIN dbo.Enquiry_Source s ON s.Source_Id = e.Source_Id
+GO
+-- Admissions with the employee who took them.
+CREATE VIEW [dbo].[vw_rptHR]
+AS
+SELECT a.Add_Id, a.Centre_Id, a.Add_Date, a.IdCardNo, a.Student_Name, a.Addmission_Taken_By AS Emp_Id, emp.Name AS EmployeeName, a.Net_Fees, e.Mob, e.E_Mail
+FROM dbo.Addmission a
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+LEFT OUTER JOIN dbo.Employee emp ON emp.Emp_Id = a.Addmission_Taken_By
+GO
+CREATE VIEW [dbo].[vw_rptChartSales]
+AS
+SELECT a.Add_Id, a.Centre_Id, ce.Short_Name, a.Add_Date, a.Net_Fees
+FROM dbo.Addmission a
+INNER JOIN dbo.Centre ce ON ce.Centre_Id = a.Centre_Id
+GO
+-- Admissions with their fees received and balance.
+CREATE VIEW [dbo].[vw_Sales]
+AS
+SELECT a.Add_Id, a.Centre_Id, a.Add_Date, a.IdCardNo, a.Student_Name, a.AddmissionCourses, a.Net_Fees,
+       ISNULL((SELECT SUM(r.Amount) FROM dbo.Receipt r WHERE r.Add_Id = a.Add_Id), 0) AS Received,
+       a.Net_Fees - ISNULL((SELECT SUM(r.Amount) FROM dbo.Receipt r WHERE r.Add_Id = a.Add_Id), 0) AS Balance,
+       emp.Name AS EmployeeName, e.Mob, e.E_Mail
+FROM dbo.Addmission a
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+LEFT OUTER JOIN dbo.Employee emp ON emp.Emp_Id = a.Addmission_Taken_By
+GO
+CREATE VIEW [dbo].[vw_StudentStatus]
+AS
+SELECT a.Add_Id, a.Centre_Id, a.Add_Date, a.IdCardNo, a.Student_Name, a.Status, st.StatusName, e.Mob, e.E_Mail
+FROM dbo.Addmission a
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+LEFT OUTER JOIN dbo.AddmissionStatus st ON st.StatusCode = a.Status
+GO
+CREATE VIEW [dbo].[vw_employee]
+AS
+SELECT emp.Emp_Id, emp.Centre_Id, emp.Name, emp.Address, emp.Contact_No AS Mob, emp.EMail AS E_Mail, emp.DOB, emp.DOJ, emp.Salary, emp.Designation_Id
+FROM dbo.Employee emp
+GO
+CREATE VIEW [dbo].[vw_SaleryDetails]
+AS
+SELECT sd.Salery_details_Id, sd.Emp_Id, emp.Centre_Id, emp.Name, sd.Applicable_Date, sd.Basic_Salery, sd.HRA, sd.Special_Allowance, sd.Medical_Allowance,
+       sd.Other_Allowance, sd.Conveyance, sd.Incentive, sd.ProfessionTax, sd.IncomeTax, sd.PFDeduction,
+       ISNULL(sd.Basic_Salery, 0) + ISNULL(sd.HRA, 0) + ISNULL(sd.Special_Allowance, 0) + ISNULL(sd.Medical_Allowance, 0) + ISNULL(sd.Other_Allowance, 0)
+       + ISNULL(sd.Conveyance, 0) + ISNULL(sd.Incentive, 0) AS Gross_Salery
+FROM dbo.Salery_Details sd
+INNER JOIN dbo.Employee emp ON emp.Emp_Id = sd.Emp_Id
+GO
+CREATE VIEW [dbo].[vw_empSalery]
+AS
+SELECT es.Emp_Salary_Id, esd.Emp_Id, es.Centre_Id, emp.Name, es.SalaryDate, es.MonthYear, es.WokingDays, es.Total_Paid_Salary
+FROM dbo.Employee_Salary es
+INNER JOIN dbo.Employee_Salary_Details esd ON esd.Emp_Salary_Id = es.Emp_Salary_Id
+INNER JOIN dbo.Employee emp ON emp.Emp_Id = esd.Emp_Id
+GO
+-- One row per enquiry, admission and receipt of an employee; the report adds them up per employee.
+CREATE VIEW [dbo].[vw_rptFacultyPerformance]
+AS
+SELECT e.Emp_Id, emp.Name AS EmployeeName, e.Centre_Id, e.Enq_Date AS PerformanceDate, 1 AS Enquiries, 0 AS Admissions, 0 AS Sales, 0 AS Collection
+FROM dbo.Enquiry e
+INNER JOIN dbo.Employee emp ON emp.Emp_Id = e.Emp_Id
+UNION ALL
+SELECT a.Addmission_Taken_By, emp.Name, a.Centre_Id, a.Add_Date, 0, 1, a.Net_Fees, 0
+FROM dbo.Addmission a
+INNER JOIN dbo.Employee emp ON emp.Emp_Id = a.Addmission_Taken_By
+UNION ALL
+SELECT r.Received_By, emp.Name, r.Centre_Id, r.Receipt_Date, 0, 0, 0, r.Amount
+FROM dbo.Receipt r
+INNER JOIN dbo.Employee emp ON emp.Emp_Id = r.Received_By
+GO
+CREATE VIEW [dbo].[vw_rptEmpAttendance]
+AS
+SELECT ea.Attendance_Id, ea.Centre_Id, ea.AttendanceDate, d.Emp_Id, emp.Name, d.Present, d.Absent, d.InTime, d.OutTime
+FROM dbo.EmployeeAttendance ea
+INNER JOIN dbo.EmployeeAttendanceDetails d ON d.Attendance_Id = ea.Attendance_Id
+INNER JOIN dbo.Employee emp ON emp.Emp_Id = d.Emp_Id
+GO
+-- Active students' courses that no batch schedule holds yet.
+CREATE VIEW [dbo].[vw_NonBatchSchedule]
+AS
+SELECT ac.Add_ID AS Add_Id, a.Centre_Id, a.Add_Date, a.IdCardNo, a.Student_Name, c.CourseName, e.Mob, e.E_Mail
+FROM dbo.Addmission_Course ac
+INNER JOIN dbo.Addmission a ON a.Add_Id = ac.Add_ID
+INNER JOIN dbo.Course c ON c.Course_Id = ac.Course_ID
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+WHERE a.Status = 'A' AND NOT EXISTS (SELECT 1 FROM dbo.Batch_Schedule_Details bsd WHERE bsd.Add_Details_Id = ac.Add_Details_Id)
+GO
+CREATE VIEW [dbo].[vw_rptBatchSchedule]
+AS
+SELECT bs.Batch_Schedule_ID, bs.Centre_Id, bs.BatchName, b.BatchTime, bs.Emp_Id, emp.Name AS Faculty, c.CourseName, bs.IsActive, bs.IsBatchEnd,
+       (SELECT COUNT(*) FROM dbo.Batch_Schedule_Details bsd WHERE bsd.Batch_Schedule_ID = bs.Batch_Schedule_ID) AS Students
+FROM dbo.Batch_Schedule bs
+LEFT OUTER JOIN dbo.Batches b ON b.Batch_Id = bs.Batch_Id
+LEFT OUTER JOIN dbo.Employee emp ON emp.Emp_Id = bs.Emp_Id
+LEFT OUTER JOIN dbo.Course c ON c.Course_Id = bs.Course_Id
+GO
+-- Income (fees, other income) and expenses (vouchers) by account.
+CREATE VIEW [dbo].[vw_rptAccount]
+AS
+SELECT 'Income' AS Type, r.Centre_Id, r.Receipt_Date AS EntryDate, 'Fees' AS Account_Name, r.Amount
+FROM dbo.Receipt r
+UNION ALL
+SELECT 'Income', oi.Centre_Id, oi.Income_Date, acc.Account_Name, oi.Income_Amt
+FROM dbo.OtherIncome oi
+LEFT OUTER JOIN dbo.Account acc ON acc.Account_Id = oi.Account_Id
+UNION ALL
+SELECT 'Expense', v.Centre_Id, v.Voucher_Date, acc.Account_Name, v.Voucher_Amt
+FROM dbo.Voucher v
+LEFT OUTER JOIN dbo.Account acc ON acc.Account_Id = v.Account_Id
+GO
+CREATE VIEW [dbo].[vw_rptCourse]
+AS
+SELECT c.Course_Id, c.CourseName, c.Course_Short_Name, c.Duration, c.Course_Fees, c.Closed,
+       (SELECT COUNT(*) FROM dbo.Addmission_Course ac WHERE ac.Course_ID = c.Course_Id) AS Admissions
+FROM dbo.Course c
+GO
+-- Stock of each material: opening balance, purchases and issues.
+CREATE VIEW [dbo].[vw_MaterialBalance]
+AS
+SELECT m.Material_Id, m.Centre_Id, m.MaterialName, m.Opening_balance,
+       ISNULL((SELECT SUM(mp.Quantity) FROM dbo.MaterialPurchase mp WHERE mp.Material_Id = m.Material_Id), 0) AS Purchased,
+       ISNULL((SELECT SUM(mi.Quantity) FROM dbo.MaterialIssue mi WHERE mi.Material_Id = m.Material_Id), 0) AS Issued,
+       ISNULL(m.Opening_balance, 0) + ISNULL((SELECT SUM(mp.Quantity) FROM dbo.MaterialPurchase mp WHERE mp.Material_Id = m.Material_Id), 0)
+       - ISNULL((SELECT SUM(mi.Quantity) FROM dbo.MaterialIssue mi WHERE mi.Material_Id = m.Material_Id), 0) AS Balance
+FROM dbo.Material m
+GO
+CREATE VIEW [dbo].[vw_MaterialIssue]
+AS
+SELECT mi.Material_Issue_Id, mi.Centre_Id, mi.Issue_Date, mi.Add_Id, a.Student_Name, a.IdCardNo, mi.Material_Id, m.MaterialName, mi.Quantity
+FROM dbo.MaterialIssue mi
+INNER JOIN dbo.Material m ON m.Material_Id = mi.Material_Id
+LEFT OUTER JOIN dbo.Addmission a ON a.Add_Id = mi.Add_Id
+GO
+CREATE VIEW [dbo].[vw_MaterialPurchase]
+AS
+SELECT mp.MaterialPurchase_Id, mp.Centre_Id, mp.Purchse_Date, mp.Supplier_Name, mp.Material_Id, m.MaterialName, mp.Quantity
+FROM dbo.MaterialPurchase mp
+INNER JOIN dbo.Material m ON m.Material_Id = mp.Material_Id
+GO
+CREATE VIEW [dbo].[vw_IdentityCard]
+AS
+SELECT a.Add_Id, a.Centre_Id, a.Add_Date, a.IdCardNo, a.Student_Name, a.AddmissionCourses, e.Address, e.Mob, e.E_Mail, e.Birth_Date, a.StudentImage,
+       ce.Name AS CentreName
+FROM dbo.Addmission a
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+INNER JOIN dbo.Centre ce ON ce.Centre_Id = a.Centre_Id
+GO
+CREATE VIEW [dbo].[vw_Tax]
+AS
+SELECT tr.TaxReceipt_Id, r.Receipt_No, r.Receipt_Id, r.Receipt_Date, r.Centre_Id, r.Add_Id, a.Student_Name, tr.Tax_Id, t.TaxName, tr.TaxRate, tr.Amount
+FROM dbo.Tax_Receipt tr
+INNER JOIN dbo.Receipt r ON r.Receipt_Id = tr.Receipt_Id
+INNER JOIN dbo.Tax t ON t.Tax_Id = tr.Tax_Id
+INNER JOIN dbo.Addmission a ON a.Add_Id = r.Add_Id
+GO
+CREATE VIEW [dbo].[vw_rptStudentAttendance]
+AS
+SELECT sa.AttendanceId, sa.Centre_Id, sa.Attendance_Date, bsd.Add_Id, a.Student_Name, a.IdCardNo, bsd.Batch_Schedule_ID, bs.BatchName, d.Present
+FROM dbo.StudentAttendance sa
+INNER JOIN dbo.StudentAttendanceDetails d ON d.AttendanceId = sa.AttendanceId
+INNER JOIN dbo.Batch_Schedule_Details bsd ON bsd.Batch_Schedule_Detail_ID = d.Batch_Schedule_Detail_ID
+INNER JOIN dbo.Batch_Schedule bs ON bs.Batch_Schedule_ID = bsd.Batch_Schedule_ID
+INNER JOIN dbo.Addmission a ON a.Add_Id = bsd.Add_Id
+GO
+CREATE VIEW [dbo].[vw_LeaveManagement]
+AS
+SELECT lm.Leave_Id, lm.Add_Id, a.Centre_Id, a.IdCardNo, a.Student_Name, bs.BatchName
+FROM dbo.LeaveManagement lm
+INNER JOIN dbo.Addmission a ON a.Add_Id = lm.Add_Id
+LEFT OUTER JOIN dbo.Leave_Batch lb ON lb.Leave_Id = lm.Leave_Id
+LEFT OUTER JOIN dbo.Batch_Schedule bs ON bs.Batch_Schedule_ID = lb.Batch_Schedule_ID
+GO
+CREATE VIEW [dbo].[vw_rptHardwarePurchase]
+AS
+SELECT hp.Hardware_Id, hp.Centre_Id, hp.DateOfPurchase, hp.Hardware_Category_Id, hc.Category_Name, hp.Hardware_Name, hp.SerialNumber, v.Name AS VendorName,
+       hp.Quantity, hp.Amount, hp.Warranty_Date, hp.IsDestroyed
+FROM dbo.Hardware_Purchase hp
+LEFT OUTER JOIN dbo.Hardware_Category hc ON hc.Hardware_Category_Id = hp.Hardware_Category_Id
+LEFT OUTER JOIN dbo.Vendor v ON v.Vendor_Id = hp.Vendor_Id
+GO
+-- One row per enquiry, admission and receipt with its centre and date; the summary reports add them up per centre.
+CREATE VIEW [dbo].[vw_rptSummary]
+AS
+SELECT e.Centre_Id, ce.Short_Name, e.Enq_Date AS SummaryDate, 1 AS Enquiries, 0 AS Admissions, 0 AS AdmissionFees, 0 AS FeesReceived
+FROM dbo.Enquiry e
+INNER JOIN dbo.Centre ce ON ce.Centre_Id = e.Centre_Id
+UNION ALL
+SELECT a.Centre_Id, ce.Short_Name, a.Add_Date, 0, 1, a.Net_Fees, 0
+FROM dbo.Addmission a
+INNER JOIN dbo.Centre ce ON ce.Centre_Id = a.Centre_Id
+UNION ALL
+SELECT r.Centre_Id, ce.Short_Name, r.Receipt_Date, 0, 0, 0, r.Amount
+FROM dbo.Receipt r
+INNER JOIN dbo.Centre ce ON ce.Centre_Id = r.Centre_Id
+GO
+CREATE VIEW [dbo].[vw_rptHallTicket]
+AS
+SELECT h.Hall_Ticket_Id, h.Centre_Id, h.Hall_Ticket_No, h.Add_ID AS Add_Id, a.Student_Name, a.IdCardNo, q.QuestionPaper_Name,
+       ISNULL(h.ExamDate, ex.ExamDate) AS ExamDate, h.Ex_Tm_from, h.Ex_Tm_To, h.Examination_Id, ex.ExamName
+FROM dbo.HallTicket h
+INNER JOIN dbo.Addmission a ON a.Add_Id = h.Add_ID
+INNER JOIN dbo.Questions q ON q.Question_Paper_ID = h.Question_Paper_ID
+INNER JOIN dbo.Examination ex ON ex.Examination_Id = h.Examination_Id
+GO
+-- Answer sheets with their student and paper; Result compares the marks with the paper's passing marks.
+CREATE VIEW [dbo].[vw_AnsersheetDetails]
+AS
+SELECT s.AnswerSheet_Id, s.Centre_Id, s.Exam_Date, h.Add_ID AS Add_Id, a.Student_Name, a.IdCardNo, q.QuestionPaper_Name,
+       s.Total_Marks, s.OutOfMarks, s.PracticalMarks,
+       CASE WHEN s.OutOfMarks > 0 THEN ROUND(s.Total_Marks * 100.0 / s.OutOfMarks, 2) ELSE 0 END AS Percentage,
+       CASE WHEN s.Total_Marks >= q.PassingMarks THEN 'Pass' ELSE 'Fail' END AS Result
+FROM dbo.AnswerSheet s
+INNER JOIN dbo.HallTicket h ON h.Hall_Ticket_Id = s.Hall_Ticket_Id
+INNER JOIN dbo.Addmission a ON a.Add_Id = h.Add_ID
+INNER JOIN dbo.Questions q ON q.Question_Paper_ID = s.Question_Paper_Id
+GO
+CREATE VIEW [dbo].[vw_rptBookIssue]
+AS
+SELECT bi.BooksIssue_Id, bi.Centre_Id, bi.IssueDate, bi.IssueTo, bi.Add_Id, a.Student_Name, emp.Name AS EmployeeName, b.Book_Name, b.Book_Code, bid.ExpiryDate
+FROM dbo.Books_Issue bi
+INNER JOIN dbo.Books_Issue_Details bid ON bid.BooksIssue_Id = bi.BooksIssue_Id
+INNER JOIN dbo.Books b ON b.Book_Id = bid.Book_Id
+LEFT OUTER JOIN dbo.Addmission a ON a.Add_Id = bi.Add_Id
+LEFT OUTER JOIN dbo.Employee emp ON emp.Emp_Id = bi.Emp_Id
+GO
+CREATE VIEW [dbo].[vw_rptTicketGeneration]
+AS
+SELECT t.Ticket_Id, t.Centre_Id, t.Ticket_Date, bsd.Add_Id, a.Student_Name, tt.Ticket_Type, t.Ticket_Status_Id, ts.Ticket_Status, t.Complaint, t.Remarks, t.Remarks_Date
+FROM dbo.Tickets t
+LEFT OUTER JOIN dbo.Ticket_Type tt ON tt.Ticket_Type_Id = t.Ticket_Type_Id
+LEFT OUTER JOIN dbo.Ticket_Status ts ON ts.Ticket_Status_Id = t.Ticket_Status_Id
+LEFT OUTER JOIN dbo.Batch_Schedule_Details bsd ON bsd.Batch_Schedule_Detail_ID = t.Batch_Schedule_Detail_ID
+LEFT OUTER JOIN dbo.Addmission a ON a.Add_Id = bsd.Add_Id
+GO
+CREATE VIEW [dbo].[vw_rptJobOpening]
+AS
+SELECT j.JobOpeningId, j.Centre_Id, j.JobOpeningDate, j.JobEndingDate, j.JobTitle, j.CompanyId, co.CompanyName, jd.JobDesignationName,
+       j.NoOfVacancy, j.AnnualPackage, j.Requiredskills
+FROM dbo.JobOpening j
+LEFT OUTER JOIN dbo.Company co ON co.CompanyId = j.CompanyId
+LEFT OUTER JOIN dbo.JobDesignation jd ON jd.JobDesignationId = j.JobDesignationId
+GO
+CREATE VIEW [dbo].[vw_rptInterviewSchedule]
+AS
+SELECT i.InterviewScheduleId, i.Centre_Id, i.InterviewDate, j.JobTitle, co.CompanyName, isd.Add_Id, a.Student_Name, a.IdCardNo, isd.IsSelected, isd.Remark
+FROM dbo.InterviewSchedule i
+INNER JOIN dbo.JobOpening j ON j.JobOpeningId = i.JobOpeningId
+LEFT OUTER JOIN dbo.Company co ON co.CompanyId = j.CompanyId
+LEFT OUTER JOIN dbo.InterviewScheduleStudentDetails isd ON isd.InterviewScheduleId = i.InterviewScheduleId
+LEFT OUTER JOIN dbo.Addmission a ON a.Add_Id = isd.Add_Id
+GO
 
 -- #18 roles, campaign, backup, photos

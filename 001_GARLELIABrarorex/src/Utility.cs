@@ -618,7 +618,7 @@ namespace GARLELIA.Brarorex
             return dsSet;
         }
 
-        private static DataSet GetDataSetWithParameters(string Query, params SqlParameter[] parameters)
+        public static DataSet GetDataSetWithParameters(string Query, params SqlParameter[] parameters)
         {
             string constring = Program.constring;
             DataSet dsSet = new DataSet();
@@ -1082,6 +1082,8 @@ namespace GARLELIA.Brarorex
         // #17 examination, library, feedback, tickets, placement
 
         // #16 report screens
+        // The font the letter reports (bonafide certificate) render in: the centre's FontFamily.
+        public static string FontFamily = "";
 
         // #18 roles, campaign, backup, photos
     }
