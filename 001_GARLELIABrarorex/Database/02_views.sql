@@ -572,7 +572,7 @@ CREATE VIEW [dbo].[vw_Tax]
 AS
 SELECT tr.TaxReceipt_Id, r.Receipt_No, r.Receipt_Id, r.Receipt_Date, r.Centre_Id, r.Add_Id, a.Student_Name, tr.Tax_Id, t.TaxName, tr.TaxRate, tr.Amount
 FROM dbo.Tax_Receipt tr
-INNER JOIN dbo.Receipt r ON r.Receipt_Id = tr.Receipt_Id
+INNER JOIN dbo.Receipt r ON r.Receipt_No = tr.Receipt_Id
 INNER JOIN dbo.Tax t ON t.Tax_Id = tr.Tax_Id
 INNER JOIN dbo.Addmission a ON a.Add_Id = r.Add_Id
 GO

@@ -248,5 +248,43 @@ namespace UI.Tests
             Assert.Equal(new[] { "Ravi:2" }, Show(new frmFeesInstallmentReceivable(63), "Student_Name, InstallmentNo"));
             Assert.Equal(new[] { "Sara:500" }, Show(new frmFeesHistory(77), "Student_Name, Amount", "cmbAdd_Id", sara));
         }
+
+        [Fact]
+        public void OtherReportsShowTheCentresAccountsCoursesMaterialsTaxesAttendanceLeavesAndHardware()
+        {
+            decimal a = Centre("OTH-A"), b = Centre("OTH-B"), tally = Course("Tally");
+            Course("Excel");
+            decimal vina = Adm(a, "Vina", In, 1180, tally), wasim = Adm(a, "Wasim", Out, 500, tally), xena = Adm(b, "Xena", In, 800, tally);
+            decimal sub = S("AccountSubGroup", "AccountSubGroup_Name, AccountGroup_Id", "Office", S("AccountGroup", "AccountGroup_Name, AccountGroup_Nature", "Indirect", "Expense"));
+            decimal rent = S("Account", "Account_Name, AccountSubGroup_Id, Balance_Date", "Rent", sub, In), power = S("Account", "Account_Name, AccountSubGroup_Id, Balance_Date", "Power", sub, In);
+            decimal pen = S("Material", "MaterialName, Opening_balance, Centre_Id", "Pen", 10, a), ink = S("Material", "MaterialName, Opening_balance, Centre_Id", "Ink", 10, b);
+            decimal printers = S("Hardware_Category", "Centre_Id, Category_Name", a, "Printers"), vendor = S("Vendor", "Name, Mob, Centre_Id", "Tech", "98220", a);
+            decimal morning = Schedule(a, "Morning", emp), other = Schedule(b, "Other", emp);
+            db.Execute("INSERT INTO Tax (Tax_Id, TaxName, Taxrate, Status, LastUpdated_By, Last_Updated_Date) VALUES (58, 'GST', 18, 'A', 1, GETDATE())");
+            foreach (var r in new[] { Tuple.Create(a, In, vina, pen, "Laser", morning), Tuple.Create(a, Out, wasim, pen, "Inkjet", morning), Tuple.Create(b, In, xena, ink, "Scanner", other) })
+            {
+                S("OtherIncome", "Centre_Id, Income_Date, Account_Id, Income_Amt, Emp_Id", r.Item1, r.Item2, rent, 300, emp);
+                S("Voucher", "Centre_Id, Voucher_Date, Account_Id, Voucher_Amt, Emp_Id", r.Item1, r.Item2, power, 200, emp);
+                S("Tax_Receipt", "Receipt_Id, Amount, Tax_Id, TaxRate", Receipt(r.Item1, r.Item3, r.Item2, r.Item3 == vina ? 1180 : 500), 180, 58, 18);
+                S("MaterialPurchase", "Centre_Id, Purchse_Date, Supplier_Name, Material_Id, Quantity", r.Item1, r.Item2, "Stationers", r.Item4, r.Item2 == In ? 5 : 2);
+                S("MaterialIssue", "Centre_Id, Issue_Date, Material_Id, Add_Id, Quantity", r.Item1, r.Item2, r.Item4, r.Item3, r.Item2 == In ? 3 : 1);
+                Ins("StudentAttendanceDetails", "AttendanceId, Batch_Schedule_Detail_ID, Present", S("StudentAttendance", "Centre_Id, Attendance_Date", r.Item1, r.Item2), Student(r.Item6, r.Item3), 1);
+                S("Hardware_Purchase", "Centre_Id, Hardware_Category_Id, Hardware_Name, DateOfPurchase, Vendor_Id, Amount, IsDestroyed", r.Item1, printers, r.Item5, r.Item2, vendor, 9000, false);
+            }
+            Ins("Leave_Batch", "Batch_Schedule_ID, Leave_Id", morning, Ins("LeaveManagement", "Add_Id", vina));
+            Ins("Leave_Batch", "Batch_Schedule_ID, Leave_Id", other, Ins("LeaveManagement", "Add_Id", xena));
+            Login(a);
+
+            Assert.Equal(new[] { "Expense:Power:200", "Income:Fees:1180", "Income:Rent:300" }, Show(new GARLELIA.Brarorex.Reports.frmAccount(62), "Type, Account_Name, Amount"));
+            Assert.Equal(new[] { "Excel:0", "Tally:3" }, Show(new GARLELIA.Brarorex.Reports.frmCourse(51), "CourseName, Admissions").Where(r => r.StartsWith("Tally") || r.StartsWith("Excel")));
+            Assert.Equal(new[] { "Pen:13" }, Show(new frmMaterialStock(52), "MaterialName, Balance"));
+            Assert.Equal(new[] { "Vina:Pen:3" }, Show(new GARLELIA.Brarorex.Reports.frmMaterialIssue(53), "Student_Name, MaterialName, Quantity"));
+            Assert.Equal(new[] { "Pen:5" }, Show(new GARLELIA.Brarorex.Reports.frmMaterialPurchase(54), "MaterialName, Quantity"));
+            Assert.Equal(new[] { "Vina" }, Show(new frmIdentityCard(56), "Student_Name"));
+            Assert.Equal(new[] { "Vina:GST:180" }, Show(new GARLELIA.Brarorex.Reports.frmTax(58), "Student_Name, TaxName, Amount"));
+            Assert.Equal(new[] { "Vina:Morning" }, Show(new frmStudentAttendace(59), "Student_Name, BatchName"));
+            Assert.Equal(new[] { "Vina:Morning" }, Show(new frmLeavemangement(105), "Student_Name, BatchName"));
+            Assert.Equal(new[] { "Laser:Printers" }, Show(new frmHardwareReport(127), "Hardware_Name, Category_Name"));
+        }
     }
 }
