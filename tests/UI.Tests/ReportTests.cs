@@ -16,7 +16,7 @@ namespace UI.Tests
     /// picks March of this year and shows exactly the inserted rows of centre A in March, not those of
     /// January or of centre B.
     /// </summary>
-    public class ReportTests : IClassFixture<UIDatabase>
+    public class ReportTests : IClassFixture<UIDatabase>, IDisposable
     {
         private readonly UIDatabase db;
         private static readonly int Y = DateTime.Today.Year;
@@ -29,6 +29,11 @@ namespace UI.Tests
             source = S("Enquiry_Source", "SourceName", "Walk-in");
             course = Course("Basics");
             emp = S("Employee", "Name, Designation_Id, Salary", "Staff", 1, 0);
+        }
+
+        public void Dispose()
+        {
+            Login(0);
         }
 
         #region Inserts
@@ -285,6 +290,85 @@ namespace UI.Tests
             Assert.Equal(new[] { "Vina:Morning" }, Show(new frmStudentAttendace(59), "Student_Name, BatchName"));
             Assert.Equal(new[] { "Vina:Morning" }, Show(new frmLeavemangement(105), "Student_Name, BatchName"));
             Assert.Equal(new[] { "Laser:Printers" }, Show(new frmHardwareReport(127), "Hardware_Name, Category_Name"));
+        }
+
+        [Fact]
+        public void SummaryReportsTotalTheEnquiriesAdmissionsAndFeesOfThePickedCentresInTheChosenDates()
+        {
+            decimal a = Centre("SUM-A"), b = Centre("SUM-B"), c = Centre("SUM-C");
+            Enq(a, "Esha", In);
+            Enq(a, "Farah", Out);
+            decimal gita = Adm(a, "Gita", In, 1000), hema = Adm(a, "Hema", In, 2500), isha = Adm(b, "Isha", In, 800), jaya = Adm(c, "Jaya", In, 900);
+            Adm(a, "Kavya", Out, 700);
+            Receipt(a, gita, In, 700);
+            Receipt(a, hema, In, 300);
+            Receipt(a, hema, Out, 50);
+            Receipt(b, isha, In, 800);
+            Receipt(c, jaya, In, 900);
+            // An administrator of the head office who picked centres A and B.
+            Login(0);
+            Utility.IsAdminUser = true;
+            Utility.CentreFilterList = a + "," + b;
+
+            Assert.Equal(new[] { "SUM-A:3", "SUM-B:1" }, Show(new frmSummaryReport(89), "Short_Name, Enquiries"));
+            Assert.Equal(new[] { "SUM-A:2:3500", "SUM-B:1:800" }, Show(new frmSummaryReport(90), "Short_Name, Admissions, AdmissionFees"));
+            Assert.Equal(new[] { "SUM-A:1000", "SUM-B:800" }, Show(new frmSummaryReport(91), "Short_Name, FeesReceived"));
+            Assert.Equal(new[] { "SUM-A:3:2:3500:1000", "SUM-B:1:1:800:800" }, Show(new frmSummaryReport(92), "Short_Name, Enquiries, Admissions, AdmissionFees, FeesReceived"));
+        }
+
+        [Fact]
+        public void ExaminationLibraryTicketAndPlacementReportsShowTheCentresRowsInTheChosenDates()
+        {
+            decimal a = Centre("EXM-A"), b = Centre("EXM-B");
+            decimal paper = S("Questions", "QuestionPaper_Name, Total_Questions, Total_Marks, PassingMarks, ETimeMin, MarksPerQuestion", "Basics Paper", 10, 100, 40, 60, 10);
+            decimal exam = S("Examination", "ExamDate, ExamName", In, "Spring");
+            decimal book = S("Books", "Book_Name, Book_Code, Qty, Rack_No, Centre_Id", "C# Primer", "B1", 5, "R1", a);
+            decimal type = S("Ticket_Type", "Ticket_Type", "Fees"), status = S("Ticket_Status", "Ticket_Status", "Open");
+            decimal company = Ins("Company", "CompanyName, Centre_Id", "Infy", a), designation = S("JobDesignation", "Centre_Id, JobDesignationName", a, "Developer");
+            decimal sa = Schedule(a, "Morning", emp), sb = Schedule(b, "Other", emp);
+            foreach (var r in new[] { Tuple.Create(a, In, "Usha", 60), Tuple.Create(a, Out, "Varun", 70), Tuple.Create(b, In, "Wendy", 70), Tuple.Create(a, In, "Xavi", 20) })
+            {
+                decimal add = Adm(r.Item1, r.Item3, r.Item2);
+                decimal ticket = S("HallTicket", "Centre_Id, Hall_Ticket_No, Add_ID, Question_Paper_ID, Examination_Id, Ex_Tm_from, Ex_Tm_To, ExamDate", r.Item1, "HT-" + r.Item3, add, paper, exam, "10:00", "11:00", r.Item2);
+                S("AnswerSheet", "Centre_Id, Exam_Date, Question_Paper_Id, Total_Marks, OutOfMarks, Hall_Ticket_Id, Estimate_Time, Exam_Ended, Add_Id", r.Item1, r.Item2, paper, r.Item4, 100, ticket, 60, true, add);
+                Ins("Books_Issue_Details", "BooksIssue_Id, Book_Id, ExpiryDate", S("Books_Issue", "IssueTo, Add_Id, Centre_Id, IssueDate", 1, add, r.Item1, r.Item2), book, r.Item2.AddDays(7));
+                Ins("Tickets", "Ticket_Type_Id, Ticket_Date, Batch_Schedule_Detail_ID, Complaint, Ticket_Status_Id, Centre_Id", type, r.Item2, Student(r.Item1 == a ? sa : sb, add), "Fan broken", status, r.Item1);
+                decimal job = S("JobOpening", "Centre_Id, JobTitle, CompanyId, JobDesignationId, Requiredskills, JobOpeningDate, MinExperience, MaxExperience", r.Item1, "Job for " + r.Item3, company, designation, "C#", r.Item2, "0", "2");
+                Ins("InterviewScheduleStudentDetails", "InterviewScheduleId, Add_Id", S("InterviewSchedule", "Centre_Id, JobOpeningId, InterviewDate", r.Item1, job, r.Item2), add);
+            }
+            Login(a);
+
+            Assert.Equal(new[] { "Usha:Spring", "Xavi:Spring" }, Show(new GARLELIA.Brarorex.Reports.frmHallTicket(55), "Student_Name, ExamName", "cmbExamination_Id", exam));
+            Assert.Equal(new[] { "Usha:Pass", "Xavi:Fail" }, Show(new frmAnswersheetDetails(85), "Student_Name, Result"));
+            Assert.Equal(new[] { "Usha" }, Show(new frmCertificate(57), "Student_Name"));
+            Assert.Equal(new[] { "Usha" }, Show(new frmCertificateOfParentCopy(78), "Student_Name"));
+            Assert.Equal(new[] { "Usha:C# Primer", "Xavi:C# Primer" }, Show(new frmBooksIssueReport(113), "Student_Name, Book_Name"));
+            Assert.Equal(new[] { "Usha:Open", "Xavi:Open" }, Show(new frmTicketGenerationReport(130), "Student_Name, Ticket_Status"));
+            Assert.Equal(new[] { "Job for Usha:Infy", "Job for Xavi:Infy" }, Show(new frmJobOpeningReport(126), "JobTitle, CompanyName"));
+            Assert.Equal(new[] { "Usha:Job for Usha", "Xavi:Job for Xavi" }, Show(new frmInterviewScheduleReport(84), "Student_Name, JobTitle"));
+        }
+
+        [Fact]
+        public void FeedbackReportShowsTheAnswersOfTheCentresFeedbackForms()
+        {
+            decimal a = Centre("FBK-A"), b = Centre("FBK-B");
+            foreach (var r in new[] { Tuple.Create(a, "Yash"), Tuple.Create(b, "Zoya") })
+            {
+                decimal poll = S("Polls", "Question, Marks, Active, Centre_Id", "Was the class useful?", 5, true, r.Item1);
+                decimal form = S("Feedback", "FeedbackForm_Name, Centre_Id, ActiveDate, IsActive", "Term 1", r.Item1, In, true);
+                Ins("PollAnswer", "FeedBackDetails_Id, PK_OptionId, Add_Id, Last_Updated_Date", Ins("FeedbackDetails", "FeedbackForm_Id, PK_PollId", form, poll),
+                    Ins("PollOptions", "FK_PollId, Answer", poll, "Yes"), Adm(r.Item1, r.Item2, In), DateTime.Now);
+            }
+            Login(a);
+
+            using (frmFeedBack report = new frmFeedBack(75))
+            using (Dialogs dialogs = Dialogs.Answer())
+            {
+                report.Show();
+                ((Button)report.Controls.Find("btnDisplay", true)[0]).PerformClick();
+                Assert.Empty(dialogs.Seen);
+                Assert.Equal(new[] { "Yash:Yes" }, report.DT.Rows.Cast<DataRow>().Select(r => r["Student_Name"] + ":" + r["Answer"]));
+            }
         }
     }
 }
