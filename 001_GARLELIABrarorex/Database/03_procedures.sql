@@ -872,6 +872,19 @@ GO
 
 -- #17 examination, library, feedback, tickets, placement
 
+-- Questions of a module in the question bank.
+CREATE PROCEDURE [dbo].[GetModulewiseQuestions]
+    @ModuleId INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Question_ID, ModuleId, Question, A, B, C, D, Answer, IsDisable, Marks, Type_Id
+    FROM dbo.QuestionsBank
+    WHERE ModuleId = @ModuleId
+    ORDER BY Question_ID
+END
+GO
+
 -- #16 report screens
 
 -- #18 roles, campaign, backup, photos
