@@ -872,6 +872,28 @@ GO
 
 -- #17 examination, library, feedback, tickets, placement
 
+-- Students of the centre with a hall ticket for the question paper: their objective marks (InternalMarks) and
+-- practical marks (ExternalMarks) from the answer sheet of that ticket, if there is one.
+CREATE PROCEDURE [dbo].[GetMarksUploadStudent]
+    @Centre_Id INT,
+    @Question_Paper_ID INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT a.Add_Id, NULL AS Course_ID, NULL AS Subject_Id, s.Total_Marks AS InternalMarks, s.PracticalMarks AS ExternalMarks,
+           NULL AS PassingMarks, a.Student_Name, NULL AS CourseName, NULL AS SubjectName, a.Centre_Id, c.Short_Name, c.Name,
+           NULL AS Session_Id, '' AS BatchSessionName, NULL AS Module_Id, NULL AS ModuleName, NULL AS UniversityId,
+           NULL AS UniversityName, NULL AS Passing_Internal_Marks, a.IdCardNo, e.Birth_Date, e.MotherName, e.FatherName
+    FROM dbo.HallTicket h
+    INNER JOIN dbo.Addmission a ON a.Add_Id = h.Add_ID
+    INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+    INNER JOIN dbo.Centre c ON c.Centre_Id = a.Centre_Id
+    LEFT OUTER JOIN dbo.AnswerSheet s ON s.Hall_Ticket_Id = h.Hall_Ticket_Id
+    WHERE h.Centre_Id = @Centre_Id AND h.Question_Paper_ID = @Question_Paper_ID
+    ORDER BY a.Student_Name
+END
+GO
+
 -- Questions of a module in the question bank.
 CREATE PROCEDURE [dbo].[GetModulewiseQuestions]
     @ModuleId INT

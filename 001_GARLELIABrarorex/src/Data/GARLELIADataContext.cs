@@ -1711,6 +1711,12 @@ namespace GARLELIA.Brarorex.Data
     // #12 centre, accounting, vendor; #15 voucher, other income
 
     // #17 examination, library, feedback, tickets, placement
+    [global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.GetMarksUploadStudent")]
+    public ISingleResult<GetMarksUploadStudentResult> GetMarksUploadStudent([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Centre_Id", DbType="Int")] System.Nullable<int> centre_Id, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Question_Paper_ID", DbType="Int")] System.Nullable<int> question_Paper_ID)
+    {
+        IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), centre_Id, question_Paper_ID);
+        return ((ISingleResult<GetMarksUploadStudentResult>)(result.ReturnValue));
+    }
 
     // #16 report screens
 
