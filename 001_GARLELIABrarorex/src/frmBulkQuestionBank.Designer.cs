@@ -40,7 +40,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.cmbModule);
             this.groupBox1.Controls.Add(this.gdQuestions);
             this.groupBox1.Controls.Add(this.lblModule);
-            this.groupBox1.Location = new System.Drawing.Point(20, 50);
+            this.groupBox1.Location = new System.Drawing.Point(20, 45);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(1000, 497);
             this.groupBox1.Text = "Bulk Question Bank";
@@ -86,7 +86,7 @@ namespace GARLELIA.Brarorex
             this.colMarks.HeaderText = "Marks";
             this.colMarks.Name = "Marks";
             this.colMarks.Width = 60;
-            this.cmbModule.SelectionChangeCommitted += new System.EventHandler(this.cmbModule_SelectionChangeCommitted);
+            this.cmbModule.SelectedIndexChanged += new System.EventHandler(this.cmbModule_SelectedIndexChanged);
             this.errorProvider1.ContainerControl = this;
             // 
             // frmBulkQuestionBank

@@ -20,14 +20,14 @@ namespace GARLELIA.Brarorex
             btndelete.Visible = false;
             using (GARLELIADataContext objGARLELIADataContext = new GARLELIADataContext())
             {
-                cmbModule.DataSource = objGARLELIADataContext.Modules.OrderBy(c => c.ModuleName).ToList();
                 cmbModule.DisplayMember = "ModuleName";
                 cmbModule.ValueMember = "ModuleId";
+                cmbModule.DataSource = objGARLELIADataContext.Modules.OrderBy(c => c.ModuleName).ToList();
             }
             ClearForm();
         }
 
-        private void cmbModule_SelectionChangeCommitted(object sender, EventArgs e)
+        private void cmbModule_SelectedIndexChanged(object sender, EventArgs e)
         {
             LoadQuestions();
         }

@@ -68,7 +68,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.lblD);
             this.groupBox1.Controls.Add(this.lblAnswer);
             this.groupBox1.Controls.Add(this.lblMarks);
-            this.groupBox1.Location = new System.Drawing.Point(20, 50);
+            this.groupBox1.Location = new System.Drawing.Point(20, 45);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(600, 383);
             this.groupBox1.Text = "Question Bank";

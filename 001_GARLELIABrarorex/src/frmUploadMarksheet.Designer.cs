@@ -97,7 +97,7 @@ namespace GARLELIA.Brarorex
             this.colInternalMarks.ReadOnly = true;
             this.colExternalMarks.HeaderText = "Practical Marks";
             this.colExternalMarks.Name = "ExternalMarks";
-            this.cmbQuestionPaper.SelectionChangeCommitted += new System.EventHandler(this.cmbQuestionPaper_SelectionChangeCommitted);
+            this.cmbQuestionPaper.SelectedIndexChanged += new System.EventHandler(this.cmbQuestionPaper_SelectedIndexChanged);
             this.errorProvider1.ContainerControl = this;
             // 
             // frmUploadMarksheet

@@ -20,14 +20,14 @@ namespace GARLELIA.Brarorex
             btndelete.Visible = false;
             using (GARLELIADataContext objGARLELIADataContext = new GARLELIADataContext())
             {
-                cmbQuestionPaper.DataSource = objGARLELIADataContext.Questions.OrderByDescending(c => c.Question_Paper_ID).ToList();
                 cmbQuestionPaper.DisplayMember = "QuestionPaper_Name";
                 cmbQuestionPaper.ValueMember = "Question_Paper_ID";
+                cmbQuestionPaper.DataSource = objGARLELIADataContext.Questions.OrderByDescending(c => c.Question_Paper_ID).ToList();
             }
             ClearForm();
         }
 
-        private void cmbQuestionPaper_SelectionChangeCommitted(object sender, EventArgs e)
+        private void cmbQuestionPaper_SelectedIndexChanged(object sender, EventArgs e)
         {
             LoadStudents();
         }

@@ -136,5 +136,161 @@ namespace UI.Tests
             }
             Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Books_Issue WHERE Centre_Id = @p0", centre)));
         }
+        [Fact]
+        public void QuestionsSavedSinglyAndInBulkMakeAQuestionPaperOfTheirModule()
+        {
+            ExamArea.Login(db, "QB1");
+            decimal module = db.Insert("INSERT INTO Module (ModuleName, Duration, LastUpdated_By, Last_Updated_Date) VALUES ('Tally ERP', 30, 1, GETDATE())");
+            using (Dialogs dialogs = Dialogs.Answer())
+            {
+                using (frmQuestionBank single = new frmQuestionBank())
+                {
+                    single.Show();
+                    ExamArea.Find<ComboBox>(single, "cmbModule").SelectedValue = module;
+                    ExamArea.Find<TextBox>(single, "txtQuestion").Text = "Which key saves a voucher?";
+                    ExamArea.Find<TextBox>(single, "txtA").Text = "Ctrl+A";
+                    ExamArea.Find<TextBox>(single, "txtB").Text = "Ctrl+S";
+                    ExamArea.Find<TextBox>(single, "txtC").Text = "Alt+F4";
+                    ExamArea.Find<TextBox>(single, "txtD").Text = "Esc";
+                    ExamArea.Find<ComboBox>(single, "cmbAnswer").SelectedItem = "A";
+                    ExamArea.Find<TextBox>(single, "txtMarks").Text = "2";
+                    ExamArea.Click(single, "btnok");
+                }
+                using (frmBulkQuestionBank bulk = new frmBulkQuestionBank())
+                {
+                    bulk.Show();
+                    ExamArea.Find<ComboBox>(bulk, "cmbModule").SelectedValue = module;
+                    DataGridView grid = ExamArea.Find<DataGridView>(bulk, "gdQuestions");
+                    Assert.Equal("Which key saves a voucher?", grid.Rows[0].Cells["Question"].Value);
+                    for (int i = 1; i <= 3; i++)
+                        grid.Rows.Add(null, "Question " + i, "a", "b", "c", "d", "c", "1");
+                    ExamArea.Click(bulk, "btnok");
+                    Assert.Equal(4, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                }
+                Assert.Equal(4, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM QuestionsBank WHERE ModuleId = @p0", module)));
+
+                using (frmQuestionPaper paper = new frmQuestionPaper())
+                {
+                    paper.Show();
+                    ExamArea.Find<TextBox>(paper, "txtQuestionPaperName").Text = "Tally Final";
+                    ExamArea.Find<TextBox>(paper, "txtTotalQuestions").Text = "4";
+                    ExamArea.Find<TextBox>(paper, "txtMarksPerQuestion").Text = "1";
+                    ExamArea.Find<TextBox>(paper, "txtTotalMarks").Text = "5";
+                    ExamArea.Find<TextBox>(paper, "txtPassingMarks").Text = "2";
+                    ExamArea.Find<TextBox>(paper, "txtETimeMin").Text = "30";
+                    DataGridViewRow row = ExamArea.Find<DataGridView>(paper, "gdModules").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["ModuleName"].Value.ToString() == "Tally ERP");
+                    Assert.Equal(5, Convert.ToInt32(row.Cells["BankMarks"].Value));
+                    row.Cells["Select"].Value = true;
+                    row.Cells["MarksWightage"].Value = "5";
+                    ExamArea.Click(paper, "btnok");
+                }
+                Assert.Equal(3, dialogs.Seen.Count(s => s.Contains("Saved Successfully")));
+            }
+            Assert.Equal(5m, db.Scalar("SELECT m.MarksWightage FROM QuestionPaperModule m INNER JOIN Questions q ON q.Question_Paper_ID = m.Question_Paper_ID WHERE q.QuestionPaper_Name = 'Tally Final' AND m.ModuleId = @p0", module));
+        }
+
+        [Fact]
+        public void AnExamIsScheduledAStudentGetsAHallTicketAndPracticalMarksAreUpdated()
+        {
+            decimal centre = ExamArea.Login(db, "HT1");
+            Utility.Centre_Name = "HT1";
+            decimal student = ExamArea.Student(db, centre, "Sagar");
+            decimal paper = db.Insert("INSERT INTO Questions (QuestionPaper_Name, Total_Questions, Total_Marks, PassingMarks, ETimeMin, MarksPerQuestion, PracticalMarks, LastUpdated_By, Last_Updated_Date) VALUES ('Excel Paper', 10, 20, 8, 30, 2, 50, 1, GETDATE())");
+            using (Dialogs dialogs = Dialogs.Answer())
+            {
+                using (frmExamSchedule schedule = new frmExamSchedule())
+                {
+                    schedule.Show();
+                    ExamArea.Find<ComboBox>(schedule, "cmbExamName").Text = "December Finals";
+                    ExamArea.Find<DateTimePicker>(schedule, "dtpExamTill").Value = DateTime.Today.AddDays(3);
+                    ExamArea.Click(schedule, "btnok");
+                }
+                decimal exam = Convert.ToDecimal(db.Scalar("SELECT Examination_Id FROM Examination WHERE ExamName = 'December Finals'"));
+
+                using (frmHallTicket ticket = new frmHallTicket())
+                {
+                    ticket.Show();
+                    ExamArea.Find<ComboBox>(ticket, "cmbStudent").SelectedValue = student;
+                    ExamArea.Find<ComboBox>(ticket, "cmbExamination").SelectedValue = exam;
+                    ExamArea.Find<ComboBox>(ticket, "cmbQuestionPaper").SelectedValue = paper;
+                    ExamArea.Find<DateTimePicker>(ticket, "dtpExamDate").Value = DateTime.Today.AddDays(1);
+                    ExamArea.Find<TextBox>(ticket, "txtExTmFrom").Text = "10:00-AM";
+                    ExamArea.Find<TextBox>(ticket, "txtExTmTo").Text = "11:00-AM";
+                    ExamArea.Click(ticket, "btnok");
+                }
+                Assert.Equal("HT1-" + student + "-" + exam + "-" + paper, db.Scalar("SELECT Hall_Ticket_No FROM HallTicket WHERE Add_ID = @p0", student));
+
+                using (frmUploadMarksheet marks = new frmUploadMarksheet())
+                {
+                    marks.Show();
+                    ExamArea.Find<ComboBox>(marks, "cmbQuestionPaper").SelectedValue = paper;
+                    DataGridView grid = ExamArea.Find<DataGridView>(marks, "gdStudents");
+                    Assert.Equal("Sagar", grid.Rows.Cast<DataGridViewRow>().Single().Cells["Student_Name"].Value);
+                    grid.Rows[0].Cells["ExternalMarks"].Value = "42";
+                    ExamArea.Click(marks, "btnok");
+                }
+                Assert.Equal(3, dialogs.Seen.Count(s => s.Contains("Saved Successfully")));
+            }
+            Assert.Equal(42m, db.Scalar("SELECT s.PracticalMarks FROM AnswerSheet s INNER JOIN HallTicket h ON h.Hall_Ticket_Id = s.Hall_Ticket_Id WHERE h.Add_ID = @p0", student));
+        }
+
+        [Fact]
+        public void ExaminationScreensRefuseWhatTheyCheck()
+        {
+            decimal centre = ExamArea.Login(db, "HT2");
+            decimal student = ExamArea.Student(db, centre, "Nisha");
+            decimal module = db.Insert("INSERT INTO Module (ModuleName, Duration, LastUpdated_By, Last_Updated_Date) VALUES ('Word', 30, 1, GETDATE())");
+            db.Insert("INSERT INTO QuestionsBank (ModuleId, Question, Answer, Marks, IsDisable) VALUES (@p0, 'Bold is?', 'A', 2, 0)", module);
+            decimal paper = db.Insert("INSERT INTO Questions (QuestionPaper_Name, Total_Questions, Total_Marks, PassingMarks, ETimeMin, MarksPerQuestion, PracticalMarks, LastUpdated_By, Last_Updated_Date) VALUES ('Word Paper', 10, 20, 8, 30, 2, 50, 1, GETDATE())");
+            decimal exam = db.Insert("INSERT INTO Examination (ExamDate, ExamTill, ExamName, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p0, 'One Day', 1, GETDATE())", DateTime.Today);
+            db.Insert("INSERT INTO HallTicket (Centre_Id, Hall_Ticket_No, Add_ID, Question_Paper_ID, Examination_Id, Ex_Tm_from, Ex_Tm_To, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'T1', @p1, @p2, @p3, '10', '11', 1, GETDATE())", centre, student, paper, exam);
+            using (Dialogs dialogs = Dialogs.Answer())
+            {
+                using (frmQuestionPaper form = new frmQuestionPaper())
+                {
+                    form.Show();
+                    foreach (string box in new[] { "txtTotalQuestions", "txtMarksPerQuestion", "txtTotalMarks", "txtPassingMarks", "txtETimeMin" })
+                        ExamArea.Find<TextBox>(form, box).Text = "3";
+                    ExamArea.Find<TextBox>(form, "txtQuestionPaperName").Text = "Word Test";
+                    DataGridViewRow row = ExamArea.Find<DataGridView>(form, "gdModules").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["ModuleName"].Value.ToString() == "Word");
+                    row.Cells["Select"].Value = true;
+                    row.Cells["MarksWightage"].Value = "3";
+                    ExamArea.Click(form, "btnok");
+                    Assert.Equal("Weightage should be more than 0 and not more than the marks in the bank.", row.ErrorText);
+                }
+                using (frmExamSchedule form = new frmExamSchedule())
+                {
+                    form.Show();
+                    ExamArea.Find<ComboBox>(form, "cmbExamName").Text = "Backwards";
+                    ExamArea.Find<DateTimePicker>(form, "dtpExamTill").Value = DateTime.Today.AddDays(-1);
+                    ExamArea.Click(form, "btnok");
+                    Assert.Equal("Exam Till date should not be less than Exam From date.", ExamArea.Error(form, "dtpExamTill"));
+                }
+                using (frmHallTicket form = new frmHallTicket())
+                {
+                    form.Show();
+                    ExamArea.Find<ComboBox>(form, "cmbStudent").SelectedValue = student;
+                    ExamArea.Find<ComboBox>(form, "cmbExamination").SelectedValue = exam;
+                    ExamArea.Find<ComboBox>(form, "cmbQuestionPaper").SelectedValue = paper;
+                    ExamArea.Find<DateTimePicker>(form, "dtpExamDate").Value = DateTime.Today.AddDays(1);
+                    ExamArea.Find<TextBox>(form, "txtExTmFrom").Text = "10";
+                    ExamArea.Find<TextBox>(form, "txtExTmTo").Text = "11";
+                    ExamArea.Click(form, "btnok");
+                    Assert.Equal("Exam Date should be within the Examination's dates.", ExamArea.Error(form, "dtpExamDate"));
+                    Assert.Equal("This student already has a Hall Ticket for this Examination and Question Paper.", ExamArea.Error(form, "cmbStudent"));
+                }
+                using (frmUploadMarksheet form = new frmUploadMarksheet())
+                {
+                    form.Show();
+                    ExamArea.Find<ComboBox>(form, "cmbQuestionPaper").SelectedValue = paper;
+                    DataGridViewRow row = ExamArea.Find<DataGridView>(form, "gdStudents").Rows[0];
+                    row.Cells["ExternalMarks"].Value = "51";
+                    ExamArea.Click(form, "btnok");
+                    Assert.Equal("Practical Marks should be from 0 to 50.", row.ErrorText);
+                }
+                Assert.Empty(dialogs.Seen);
+            }
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM AnswerSheet WHERE Centre_Id = @p0", centre)));
+        }
     }
 }
