@@ -872,6 +872,108 @@ GO
 
 -- #17 examination, library, feedback, tickets, placement
 
+-- The centre's active batch schedules, with the link (Feedback_Batch_id) of those in the feedback form.
+CREATE PROCEDURE [dbo].[GetFeedbackBatchesByFeedbackId]
+    @FeedbackForm_Id INT,
+    @Centre_Id INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT bs.Batch_Schedule_ID, bs.BatchName, fb.Feedback_Batch_id
+    FROM dbo.Batch_Schedule bs
+    LEFT OUTER JOIN dbo.FeedbackBatches fb ON fb.Batch_Schedule_ID = bs.Batch_Schedule_ID AND fb.FeedbackForm_Id = @FeedbackForm_Id
+    WHERE bs.Centre_Id = @Centre_Id AND (bs.IsActive = 1 OR fb.Feedback_Batch_id IS NOT NULL)
+    ORDER BY bs.BatchName
+END
+GO
+
+-- The centre's active feedback questions (polls), with the link (FeedBackDetails_Id) of those in the feedback form.
+CREATE PROCEDURE [dbo].[GetFeedbackDetailsByFeedbackId]
+    @FeedbackForm_Id INT,
+    @Centre_Id INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT p.PK_PollId, p.Question, fd.FeedBackDetails_Id, NULL AS PollAnswer_Id
+    FROM dbo.Polls p
+    LEFT OUTER JOIN dbo.FeedbackDetails fd ON fd.PK_PollId = p.PK_PollId AND fd.FeedbackForm_Id = @FeedbackForm_Id
+    WHERE p.Centre_Id = @Centre_Id AND (p.Active = 1 OR fd.FeedBackDetails_Id IS NOT NULL)
+    ORDER BY p.PK_PollId
+END
+GO
+
+-- Saves a feedback form (@FeedbackForm_Id 0: new), its batches "Feedback_Batch_id,Batch_Schedule_ID|..." and questions
+-- "FeedBackDetails_Id,PK_PollId|..." (id 0: new link), and drops the links listed "id,id" in the two delete lists.
+CREATE PROCEDURE [dbo].[InsertFeedback]
+    @FeedbackForm_Id INT,
+    @FeedbackForm_Name VARCHAR(50),
+    @Centre_Id INT,
+    @ActiveDate DATETIME,
+    @ActiveTill DATETIME,
+    @FeedbackType VARCHAR(1),
+    @IsActive BIT,
+    @LastUpdated_By INT,
+    @Last_Updated_Date DATETIME,
+    @FeedbackBatchesData VARCHAR(MAX),
+    @FeedbackBatchesDeleteIds VARCHAR(MAX),
+    @FeedbackDetailsData VARCHAR(MAX),
+    @FeedbackDetailsDeleteIds VARCHAR(MAX)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @rest VARCHAR(MAX), @rec VARCHAR(MAX), @p INT, @Id VARCHAR(50), @Ref VARCHAR(50)
+    BEGIN TRAN
+    IF ISNULL(@FeedbackForm_Id, 0) = 0
+    BEGIN
+        INSERT INTO dbo.Feedback (FeedbackForm_Name, Centre_Id, ActiveDate, ActiveTill, FeedbackType, IsActive, LastUpdated_By, Last_Updated_Date)
+        VALUES (@FeedbackForm_Name, @Centre_Id, @ActiveDate, @ActiveTill, @FeedbackType, @IsActive, @LastUpdated_By, @Last_Updated_Date)
+        SET @FeedbackForm_Id = SCOPE_IDENTITY()
+    END
+    ELSE
+        UPDATE dbo.Feedback SET FeedbackForm_Name = @FeedbackForm_Name, ActiveDate = @ActiveDate, ActiveTill = @ActiveTill, FeedbackType = @FeedbackType,
+            IsActive = @IsActive, LastUpdated_By = @LastUpdated_By, Last_Updated_Date = @Last_Updated_Date
+        WHERE FeedbackForm_Id = @FeedbackForm_Id
+    SET @rest = ISNULL(@FeedbackBatchesData, '')
+    WHILE LEN(@rest) > 0
+    BEGIN
+        SET @p = CHARINDEX('|', @rest)
+        IF @p = 0 BEGIN SET @rec = @rest SET @rest = '' END
+        ELSE BEGIN SET @rec = SUBSTRING(@rest, 1, @p - 1) SET @rest = SUBSTRING(@rest, @p + 1, LEN(@rest)) END
+        SET @p = CHARINDEX(',', @rec) SET @Id = SUBSTRING(@rec, 1, @p - 1) SET @Ref = SUBSTRING(@rec, @p + 1, LEN(@rec))
+        IF CONVERT(INT, @Id) = 0
+            INSERT INTO dbo.FeedbackBatches (FeedbackForm_Id, Batch_Schedule_ID) VALUES (@FeedbackForm_Id, CONVERT(DECIMAL(18,0), @Ref))
+    END
+    SET @rest = ISNULL(@FeedbackDetailsData, '')
+    WHILE LEN(@rest) > 0
+    BEGIN
+        SET @p = CHARINDEX('|', @rest)
+        IF @p = 0 BEGIN SET @rec = @rest SET @rest = '' END
+        ELSE BEGIN SET @rec = SUBSTRING(@rest, 1, @p - 1) SET @rest = SUBSTRING(@rest, @p + 1, LEN(@rest)) END
+        SET @p = CHARINDEX(',', @rec) SET @Id = SUBSTRING(@rec, 1, @p - 1) SET @Ref = SUBSTRING(@rec, @p + 1, LEN(@rec))
+        IF CONVERT(INT, @Id) = 0
+            INSERT INTO dbo.FeedbackDetails (FeedbackForm_Id, PK_PollId) VALUES (@FeedbackForm_Id, CONVERT(DECIMAL(18,0), @Ref))
+    END
+    SET @rest = ISNULL(@FeedbackBatchesDeleteIds, '')
+    WHILE LEN(@rest) > 0
+    BEGIN
+        SET @p = CHARINDEX(',', @rest)
+        IF @p = 0 BEGIN SET @Id = @rest SET @rest = '' END
+        ELSE BEGIN SET @Id = SUBSTRING(@rest, 1, @p - 1) SET @rest = SUBSTRING(@rest, @p + 1, LEN(@rest)) END
+        DELETE FROM dbo.FeedbackBatches WHERE Feedback_Batch_id = CONVERT(DECIMAL(18,0), @Id)
+    END
+    SET @rest = ISNULL(@FeedbackDetailsDeleteIds, '')
+    WHILE LEN(@rest) > 0
+    BEGIN
+        SET @p = CHARINDEX(',', @rest)
+        IF @p = 0 BEGIN SET @Id = @rest SET @rest = '' END
+        ELSE BEGIN SET @Id = SUBSTRING(@rest, 1, @p - 1) SET @rest = SUBSTRING(@rest, @p + 1, LEN(@rest)) END
+        DELETE FROM dbo.FeedbackDetails WHERE FeedBackDetails_Id = CONVERT(DECIMAL(18,0), @Id)
+    END
+    COMMIT TRAN
+    RETURN @FeedbackForm_Id
+END
+GO
+
 -- Students of the centre with a hall ticket for the question paper: their objective marks (InternalMarks) and
 -- practical marks (ExternalMarks) from the answer sheet of that ticket, if there is one.
 CREATE PROCEDURE [dbo].[GetMarksUploadStudent]

@@ -292,5 +292,39 @@ namespace UI.Tests
             }
             Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM AnswerSheet WHERE Centre_Id = @p0", centre)));
         }
+        [Fact]
+        public void AFeedbackFormForABatchIsOfferedByTheKioskToItsStudents()
+        {
+            decimal centre = ExamArea.Login(db, "FB1");
+            decimal student = ExamArea.Student(db, centre, "Asha");
+            decimal course = db.Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Tally', 'TLY', '3', GETDATE(), 'N', 9000, 0, 1, GETDATE())");
+            decimal addCourse = db.Insert("INSERT INTO Addmission_Course (Add_ID, Course_ID, Course_Fees, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 9000, 1, GETDATE())", student, course);
+            decimal batch = db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '10-11', 10, 10, 1, GETDATE())", centre);
+            decimal schedule = db.Insert("INSERT INTO Batch_Schedule (IsBatchEnd, Centre_Id, BatchName, Emp_Id, Batch_Id, IsActive, LastUpdated_By, Last_Updated_Date) VALUES (0, @p0, 'Tally Morning', 1, @p1, 1, 1, GETDATE())", centre, batch);
+            decimal detail = db.Insert("INSERT INTO Batch_Schedule_Details (Batch_Schedule_ID, Add_Details_Id, Add_Id) VALUES (@p0, @p1, @p2)", schedule, addCourse, student);
+            db.Insert("INSERT INTO Polls (Question, Marks, Active, LastUpdated_By, Last_Updated_Date, Centre_Id) VALUES ('Was the faculty clear?', 5, 1, 1, GETDATE(), @p0)", centre);
+
+            using (Dialogs dialogs = Dialogs.Answer())
+            using (frmFeedbackForm form = new frmFeedbackForm())
+            {
+                form.Show();
+                ExamArea.Find<TextBox>(form, "txtFeedbackFormName").Text = "Course Review";
+                CheckedListBox polls = ExamArea.Find<CheckedListBox>(form, "clbPolls");
+                polls.SetItemChecked(0, true);
+                ExamArea.Click(form, "btnok");
+                Assert.Equal("Please select Batches.", ExamArea.Error(form, "clbBatches"));
+
+                CheckedListBox batches = ExamArea.Find<CheckedListBox>(form, "clbBatches");
+                batches.SetItemChecked(batches.Items.Cast<GetFeedbackBatchesByFeedbackIdResult>().ToList().FindIndex(b => b.BatchName == "Tally Morning"), true);
+                ExamArea.Click(form, "btnok");
+                Assert.Equal(1, dialogs.Seen.Count(s => s.Contains("Saved Successfully")));
+            }
+            // The kiosk (SolraBex UCAttendance.SetFeedbackForm) offers the active form of the student's batch, with its questions.
+            object offered = db.Scalar("SELECT Feedback.FeedbackForm_Id FROM Feedback INNER JOIN FeedbackBatches ON Feedback.FeedbackForm_Id = FeedbackBatches.FeedbackForm_Id " +
+                "INNER JOIN Batch_Schedule ON FeedbackBatches.Batch_Schedule_ID = Batch_Schedule.Batch_Schedule_ID INNER JOIN Batch_Schedule_Details ON Batch_Schedule.Batch_Schedule_ID = Batch_Schedule_Details.Batch_Schedule_ID " +
+                "INNER JOIN FeedbackDetails ON Feedback.FeedbackForm_Id = FeedbackDetails.FeedbackForm_Id WHERE Feedback.IsActive = 1 AND @p0 >= Feedback.ActiveDate and @p0 <= Feedback.ActiveTill and Batch_Schedule_Details.Batch_Schedule_Detail_ID = @p1", DateTime.Now.Date, detail);
+            Assert.Equal(db.Scalar("SELECT FeedbackForm_Id FROM Feedback WHERE FeedbackForm_Name = 'Course Review'"), offered);
+            Assert.Equal("Was the faculty clear?", db.Scalar("SELECT p.Question FROM FeedbackDetails d INNER JOIN Polls p ON p.PK_PollId = d.PK_PollId WHERE d.FeedbackForm_Id = @p0", offered));
+        }
     }
 }
