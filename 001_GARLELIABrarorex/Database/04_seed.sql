@@ -283,6 +283,53 @@ GO
 -- #12 centre, accounting, vendor; #15 voucher, other income
 
 -- #17 examination, library, feedback, tickets, placement
+-- 14: frmHallTicket
+UPDATE dbo.Documents SET DocumentTable = 'HallTicket', PrimaryKey = 'Hall_Ticket_Id' WHERE Document_ID = 14
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (14, 'Hall_Ticket_Id', 'Id', 'N', 'N', 1), (14, 'Hall_Ticket_No', 'Hall Ticket No.', 'Y', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (14, 'Add_ID', 'Student', 'Addmission', 'Add_Id', 'Student_Name', 'Y', 'Y', 3)
+-- 17: frmQuestionPaper
+UPDATE dbo.Documents SET DocumentTable = 'Questions', PrimaryKey = 'Question_Paper_ID' WHERE Document_ID = 17
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (17, 'Question_Paper_ID', 'Id', 'N', 'N', 1), (17, 'QuestionPaper_Name', 'Question Paper', 'Y', 'Y', 2)
+-- 21: frmExamSchedule
+UPDATE dbo.Documents SET DocumentTable = 'Examination', PrimaryKey = 'Examination_Id' WHERE Document_ID = 21
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (21, 'Examination_Id', 'Id', 'N', 'N', 1), (21, 'ExamName', 'Examination', 'Y', 'Y', 2), (21, 'ExamDate', 'Exam Date', 'N', 'Y', 3)
+-- 71: frmFeedbackForm
+UPDATE dbo.Documents SET DocumentTable = 'Feedback', PrimaryKey = 'FeedbackForm_Id' WHERE Document_ID = 71
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (71, 'FeedbackForm_Id', 'Id', 'N', 'N', 1), (71, 'FeedbackForm_Name', 'Feedback Form', 'Y', 'Y', 2), (71, 'ActiveDate', 'Active From', 'N', 'Y', 3)
+-- 72: frmTicketStatus
+UPDATE dbo.Documents SET DocumentTable = 'Ticket_Status', PrimaryKey = 'Ticket_Status_Id' WHERE Document_ID = 72
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (72, 'Ticket_Status_Id', 'Id', 'N', 'N', 1), (72, 'Ticket_Status', 'Ticket Status', 'Y', 'Y', 2)
+-- 73: frmTicketType
+UPDATE dbo.Documents SET DocumentTable = 'Ticket_Type', PrimaryKey = 'Ticket_Type_Id' WHERE Document_ID = 73
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (73, 'Ticket_Type_Id', 'Id', 'N', 'N', 1), (73, 'Ticket_Type', 'Ticket Type', 'Y', 'Y', 2)
+-- 74: frmTicket
+UPDATE dbo.Documents SET DocumentTable = 'Tickets', PrimaryKey = 'Ticket_Id' WHERE Document_ID = 74
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (74, 'Ticket_Id', 'Id', 'N', 'N', 1), (74, 'Complaint', 'Complaint', 'Y', 'Y', 2), (74, 'Ticket_Date', 'Ticket Date', 'N', 'Y', 3)
+-- 76: frmQuestionBank
+UPDATE dbo.Documents SET DocumentTable = 'QuestionsBank', PrimaryKey = 'Question_ID' WHERE Document_ID = 76
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (76, 'Question_ID', 'Id', 'N', 'N', 1), (76, 'Question', 'Question', 'Y', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (76, 'ModuleId', 'Module', 'Module', 'ModuleId', 'ModuleName', 'Y', 'Y', 3)
+-- 109: frmBooks
+UPDATE dbo.Documents SET DocumentTable = 'Books', PrimaryKey = 'Book_Id' WHERE Document_ID = 109
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (109, 'Book_Id', 'Id', 'N', 'N', 1), (109, 'Book_Name', 'Book Name', 'Y', 'Y', 2), (109, 'Book_Code', 'Book Code', 'Y', 'Y', 3)
+-- 110: frmBooksIssue
+UPDATE dbo.Documents SET DocumentTable = 'Books_Issue', PrimaryKey = 'BooksIssue_Id' WHERE Document_ID = 110
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (110, 'BooksIssue_Id', 'Id', 'N', 'N', 1), (110, 'IssueDate', 'Issue Date', 'N', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (110, 'Add_Id', 'Student', 'Addmission', 'Add_Id', 'Student_Name', 'Y', 'Y', 3)
+-- 121: frmCompany
+UPDATE dbo.Documents SET DocumentTable = 'Company', PrimaryKey = 'CompanyId' WHERE Document_ID = 121
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (121, 'CompanyId', 'Id', 'N', 'N', 1), (121, 'CompanyName', 'Company', 'Y', 'Y', 2)
+-- 123: frmJobOpening
+UPDATE dbo.Documents SET DocumentTable = 'JobOpening', PrimaryKey = 'JobOpeningId' WHERE Document_ID = 123
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (123, 'JobOpeningId', 'Id', 'N', 'N', 1), (123, 'JobTitle', 'Job Title', 'Y', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (123, 'CompanyId', 'Company', 'Company', 'CompanyId', 'CompanyName', 'Y', 'Y', 3)
+-- frmSearchConfig's document types of these lists.
+INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) SELECT DocumentTable, 1 FROM dbo.Documents WHERE Document_ID IN (14, 17, 21, 71, 72, 73, 74, 76, 109, 110, 121, 123)
+UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (14, 17, 21, 71, 72, 73, 74, 76, 109, 110, 121, 123)
+-- The ticket priorities (H.O./Centre Ticket) and the question type of the question bank: no screen keeps them.
+INSERT INTO dbo.Priority (Priority_Name) VALUES ('High'), ('Medium'), ('Low')
+INSERT INTO dbo.QuestionTypes (Type_Id, QuestionType) VALUES (1, 'Objective')
+GO
 
 -- #16 report screens
 
