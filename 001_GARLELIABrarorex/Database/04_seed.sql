@@ -319,13 +319,13 @@ INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName
 -- 121: frmCompany
 UPDATE dbo.Documents SET DocumentTable = 'Company', PrimaryKey = 'CompanyId' WHERE Document_ID = 121
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (121, 'CompanyId', 'Id', 'N', 'N', 1), (121, 'CompanyName', 'Company', 'Y', 'Y', 2)
--- 123: frmJobOpening
-UPDATE dbo.Documents SET DocumentTable = 'JobOpening', PrimaryKey = 'JobOpeningId' WHERE Document_ID = 123
-INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (123, 'JobOpeningId', 'Id', 'N', 'N', 1), (123, 'JobTitle', 'Job Title', 'Y', 'Y', 2)
-INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (123, 'CompanyId', 'Company', 'Company', 'CompanyId', 'CompanyName', 'Y', 'Y', 3)
+-- 126: frmJobOpening (list 123 is frmCourseSubjectMatrix's)
+UPDATE dbo.Documents SET DocumentTable = 'JobOpening', PrimaryKey = 'JobOpeningId' WHERE Document_ID = 126
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (126, 'JobOpeningId', 'Id', 'N', 'N', 1), (126, 'JobTitle', 'Job Title', 'Y', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (126, 'CompanyId', 'Company', 'Company', 'CompanyId', 'CompanyName', 'Y', 'Y', 3)
 -- frmSearchConfig's document types of these lists.
-INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) SELECT DocumentTable, 1 FROM dbo.Documents WHERE Document_ID IN (14, 17, 21, 71, 72, 73, 74, 76, 109, 110, 121, 123)
-UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (14, 17, 21, 71, 72, 73, 74, 76, 109, 110, 121, 123)
+INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) SELECT DocumentTable, 1 FROM dbo.Documents WHERE Document_ID IN (14, 17, 21, 71, 72, 73, 74, 76, 109, 110, 121, 126)
+UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (14, 17, 21, 71, 72, 73, 74, 76, 109, 110, 121, 126)
 -- The ticket priorities (H.O./Centre Ticket) and the question type of the question bank: no screen keeps them.
 INSERT INTO dbo.Priority (Priority_Name) VALUES ('High'), ('Medium'), ('Low')
 INSERT INTO dbo.QuestionTypes (Type_Id, QuestionType) VALUES (1, 'Objective')

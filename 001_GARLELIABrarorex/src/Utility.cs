@@ -1080,6 +1080,8 @@ namespace GARLELIA.Brarorex
         // #12 centre, accounting, vendor; #15 voucher, other income
 
         // #17 examination, library, feedback, tickets, placement
+        /// <summary>The Find list of frmJobOpening (list 123, Utility.JobOpening, is frmCourseSubjectMatrix's; 126 is the Job Opening report's document).</summary>
+        public const int JobOpeningList = 126;
 
         // #16 report screens
 

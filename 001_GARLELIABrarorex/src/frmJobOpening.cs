@@ -114,7 +114,7 @@ namespace GARLELIA.Brarorex
         private void btnfind_Click(object sender, EventArgs e)
         {
             Utility.id = 0;
-            new ListDetails(Utility.JobOpening, "JobOpening.Centre_Id=" + Utility.Centre_Id).ShowDialog();
+            new ListDetails(Utility.JobOpeningList, "JobOpening.Centre_Id=" + Utility.Centre_Id).ShowDialog();
             if (Utility.id == 0)
                 return;
             using (GARLELIADataContext objGARLELIADataContext = new GARLELIADataContext())
