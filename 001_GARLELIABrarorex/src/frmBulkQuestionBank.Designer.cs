@@ -42,7 +42,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.lblModule);
             this.groupBox1.Location = new System.Drawing.Point(20, 45);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(1000, 497);
+            this.groupBox1.Size = new System.Drawing.Size(970, 497);
             this.groupBox1.Text = "Bulk Question Bank";
             // 
             // lblModule
@@ -63,7 +63,7 @@ namespace GARLELIA.Brarorex
             // 
             this.gdQuestions.Location = new System.Drawing.Point(15, 57);
             this.gdQuestions.Name = "gdQuestions";
-            this.gdQuestions.Size = new System.Drawing.Size(960, 420);
+            this.gdQuestions.Size = new System.Drawing.Size(940, 420);
             this.gdQuestions.AllowUserToAddRows = true;
             this.gdQuestions.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.colQuestionId, this.colQuestion, this.colA, this.colB, this.colC, this.colD, this.colAnswer, this.colMarks });
             this.colQuestionId.HeaderText = "Id";

@@ -34,7 +34,7 @@ namespace GARLELIA.Brarorex
             using (GARLELIADataContext objGARLELIADataContext = new GARLELIADataContext())
             {
                 cmbHOTicket.DataSource = objGARLELIADataContext.HOTickets.OrderByDescending(c => c.HOTicket_Id).ToList()
-                    .Select(c => new { c.HOTicket_Id, c.AssignTo, Ticket = c.HOTicket_Id + " - " + c.Centre.Name + " - " + c.Ticket_Type.Ticket_Type1 + " (" + c.Priority.Priority_Name + ")" }).ToList();
+                    .Select(c => new { c.HOTicket_Id, Ticket = c.HOTicket_Id + " - " + c.Centre.Name + " - " + c.Ticket_Type.Ticket_Type1 + " (" + c.Priority.Priority_Name + ")" }).ToList();
                 cmbHOTicket.DisplayMember = "Ticket";
                 cmbHOTicket.ValueMember = "HOTicket_Id";
             }
