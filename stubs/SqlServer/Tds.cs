@@ -211,8 +211,9 @@ namespace SqlServerStandIn
             {
                 string b = Db.Base(rs.Types[i]);
                 var vals = rs.Rows.Select(x => x[i]).Where(x => x != null).ToList();
+                // an expression column of an empty result is text, which a client may fill with anything (as its own "All" row)
                 if (b == null || b == "integer")
-                    b = vals.Count == 0 ? "int" : vals.All(x => x is string d && Dates.IsIso(d)) ? "datetime" : vals.Any(x => x is string) ? "nvarchar" : vals.Any(x => x is byte[]) ? "varbinary" : vals.Any(x => x is double) ? "float"
+                    b = vals.Count == 0 ? "nvarchar" : vals.All(x => x is string d && Dates.IsIso(d)) ? "datetime" : vals.Any(x => x is string) ? "nvarchar" : vals.Any(x => x is byte[]) ? "varbinary" : vals.Any(x => x is double) ? "float"
                         : vals.All(x => (long)x >= int.MinValue && (long)x <= int.MaxValue) ? "int" : "bigint";
                 r[i] = b switch
                 {

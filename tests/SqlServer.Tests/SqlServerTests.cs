@@ -171,6 +171,8 @@ END");
             Assert.Equal(82, r["Days"]);
             Assert.Equal(100m, r["Fee"]);
             Assert.Equal(1, r["Ev_Id"]);
+            // An empty result's expression column is text, so a client may add its own "All" row to it.
+            Assert.Equal(typeof(string), Table("SELECT Ev_Id, Title + '-' + CONVERT(VARCHAR(50), [Ev_Id]) AS Name FROM Ev WHERE 1 = 0").Columns["Name"].DataType);
             Assert.Equal(1, Scalar("SELECT COUNT(*) FROM Ev WHERE CAST(Starts AS DATE) = '2026-12-13'"));
             Assert.Equal(60, Scalar("SELECT DATEDIFF(minute, GETDATE(), DATEADD(hour, 1, GETDATE()))"));
         }
