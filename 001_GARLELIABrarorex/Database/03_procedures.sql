@@ -37,7 +37,8 @@ BEGIN
 END
 GO
 
--- Every fee type, with the admission's break-up row when it has one, what has been received on it and what is left.
+-- Every fee type, with the admission's break-up row when it has one, what has been received on it and what is left
+-- (0 for a fee the admission does not have: the admission screen reads the balance of every row).
 CREATE PROCEDURE [dbo].[GetAdmissionwiseFeesreakup]
     @AddId INT
 AS
@@ -45,7 +46,7 @@ BEGIN
     SET NOCOUNT ON;
     SELECT f.Fees_Id, f.Fees_Name, f.Fees_Entity, f.Tax_NotApplicable, fb.Fees_BreakUp_ID, fb.Amount, fb.Discount, fb.CashDis, fb.NetAmount,
            CAST((SELECT SUM(fr.Amount) FROM dbo.Fees_Receipt fr WHERE fr.Fees_BreakUp_Id = fb.Fees_BreakUp_ID) AS FLOAT) AS TotalReceipt,
-           CAST(fb.NetAmount - ISNULL((SELECT SUM(fr.Amount) FROM dbo.Fees_Receipt fr WHERE fr.Fees_BreakUp_Id = fb.Fees_BreakUp_ID), 0) AS FLOAT) AS BalanceAmount,
+           CAST(ISNULL(fb.NetAmount, 0) - ISNULL((SELECT SUM(fr.Amount) FROM dbo.Fees_Receipt fr WHERE fr.Fees_BreakUp_Id = fb.Fees_BreakUp_ID), 0) AS FLOAT) AS BalanceAmount,
            CAST(NULL AS FLOAT) AS MaxDiscountPerc
     FROM dbo.Fees f
     LEFT OUTER JOIN dbo.FeesBreakUp fb ON fb.Fees_Id = f.Fees_Id AND fb.Add_Id = @AddId

@@ -1072,6 +1072,15 @@ namespace GARLELIA.Brarorex
         // #13 SMS, e-mail, fee follow-ups; #18 notices and import
 
         // #14 admission
+        /// <summary>
+        /// Search lists and modules by name: Enquiry is the enquiry search list (11), FillEnurl the
+        /// admission module that AutoSMSHelper is told about (12).
+        /// </summary>
+        public enum UTable
+        {
+            Enquiry = 11,
+            FillEnurl = 12
+        }
 
         // #14 receipt
 

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GARLELIA.Brarorex.Data;
 using System.IO;
-using XCoolManagement.ClassFiles;
 using XCoolForm;
-using GARLELIA.Brarorex.All_Reports;
 using System.Drawing;
 
 namespace GARLELIA.Brarorex
@@ -33,23 +31,23 @@ namespace GARLELIA.Brarorex
                 {
                     // The filter offers only enquiries of the current centre that have no
                     // admission yet.
-                    GARLELIA.Brarorex.ListDetails list = new ListDetails(11, "Enquiry.Enq_Id NOT IN(Select Enq_Id From Addmission) AND Enquiry.Centre_Id=" + XCoolManagement.ClassFiles.Utility.Centre_Id);
+                    GARLELIA.Brarorex.ListDetails list = new ListDetails(11, "Enquiry.Enq_Id NOT IN(Select Enq_Id From Addmission) AND Enquiry.Centre_Id=" + Utility.Centre_Id);
                     list.ShowDialog();
                     // The shared id is read after the dialog closes. Zero means there is no
                     // selection to load.
-                    if (XCoolManagement.ClassFiles.Utility.id != 0)
+                    if (Utility.id != 0)
                     {
                         using (GARLELIADataContext db = new GARLELIADataContext())
                         {
                             // SingleOrDefault throws if two enquiries share the id. The empty
                             // catch in this method hides that error.
-                            Enquiry objEnquiry = db.Enquiries.SingleOrDefault(c => c.Enq_Id == Convert.ToInt32(XCoolManagement.ClassFiles.Utility.id));
+                            Enquiry objEnquiry = db.Enquiries.SingleOrDefault(c => c.Enq_Id == Convert.ToInt32(Utility.id));
                             if (objEnquiry != null)
                             {
                                 GetEnquirydata(objEnquiry);
                                 // The shared id is reset only after an enquiry was found, so the
                                 // next F2 does not reuse this pick.
-                                XCoolManagement.ClassFiles.Utility.id = 0;
+                                Utility.id = 0;
                             }
                         }
                     }
@@ -92,7 +90,7 @@ namespace GARLELIA.Brarorex
                                             where c.UniversityId == Convert.ToInt32(objEnquiryCource.University_Id)
                                             && c.Course_Id == Convert.ToInt32(objEnquiryCource.Cource_ID)
                                             && c.ModuleId == Convert.ToInt32(objEnquiryCource.Module_Id)
-                                            && c.Centre_Id == XCoolManagement.ClassFiles.Utility.Centre_Id
+                                            && c.Centre_Id == Utility.Centre_Id
                                             select new
                                             {
                                                 Sem = c.CourseSemesters,
@@ -108,17 +106,17 @@ namespace GARLELIA.Brarorex
                                 total_Sem_Amt += Convert.ToDouble(objSem.Amount);
                             }
                         }
-                        cmbUniversity.SelectedValue = objEnquiryCource.University_Id.ToString();
+                        cmbUniversity.SelectedValue = Convert.ToDecimal(objEnquiryCource.University_Id);
                         // Setting SelectedValue in code does not raise SelectionChangeCommitted,
                         // so the handler is called by hand. The calls run university, course,
                         // semester, session in order, so each combo's value is set before the next
                         // one is assigned.
                         cmbUniversity_SelectionChangeCommitted(this, new EventArgs());
-                        cmbCourse.SelectedValue = objEnquiryCource.Cource_ID.ToString();
+                        cmbCourse.SelectedValue = Convert.ToDecimal(objEnquiryCource.Cource_ID);
                         cmbCourse_SelectionChangeCommitted(this, new EventArgs());
-                        cmbSemester.SelectedValue = objEnquiryCource.Module_Id.ToString();
+                        cmbSemester.SelectedValue = Convert.ToDecimal(objEnquiryCource.Module_Id);
                         cmbSemester_SelectionChangeCommitted(this, new EventArgs());
-                        cmbSession.SelectedValue = objEnquiryCource.Session_Id.ToString();
+                        cmbSession.SelectedValue = Convert.ToDecimal(objEnquiryCource.Session_Id);
                     }
                     using (GARLELIADataContext db = new GARLELIADataContext())
                     {
@@ -155,7 +153,7 @@ namespace GARLELIA.Brarorex
             catch { }
         }
 
-        protected void FillAddmisionTekenByConbo(string Mode)
+        public void FillAddmisionTekenByConbo(string Mode)
         {
             // The data source is cleared before reloading so that the old list is not bound while
             // the combo is filled again.
@@ -164,13 +162,13 @@ namespace GARLELIA.Brarorex
             // other mode adds the DOR IS NULL filter and preselects the current employee.
             if (Mode == "E")
             {
-                Utility.LoadCombo(ddlAddmission_Taken_By, "Select Emp_Id,Name from Employee where Centre_Id IS NULL or Centre_Id=" + XCoolManagement.ClassFiles.Utility.Centre_Id + " Order by Name");
+                Utility.LoadCombo(ddlAddmission_Taken_By, "Select Emp_Id,Name from Employee where Centre_Id IS NULL or Centre_Id=" + Utility.Centre_Id + " Order by Name");
             }
             else
             {
 
-                Utility.LoadCombo(ddlAddmission_Taken_By, "Select Emp_Id,Name from Employee  where Centre_Id IS NULL or Centre_Id=" + XCoolManagement.ClassFiles.Utility.Centre_Id + " AND DOR IS NULL Order by Name");
-                ddlAddmission_Taken_By.SelectedValue = XCoolManagement.ClassFiles.Utility.EmployeeId;
+                Utility.LoadCombo(ddlAddmission_Taken_By, "Select Emp_Id,Name from Employee  where Centre_Id IS NULL or Centre_Id=" + Utility.Centre_Id + " AND DOR IS NULL Order by Name");
+                ddlAddmission_Taken_By.SelectedValue = Convert.ToDecimal(Utility.EmployeeId);
             }
         }
 

@@ -55,9 +55,9 @@ namespace GARLELIA.Brarorex
             lblsource.Text = "#########";
             txtNetFee.Text = "0";
             cmbJobRequired.Text = "No";
-            FillCourseDetails("A");
+            FillCourseDetails("A", null);
             groupBox2.Text = "Installment Setup ";
-            FillFeesType();
+            FillFeesType(null);
             FillTaxType();
             lblInvoice.Text = GetNextInvoiceID();
             AddDefaultInstallment();
@@ -80,7 +80,7 @@ namespace GARLELIA.Brarorex
             EnableDetails(true);
             // The tax check box and the exclusive or inclusive choice are reset from the global
             // defaults. Any other value of IsTaxMethod leaves both radio buttons as they were.
-            chkApplyTax.Checked = Convert.ToBoolean(Utility.IsTaxApplicable == 0 ? false : true);
+            chkApplyTax.Checked = Utility.IsTaxApplicable;
             if (Utility.IsTaxMethod == "E")
             {
                 rdoExclusive.Checked = true;//E-Exclusive,I-Inclusive 
@@ -519,7 +519,7 @@ namespace GARLELIA.Brarorex
                 {
                     AddDefaultInstallment();
                 }
-                chkApplyTax.Checked = Convert.ToBoolean(Utility.IsTaxApplicable == 0 ? false : true);
+                chkApplyTax.Checked = Utility.IsTaxApplicable;
                 if (Utility.IsTaxMethod == "E")
                 {
                     rdoExclusive.Checked = true;//E-Exclusive,I-Inclusive 

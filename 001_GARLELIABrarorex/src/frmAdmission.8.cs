@@ -10,7 +10,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
-using RdPdf;
 using GARLELIA.Brarorex.Data.CustomResultSet;
 using GARLELIA.Brarorex.Controls;
 

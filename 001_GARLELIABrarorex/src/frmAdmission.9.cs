@@ -29,7 +29,7 @@ namespace GARLELIA.Brarorex
                 // With no matrix the grid is left exactly as it was, without being cleared.
                 if (_CourseSemesterMatrix != null)
                 {
-                    int CourseSemesterId = _CourseSemesterMatrix.CourseSemesterId;
+                    int CourseSemesterId = (int)_CourseSemesterMatrix.CourseSemesterId;
                     // Every row is unticked and zeroed before matching, so fees that belong to a
                     // previously selected combination do not survive into this one.
                     for (int i = 0; i < gdFeesBreakUp.Rows.Count; i++)

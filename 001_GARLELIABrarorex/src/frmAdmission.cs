@@ -19,7 +19,6 @@ namespace GARLELIA.Brarorex
 {
     public partial class frmAdmission : TTemplate   
     {
-        public double TotalTaxRate;
         public string SaveNProced = "";
         public int count = 0;
         private ArrayList _Courses = null;
