@@ -18,7 +18,8 @@ BEGIN
 END
 GO
 
--- Courses of the centre, each with the admission's row when the admission has it (Add_Details_Id NULL otherwise).
+-- Courses of the centre, each with the admission's row when the admission has it (Add_Details_Id NULL otherwise);
+-- the admission's own course is listed even when it is not linked to the centre (the admission screen lists courses by university).
 -- @IsClosed = 0 leaves out closed courses; NULL lists them all.
 CREATE PROCEDURE [dbo].[GetAdmissionwiseCourse]
     @CentreId INT,
@@ -30,9 +31,9 @@ BEGIN
     SELECT CAST(ISNULL(ac.Course_Fees, cc.Course_Fees) AS FLOAT) AS Course_Fees, CAST(ISNULL(ac.Royalty, cc.Royalty) AS FLOAT) AS Royalty, c.Course_Id, c.CourseName, c.Govt,
            ac.Add_Details_Id, ac.Module_Id, ac.Session_Id, ac.University_Id
     FROM dbo.Course c
-    INNER JOIN dbo.Course_Centre cc ON cc.Course_Id = c.Course_Id AND cc.Centre_Id = @CentreId
+    LEFT OUTER JOIN dbo.Course_Centre cc ON cc.Course_Id = c.Course_Id AND cc.Centre_Id = @CentreId
     LEFT OUTER JOIN dbo.Addmission_Course ac ON ac.Course_ID = c.Course_Id AND ac.Add_ID = @AddId
-    WHERE @IsClosed IS NULL OR c.Closed = @IsClosed OR ac.Add_Details_Id IS NOT NULL
+    WHERE (cc.Course_Id IS NOT NULL OR ac.Add_Details_Id IS NOT NULL) AND (@IsClosed IS NULL OR c.Closed = @IsClosed OR ac.Add_Details_Id IS NOT NULL)
     ORDER BY c.CourseName
 END
 GO
