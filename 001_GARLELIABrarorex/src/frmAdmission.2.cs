@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GARLELIA.Brarorex.Data;
 using System.IO;
-using XCoolForm;
 using System.Drawing;
 
 namespace GARLELIA.Brarorex

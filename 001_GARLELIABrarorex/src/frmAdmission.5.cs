@@ -5,12 +5,10 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using XCoolForm;
 using System.Data.Linq;
 using System.Collections;
 using GARLELIA.Brarorex.Data;
 using System.Linq;
-using Microsoft.Reporting.WinForms;
 
 namespace GARLELIA.Brarorex
 {

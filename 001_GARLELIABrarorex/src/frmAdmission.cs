@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using GARLELIA.Brarorex;
 using System.Security.Cryptography;
 using System.Data.SqlClient;   
-using System.Web.Services;
-using System.Web.Services.Protocols;
 using System.Linq;
 using System.Data;
 using System.Collections;
