@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using GARLELIA.Brarorex;
 using System.Security.Cryptography;
 using System.Data.SqlClient;   
-using System.Web.Services;
-using System.Web.Services.Protocols;
 using System.Linq;
 using System.Data;
 using System.Collections;
@@ -19,7 +17,6 @@ namespace GARLELIA.Brarorex
 {
     public partial class frmAdmission : TTemplate   
     {
-        public double TotalTaxRate;
         public string SaveNProced = "";
         public int count = 0;
         private ArrayList _Courses = null;
