@@ -44,6 +44,9 @@ namespace GARLELIA.Brarorex
             this.lblAddress = new System.Windows.Forms.Label();
             this.picStudent = new System.Windows.Forms.PictureBox();
             this.btnCam = new System.Windows.Forms.Button();
+            this.btnAddCourse = new System.Windows.Forms.Button();
+            this.btnAddbatch = new System.Windows.Forms.Button();
+            this.btnAddFaculty = new System.Windows.Forms.Button();
             this.grpCourse = new System.Windows.Forms.GroupBox();
             this.label4 = new System.Windows.Forms.Label();
             this.label19 = new System.Windows.Forms.Label();
@@ -171,6 +174,7 @@ namespace GARLELIA.Brarorex
             this.groupBox1.Controls.Add(this.label3);
             this.groupBox1.Controls.Add(this.label10);
             this.groupBox1.Controls.Add(this.ddlAddmission_Taken_By);
+            this.groupBox1.Controls.Add(this.btnAddFaculty);
             this.groupBox1.Controls.Add(this.label11);
             this.groupBox1.Controls.Add(this.cmbJobRequired);
             this.groupBox1.Location = new System.Drawing.Point(6, 36);
@@ -228,7 +232,7 @@ namespace GARLELIA.Brarorex
             this.label10.Text = "Admission Taken By";
             this.ddlAddmission_Taken_By.Location = new System.Drawing.Point(120, 120);
             this.ddlAddmission_Taken_By.Name = "ddlAddmission_Taken_By";
-            this.ddlAddmission_Taken_By.Size = new System.Drawing.Size(200, 21);
+            this.ddlAddmission_Taken_By.Size = new System.Drawing.Size(178, 21);
             this.label11.AutoSize = true;
             this.label11.Location = new System.Drawing.Point(330, 124);
             this.label11.Name = "label11";
@@ -325,12 +329,32 @@ namespace GARLELIA.Brarorex
             this.btnCam.Size = new System.Drawing.Size(100, 25);
             this.btnCam.Text = "Camera";
             this.btnCam.Click += new System.EventHandler(this.btnCam_Click);
+            // 
+            // btnAddCourse, btnAddbatch, btnAddFaculty: a new course, batch or employee without leaving the admission
+            // 
+            this.btnAddCourse.Location = new System.Drawing.Point(326, 44);
+            this.btnAddCourse.Name = "btnAddCourse";
+            this.btnAddCourse.Size = new System.Drawing.Size(24, 21);
+            this.btnAddCourse.Text = "+";
+            this.btnAddCourse.Click += new System.EventHandler(this.btnAddCourse_Click);
+            this.btnAddbatch.Location = new System.Drawing.Point(326, 96);
+            this.btnAddbatch.Name = "btnAddbatch";
+            this.btnAddbatch.Size = new System.Drawing.Size(24, 21);
+            this.btnAddbatch.Text = "+";
+            this.btnAddbatch.Click += new System.EventHandler(this.btnAddbatch_Click);
+            this.btnAddFaculty.Location = new System.Drawing.Point(300, 120);
+            this.btnAddFaculty.Name = "btnAddFaculty";
+            this.btnAddFaculty.Size = new System.Drawing.Size(24, 21);
+            this.btnAddFaculty.Text = "+";
+            this.btnAddFaculty.Click += new System.EventHandler(this.btnAddFaculty_Click);
             this.grpCourse.Controls.Add(this.label4);
             this.grpCourse.Controls.Add(this.label19);
             this.grpCourse.Controls.Add(this.cmbUniversity);
             this.grpCourse.Controls.Add(this.label9);
             this.grpCourse.Controls.Add(this.label20);
             this.grpCourse.Controls.Add(this.cmbCourse);
+            this.grpCourse.Controls.Add(this.btnAddCourse);
+            this.grpCourse.Controls.Add(this.btnAddbatch);
             this.grpCourse.Controls.Add(this.label14);
             this.grpCourse.Controls.Add(this.label17);
             this.grpCourse.Controls.Add(this.cmbSemester);
@@ -371,7 +395,7 @@ namespace GARLELIA.Brarorex
             this.label20.ForeColor = System.Drawing.Color.Red;
             this.cmbCourse.Location = new System.Drawing.Point(100, 44);
             this.cmbCourse.Name = "cmbCourse";
-            this.cmbCourse.Size = new System.Drawing.Size(250, 21);
+            this.cmbCourse.Size = new System.Drawing.Size(224, 21);
             this.cmbCourse.SelectionChangeCommitted += new System.EventHandler(this.cmbCourse_SelectionChangeCommitted);
             this.label14.AutoSize = true;
             this.label14.Location = new System.Drawing.Point(10, 74);
@@ -392,7 +416,7 @@ namespace GARLELIA.Brarorex
             this.label15.Text = "Session";
             this.cmbSession.Location = new System.Drawing.Point(100, 96);
             this.cmbSession.Name = "cmbSession";
-            this.cmbSession.Size = new System.Drawing.Size(250, 21);
+            this.cmbSession.Size = new System.Drawing.Size(224, 21);
             this.cmbSession.SelectionChangeCommitted += new System.EventHandler(this.cmbSession_SelectionChangeCommitted);
             this.lblSession.AutoSize = true;
             this.lblSession.Location = new System.Drawing.Point(360, 100);
@@ -835,5 +859,9 @@ namespace GARLELIA.Brarorex
         }
 
         #endregion
+
+        private System.Windows.Forms.Button btnAddCourse;
+        private System.Windows.Forms.Button btnAddbatch;
+        private System.Windows.Forms.Button btnAddFaculty;
     }
 }

@@ -148,12 +148,14 @@ namespace GARLELIA.Brarorex
         }
 
         /// <summary>
-        /// Reloads the faculty list of the class schedule screen that opened this one.
+        /// Reloads the faculty list of the class schedule or admission screen that opened this one.
         /// </summary>
         protected void RefreshOwner()
         {
             if (objfrmBatchScheduling != null)
                 objfrmBatchScheduling.LoadFaculty();
+            if (objfrmAdmission != null)
+                objfrmAdmission.FillAddmisionTekenByConbo("E");
         }
 
         #endregion
