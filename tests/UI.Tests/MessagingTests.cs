@@ -1,0 +1,212 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using GARLELIA.Brarorex;
+using GARLELIA.Brarorex.Data;
+using GARLELIA.Tests;
+using Xunit;
+
+namespace UI.Tests
+{
+    /// <summary>
+    /// Fee follow-ups, SMS and e-mail to the rows of a list, the automatic SMS of a trigger point,
+    /// the SMS configuration, head-office notices and the enquiry import. SMS go to the gateway
+    /// stand-in (stubs/SmsGateway) started on a free port; e-mail to a pickup folder.
+    /// </summary>
+    public class MessagingTests : IClassFixture<UIDatabase>, IDisposable
+    {
+        private readonly UIDatabase db;
+        private readonly Process gateway;
+        private readonly string smsFile = Path.Combine(Path.GetTempPath(), "sms-" + Guid.NewGuid().ToString("N") + ".txt");
+        private readonly string mailFolder = Path.Combine(Path.GetTempPath(), "mail-" + Guid.NewGuid().ToString("N"));
+        private readonly decimal centre;
+        private readonly decimal employee;
+
+        public MessagingTests(UIDatabase db)
+        {
+            this.db = db;
+            int port = FreePort();
+            string dll = Path.Combine(SqlServerFixture.RepoRoot(), "stubs", "SmsGateway", "bin", "Release", "net10.0", "SmsGateway.dll");
+            gateway = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" " + port + " \"" + smsFile + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            for (DateTime end = DateTime.Now.AddSeconds(30); ; Thread.Sleep(100))
+            {
+                try { using (var c = new TcpClient()) { c.Connect(IPAddress.Loopback, port); break; } }
+                catch (SocketException) { Assert.True(DateTime.Now < end && !gateway.HasExited, "the SMS gateway stand-in did not start"); }
+            }
+            // The program's settings (App.config's SmsGatewayUrl and mail pickup folder), pointed at the stand-in and a folder of this test.
+            GARLELIA.Brarorex.Controls.AutoSMSHelper.GatewayUrl = "http://127.0.0.1:" + port + "/";
+            GARLELIA.Brarorex.Controls.frmEmail.PickupDirectory = mailFolder;
+
+            string name = "C" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            centre = db.Insert("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES (@p0, @p1, 'Pune', 1, GETDATE())", name, name + " Centre");
+            employee = db.Insert("INSERT INTO Employee (Centre_Id, Name, Designation_Id, Salary, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Kiran Joshi', @p1, 0, 1, GETDATE())", centre,
+                db.Insert("INSERT INTO Designation (IsFacultyType) VALUES (0)"));
+            Utility.Centre_Id = (int)centre;
+            Utility.UserId = 1;
+            Utility.RoleId = 1;
+            Utility.EmployeeId = 0;
+            Utility.SMSConfigTable.Clear();
+            Utility.HOSMSConfigTable.Clear();
+            Utility.userRoleList.Clear();
+            foreach (int document in new[] { 86, 93, 107, 125 })
+                Utility.userRoleList.Add(document, new vw_StartupRolePermision { Document_ID = document, Add_Permission = true, Edit_Permission = true, Export_Permission = true, SMS_Permission = true, Email_Permission = true, ViewAll_Permission = true });
+        }
+
+        public void Dispose()
+        {
+            try { gateway.Kill(); gateway.WaitForExit(5000); } catch (InvalidOperationException) { }
+            File.Delete(smsFile);
+            if (Directory.Exists(mailFolder)) Directory.Delete(mailFolder, true);
+            Utility.userRoleList.Clear();
+        }
+
+        private static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        private static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private string[] SmsSent()
+        {
+            return File.Exists(smsFile) ? File.ReadAllLines(smsFile) : new string[0];
+        }
+
+        /// <summary>
+        /// While the code runs: a modal form of a type in fill gets its fields filled (and its
+        /// button pressed) by that action; any other dialog (a message) has its text kept in Seen
+        /// and its first button pressed.
+        /// </summary>
+        private sealed class Modal : IDisposable
+        {
+            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 };
+            public readonly List<string> Seen = new List<string>();
+
+            public Modal(Dictionary<Type, Action<Form>> fill)
+            {
+                var done = new HashSet<Form>();
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null)
+                        return;
+                    if (fill.ContainsKey(dialog.GetType()))
+                    {
+                        if (!done.Add(dialog))
+                        {
+                            Seen.Add(dialog.GetType().Name + " left open");
+                            dialog.Close();
+                            return;
+                        }
+                        // Run after this tick, so that the messages it opens get ticks of their own.
+                        dialog.BeginInvoke(new Action(() => fill[dialog.GetType()](dialog)));
+                        return;
+                    }
+                    Seen.Add(string.Join("\n", All(dialog).OfType<Label>().Select(l => l.Text).Where(t => !string.IsNullOrEmpty(t))));
+                    Button button = All(dialog).OfType<Button>().FirstOrDefault(b => b.Visible);
+                    if (button != null) button.PerformClick(); else dialog.Close();
+                };
+                timer.Start();
+            }
+
+            private static IEnumerable<Control> All(Control parent)
+            {
+                foreach (Control child in parent.Controls)
+                {
+                    yield return child;
+                    foreach (Control inner in All(child))
+                        yield return inner;
+                }
+            }
+
+            public void Dispose()
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>An admission of the test centre with one installment and its follow-up due now.</summary>
+        private decimal[] StudentWithFollowup(string name, string mobile, string email)
+        {
+            decimal source = db.Insert("INSERT INTO Enquiry_Source (SourceName, LastUpdated_By, Last_Updated_Date) VALUES ('Walk-in', 1, GETDATE())");
+            decimal enquiry = db.Insert("INSERT INTO Enquiry (Centre_Id, Enq_Date, Student_Name, Gender, Marital, Address, Mob, E_Mail, Source_Id, Emp_Id, LastUpdated_By, Last_Updated_Date) VALUES (@p0, GETDATE(), @p1, 'Male', 'Single', 'Pune', @p2, @p3, @p4, 0, 1, GETDATE())", centre, name, mobile, email, source);
+            decimal admission = db.Insert("INSERT INTO Addmission (Centre_Id, Add_Date, Enq_Id, Student_Name, IdCardNo, Net_Fees, Addmission_Taken_By, Status, LastUpdated_By, Last_Updated_Date) VALUES (@p0, GETDATE(), @p1, @p2, @p3, 10000, @p4, 'A', 1, GETDATE())", centre, enquiry, name, "ID-" + name, employee);
+            decimal installment = db.Insert("INSERT INTO Installment (InstallmentNo, Add_Id, InstallmentDueDate, Amount) VALUES (1, @p0, GETDATE(), 2500)", admission);
+            decimal followup = db.Insert("INSERT INTO Fees_Followup (Centre_Id, InstallmentId, FollowupDueDate, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, @p2, 1, GETDATE())", centre, installment, DateTime.Now.Date.AddHours(9));
+            return new[] { admission, installment, followup };
+        }
+
+        [Fact]
+        public void AFeeFollowupRecordedForAnInstallmentShowsItsNextDateInTheDueList()
+        {
+            decimal[] student = StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com");
+            Utility.EmployeeId = (int)employee;
+            DateTime next = DateTime.Now.Date.AddHours(18);
+
+            using (var modal = new Modal(new Dictionary<Type, Action<Form>> { { typeof(frmAddNewFeeFollowup), f =>
+                {
+                    Find<TextBox>(f, "txtRemark").Text = "Will pay on Friday";
+                    Find<DateTimePicker>(f, "dtpNextFollowup").Value = next;
+                    Find<Button>(f, "btnok").PerformClick();
+                } } }))
+            using (frmFeeCollectionFollow form = new frmFeeCollectionFollow())
+            {
+                form.Show();
+                DataGridView due = Find<DataGridView>(form, "gdDueFollowup");
+                Assert.Equal(1, due.Rows.Count);
+                due.Rows[0].Selected = true;
+                Find<Button>(form, "btnAddNewFeeFollowup").PerformClick();
+
+                Assert.Equal(new[] { "Data has been Saved Successfully." }, modal.Seen.Select(m => m.Split('\n')[0]));
+                Assert.Equal(1, due.Rows.Count);
+                Assert.NotEqual(student[2], Convert.ToDecimal(due.Rows[0].Cells[0].Value));
+            }
+            var rows = db.Query("SELECT Remark, FollowUpBy, FollowupDueDate FROM Fees_Followup WHERE InstallmentId = @p0 ORDER BY Fees_Followup_Id", student[1]);
+            Assert.Equal("Will pay on Friday", rows.Rows[0]["Remark"]);
+            Assert.Equal(employee, rows.Rows[0]["FollowUpBy"]);
+            Assert.Equal(next, rows.Rows[1]["FollowupDueDate"]);
+        }
+
+        [Fact]
+        public void TheSmsAndEmailButtonsOfTheFollowupListSendOneMessagePerRow()
+        {
+            StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com");
+            StudentWithFollowup("Rahul More", "9822022222", "rahul@example.com");
+            db.Execute("INSERT INTO HOSettings (Username, Password, SiteId, AuthKey, Route) VALUES ('garlelia', 'secret', 'site1', 'key1', NULL)");
+
+            using (var modal = new Modal(new Dictionary<Type, Action<Form>>
+            {
+                { typeof(GARLELIA.Brarorex.Controls.frmSMS), f => { Find<TextBox>(f, "txtMessage").Text = "Your fees are due today."; Find<Button>(f, "btnok").PerformClick(); } },
+                { typeof(GARLELIA.Brarorex.Controls.frmEmail), f => { Find<TextBox>(f, "txtSubject").Text = "Fees due"; Find<TextBox>(f, "txtMessage").Text = "Your fees are due today."; Find<Button>(f, "btnok").PerformClick(); } }
+            }))
+            using (frmFeeCollectionFollow form = new frmFeeCollectionFollow())
+            {
+                form.Show();
+                Assert.Equal(2, Find<DataGridView>(form, "gdDueFollowup").Rows.Count);
+                Find<Button>(form, "btnPrint").PerformClick();
+                Find<Button>(form, "btnok").PerformClick();
+                Assert.Equal(new[] { "SMS sent to 2 mobile number(s).", "E-mail sent to 2 address(es)." }, modal.Seen.Select(m => m.Split('\n')[0]));
+            }
+            Assert.Equal(new[] { "9822011111\tYour fees are due today.", "9822022222\tYour fees are due today." },
+                SmsSent().Select(l => l.Split('\t')).Select(f => f[1] + "\t" + f[3]).OrderBy(s => s));
+            string[] mails = Directory.GetFiles(mailFolder).Select(File.ReadAllText).ToArray();
+            Assert.Equal(2, mails.Length);
+            Assert.Single(mails, m => m.Contains("asha@example.com") && m.Contains("Fees due"));
+            Assert.Single(mails, m => m.Contains("rahul@example.com"));
+        }
+    }
+}
