@@ -339,6 +339,29 @@ GO
 -- #13 enquiry screen and its masters (#12)
 
 -- #13 SMS, e-mail, fee follow-ups; #18 notices and import
+-- The values of a record that AutoSMSHelper puts into an automatic SMS (#Column# in the text), by its Id; Mob is the
+-- student's mobile number. COMAlertSetting.Document_View names the view of each screen.
+CREATE VIEW [dbo].[vw_SMSAdmission]
+AS
+SELECT a.Add_Id AS Id, a.Student_Name, a.IdCardNo, a.Add_Date, a.Net_Fees, a.AddmissionCourses, e.Mob, e.E_Mail, c.Name AS CentreName
+FROM dbo.Addmission a
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+INNER JOIN dbo.Centre c ON c.Centre_Id = a.Centre_Id
+GO
+CREATE VIEW [dbo].[vw_SMSReceipt]
+AS
+SELECT r.Receipt_No AS Id, r.Receipt_Id, r.Receipt_Date, r.Amount, a.Student_Name, a.IdCardNo, e.Mob, e.E_Mail, c.Name AS CentreName
+FROM dbo.Receipt r
+INNER JOIN dbo.Addmission a ON a.Add_Id = r.Add_Id
+INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
+INNER JOIN dbo.Centre c ON c.Centre_Id = r.Centre_Id
+GO
+CREATE VIEW [dbo].[vw_SMSEnquiry]
+AS
+SELECT e.Enq_Id AS Id, e.Student_Name, e.Enq_Date, e.EnquiryCourses, e.Mob, e.E_Mail, c.Name AS CentreName
+FROM dbo.Enquiry e
+INNER JOIN dbo.Centre c ON c.Centre_Id = e.Centre_Id
+GO
 
 -- #14 admission
 

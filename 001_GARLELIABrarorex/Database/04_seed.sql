@@ -273,6 +273,19 @@ GO
 -- #13 enquiry screen and its masters (#12)
 
 -- #13 SMS, e-mail, fee follow-ups; #18 notices and import
+-- The screens that send SMS (SMS templates belong to one; AutoSMSHelper finds the automatic SMS of a screen by its
+-- Document_ID: 12 admission, 13 fees receipt) with the view of their records, and the events of the trigger points.
+INSERT INTO dbo.COMAlertSetting (SMSSettingId, SMSSettingName, Document_ID, Document_View) VALUES (1, 'Admission', 12, 'vw_SMSAdmission'), (2, 'Fees Receipt', 13, 'vw_SMSReceipt'), (3, 'Enquiry Follow-up', 64, 'vw_SMSEnquiry'), (4, 'Fee Collection Follow-up', 107, 'vw_SMSAdmission'), (5, 'Certificate Report', 57, 'vw_SMSAdmission'), (6, 'Feedback Report', 75, 'vw_SMSAdmission'), (7, 'Fees History Report', 77, 'vw_SMSAdmission')
+INSERT INTO dbo.Events (EventId, EventName) VALUES (1, 'Insertion'), (2, 'Updation'), (3, 'Deletion')
+-- 86: frmSMSConfig (SMS templates)
+UPDATE dbo.Documents SET DocumentTable = 'SMSTemplate', PrimaryKey = 'Template_Id' WHERE Document_ID = 86
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (86, 'Template_Id', 'Id', 'N', 'N', 1), (86, 'Template_Name', 'Template Name', 'Y', 'Y', 2), (86, 'TemplateContent', 'Template', 'Y', 'Y', 3)
+-- 93: frmHOAnnouncement
+UPDATE dbo.Documents SET DocumentTable = 'HOAnnouncement', PrimaryKey = 'HOAnnouncementId' WHERE Document_ID = 93
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (93, 'HOAnnouncementId', 'Id', 'N', 'N', 1), (93, 'HOAnnouncementDate', 'Notice Date', 'N', 'Y', 2), (93, 'HOAnnouncement', 'Notice/Announcement Details', 'Y', 'Y', 3)
+INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) VALUES ('SMSTemplate', 1), ('HOAnnouncement', 1)
+UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (86, 93)
+GO
 
 -- #14 admission
 
