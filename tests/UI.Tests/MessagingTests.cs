@@ -186,7 +186,7 @@ namespace UI.Tests
         {
             StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com");
             StudentWithFollowup("Rahul More", "9822022222", "rahul@example.com");
-            db.Execute("INSERT INTO HOSettings (Username, Password, SiteId, AuthKey, Route) VALUES ('garlelia', 'secret', 'site1', 'key1', NULL)");
+            db.Execute("INSERT INTO HOSettings (Username, Password, SiteId, AuthKey, Route, Centre_Id) VALUES ('garlelia', 'secret', 'site1', 'key1', NULL, @p0)", centre);
 
             using (var modal = new Modal(new Dictionary<Type, Action<Form>>
             {
@@ -207,6 +207,84 @@ namespace UI.Tests
             Assert.Equal(2, mails.Length);
             Assert.Single(mails, m => m.Contains("asha@example.com") && m.Contains("Fees due"));
             Assert.Single(mails, m => m.Contains("rahul@example.com"));
+        }
+
+        [Fact]
+        public void AnSmsTemplateSavedBecomesTheAutomaticSmsOfItsTriggerPoint()
+        {
+            using (var modal = new Modal(new Dictionary<Type, Action<Form>>()))
+            using (frmSMSConfig form = new frmSMSConfig())
+            {
+                form.Show();
+                ComboBox screen = Find<ComboBox>(form, "cmbScreen");
+                screen.SelectedIndex = screen.FindStringExact("Admission");
+                Find<TextBox>(form, "txtTemplateContent").Text = "Welcome #Student_Name#, your id card is #IdCardNo#.";
+                Find<Button>(form, "btnok").PerformClick();
+                Find<TextBox>(form, "txtTemplateName").Text = "Welcome";
+                Find<TextBox>(form, "txtSenderId").Text = "GARLEL";
+                ComboBox trigger = Find<ComboBox>(form, "cmbEvent");
+                trigger.SelectedIndex = trigger.FindStringExact("Insertion");
+                Find<CheckBox>(form, "chkSendToStudent").Checked = true;
+                Find<Button>(form, "btnok").PerformClick();
+                Assert.Equal(new[] { "Please enter Template Name.", "Data has been Saved Successfully." }, modal.Seen.Select(m => m.Split('\n')[0]));
+            }
+            var template = db.Query("SELECT Template_Name, Document_ID, Sender_Id, Centre_Id FROM SMSTemplate WHERE TemplateContent LIKE 'Welcome #Student_Name#%'").Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal(new object[] { "Welcome", 12m, "GARLEL", centre }, template.ItemArray);
+            var trigger2 = db.Query("SELECT EventId, SendToStudent, StudentSMSConfiguration FROM COMAlertConfiguration WHERE SMSSettingId = 1 AND Centre_Id = @p0", centre).Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal(new object[] { 1m, true, "Welcome #Student_Name#, your id card is #IdCardNo#." }, trigger2.ItemArray);
+        }
+
+        [Fact]
+        public void AnAdmissionTriggerPointWithAnEnabledMessageSendsItsTextToTheStudent()
+        {
+            decimal admission = StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com")[0];
+            db.Execute("INSERT INTO HOSettings (Username, Password, SiteId, AuthKey, Route, Centre_Id) VALUES ('garlelia', 'secret', 'site1', 'key1', NULL, @p0)", centre);
+            db.Execute("INSERT INTO COMAlertConfiguration (SMSSettingId, EventId, StudentSMSConfiguration, EventType, SendToStudent, SentToOther, Centre_Id, SenderId) VALUES (1, 1, 'Welcome #Student_Name#, your id card is #IdCardNo#.', 'S', 1, 0, @p0, 'GARLEL')", centre);
+
+            new GARLELIA.Brarorex.Controls.AutoSMSHelper(12, (int)GARLELIA.Brarorex.Controls.AutoSMSHelper.TriggerPoint.Insertion, (int)admission, false);
+            new GARLELIA.Brarorex.Controls.AutoSMSHelper(12, (int)GARLELIA.Brarorex.Controls.AutoSMSHelper.TriggerPoint.Insertion, (int)admission, true);
+
+            Assert.Equal(new[] { "9822011111\tGARLEL\tWelcome Asha Patil, your id card is ID-Asha Patil." }, SmsSent().Select(l => l.Substring(l.IndexOf('\t') + 1)));
+        }
+
+        [Fact]
+        public void AHeadOfficeNoticeIsKeptForTheTickedCentreOnly()
+        {
+            db.Execute("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('OT', 'Other Centre', 'Nashik', 1, GETDATE())");
+            using (var modal = new Modal(new Dictionary<Type, Action<Form>>()))
+            using (frmHOAnnouncement form = new frmHOAnnouncement())
+            {
+                form.Show();
+                Find<TextBox>(form, "txtNotes").Text = "Centres close on 26 January.";
+                Find<Button>(form, "btnok").PerformClick();
+                DataGridView centres = Find<DataGridView>(form, "gdCentres");
+                centres.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToDecimal(r.Cells["Centre_Id"].Value) == centre).Cells["Select"].Value = true;
+                Find<Button>(form, "btnok").PerformClick();
+                Assert.Equal(new[] { "Please select atleast one Centre.", "Data has been Saved Successfully." }, modal.Seen.Select(m => m.Split('\n')[0]));
+            }
+            var notice = db.Query("SELECT n.IsCentreNotice, c.Centre_Id FROM HOAnnouncement n INNER JOIN HOAnnouncementCentre c ON c.HOAnnouncementId = n.HOAnnouncementId WHERE n.HOAnnouncement = 'Centres close on 26 January.'");
+            Assert.Equal(new object[] { true, centre }, notice.Rows.Cast<System.Data.DataRow>().Single().ItemArray);
+        }
+
+        [Fact]
+        public void ACsvOfThreeEnquiriesWithOneBadRowImportsTwoAndNamesTheRefusedRow()
+        {
+            db.Execute("INSERT INTO Enquiry_Source (SourceName, LastUpdated_By, Last_Updated_Date) VALUES ('Walk-in', 1, GETDATE())");
+            string csv = Path.Combine(Path.GetTempPath(), "enquiries-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(csv, "Name,Mobile No,E-Mail ID,Course\r\nNeha Kale,9822033333,neha@example.com,Tally\r\nAmit Shah,,amit@example.com,Tally\r\nPriya Rao,9822044444,,DTP\r\n", System.Text.Encoding.UTF8);
+            using (var modal = new Modal(new Dictionary<Type, Action<Form>>()))
+            using (frmDataImport form = new frmDataImport())
+            {
+                form.Show();
+                Find<TextBox>(form, "txtFile").Text = csv;
+                ComboBox source = Find<ComboBox>(form, "cmbEnquirySource");
+                source.SelectedIndex = source.FindStringExact("Walk-in");
+                Find<Button>(form, "btnok").PerformClick();
+                Assert.Contains("2 enquiries imported.\n1 rows refused:\nRow 3 (Amit Shah): no mobile number", modal.Seen.Single());
+            }
+            File.Delete(csv);
+            Assert.Equal(new object[] { "Neha Kale|9822033333|neha@example.com", "Priya Rao|9822044444|" },
+                db.Query("SELECT Student_Name + '|' + Mob + '|' + ISNULL(E_Mail, '') FROM Enquiry WHERE Centre_Id = @p0 ORDER BY Student_Name", centre).Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
         }
     }
 }
