@@ -347,6 +347,17 @@ GO
 -- #15 transactions
 
 -- #12 centre, accounting, vendor; #15 voucher, other income
+-- Other income receipt (Reports.frmOtherIncome).
+CREATE VIEW [dbo].[vw_rptOtherIncome]
+AS
+SELECT o.Income_Id, o.Income_Date, o.Income_Amt, o.Pay_Mode, o.Bank_Name, o.Chq_No, o.Chq_Date, o.Narretion, o.Amount_Received_From,
+       o.Centre_Id, o.Account_Id, ac.Account_Name, o.Emp_Id, emp.Name AS EmployeeName, ce.Name AS CentreName, ce.Short_Name,
+       ce.Address AS CentreAddress, ce.Logo
+FROM dbo.OtherIncome o
+INNER JOIN dbo.Centre ce ON ce.Centre_Id = o.Centre_Id
+LEFT OUTER JOIN dbo.Account ac ON ac.Account_Id = o.Account_Id
+LEFT OUTER JOIN dbo.Employee emp ON emp.Emp_Id = o.Emp_Id
+GO
 
 -- #17 examination, library, feedback, tickets, placement
 

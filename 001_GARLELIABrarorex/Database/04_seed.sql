@@ -281,6 +281,19 @@ GO
 -- #15 transactions
 
 -- #12 centre, accounting, vendor; #15 voucher, other income
+-- 1: frmAccountGroup
+UPDATE dbo.Documents SET DocumentTable = 'AccountGroup', PrimaryKey = 'AccountGroup_Id' WHERE Document_ID = 1
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (1, 'AccountGroup_Id', 'Id', 'N', 'N', 1), (1, 'AccountGroup_Name', 'Account Group Name', 'Y', 'Y', 2), (1, 'AccountGroup_Nature', 'Nature of Group', 'Y', 'Y', 3)
+-- 15: frmVoucher
+UPDATE dbo.Documents SET DocumentTable = 'Voucher', PrimaryKey = 'Voucher_Id' WHERE Document_ID = 15
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (15, 'Voucher_Id', 'Id', 'N', 'N', 1), (15, 'VoucherNo', 'Voucher No.', 'Y', 'Y', 2), (15, 'Voucher_Date', 'Voucher Date', 'N', 'Y', 3), (15, 'Voucher_Amt', 'Voucher Amount', 'N', 'Y', 5)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (15, 'Account_Id', 'Account', 'Account', 'Account_Id', 'Account_Name', 'Y', 'Y', 4)
+-- 112: frmVendor
+UPDATE dbo.Documents SET DocumentTable = 'Vendor', PrimaryKey = 'Vendor_Id' WHERE Document_ID = 112
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (112, 'Vendor_Id', 'Id', 'N', 'N', 1), (112, 'Name', 'Vendor Name', 'Y', 'Y', 2), (112, 'Mob', 'Mobile No.', 'Y', 'Y', 3)
+INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) VALUES ('AccountGroup', 1), ('Voucher', 1), ('Vendor', 1)
+UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (1, 15, 112)
+GO
 
 -- #17 examination, library, feedback, tickets, placement
 

@@ -969,7 +969,7 @@ namespace GARLELIA.Brarorex
         public static int EmployeeId = 0;
         public static string EmployeeName = "";
 
-        public static bool IsTaxApplicable = true;
+        public static int IsTaxApplicable = 1;
 
         public static string IsTaxMethod = "E";
 
@@ -1078,6 +1078,8 @@ namespace GARLELIA.Brarorex
         // #15 transactions
 
         // #12 centre, accounting, vendor; #15 voucher, other income
+        /// <summary>State of the working centre; the centre screen selects it for a new centre.</summary>
+        public static decimal StateId = 0;
 
         // #17 examination, library, feedback, tickets, placement
 

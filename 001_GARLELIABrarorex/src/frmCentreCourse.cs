@@ -739,7 +739,7 @@ namespace GARLELIA.Brarorex
         {
             try
             {
-                GARLELIA.Brarorex.Data.Utility.SetSelectedFocus(pnBody);            
+                Utility.SetSelectedFocus(pnBody);            
             }
             catch (Exception ex)
             {

@@ -41,14 +41,14 @@ namespace GARLELIA.Brarorex
             // only an admin with no centre (0) may pick one.
             if (!Utility.IsAdminUser)
             {
-                cmbCentre.SelectedValue = Utility.Centre_Id;
+                cmbCentre.SelectedValue = Convert.ToDecimal(Utility.Centre_Id);
                 cmbCentre.Enabled = false;
             }
             else
             {
                 if (Utility.Centre_Id > 0)
                 {
-                    cmbCentre.SelectedValue = Utility.Centre_Id;
+                    cmbCentre.SelectedValue = Convert.ToDecimal(Utility.Centre_Id);
                     cmbCentre.Enabled = false;
                 }
                 else
@@ -190,7 +190,7 @@ namespace GARLELIA.Brarorex
             Authorization(5, "E");
             btndelete.Enabled = true;
             txtCourseFeesOptionId.Text = objCourseFeesOption.CourseFeesOptionId.ToString();
-            cmbCourse.SelectedValue = Convert.ToInt32(objCourseFeesOption.Course_Id);
+            cmbCourse.SelectedValue = Convert.ToDecimal(objCourseFeesOption.Course_Id);
             using (GARLELIADataContext db = new GARLELIADataContext())
             {
                 // The fee shown prefers the centre-specific Course_Fees for Utility.Centre_Id and
@@ -203,7 +203,7 @@ namespace GARLELIA.Brarorex
                 else
                     lblCourseFees.Text = Convert.ToString(objCourseFeesOption.Course.Course_Fees);
             }
-            cmbCentre.SelectedValue = Convert.ToInt32(objCourseFeesOption.Centre_Id);
+            cmbCentre.SelectedValue = Convert.ToDecimal(objCourseFeesOption.Centre_Id);
             txtPercentAmount.Text = Convert.ToString(objCourseFeesOption.Amount);
             cmbPaymentOption.SelectedValue = Convert.ToInt32(objCourseFeesOption.PaymentOptionId);
 
@@ -294,7 +294,7 @@ namespace GARLELIA.Brarorex
             cmbPaymentOption.SelectedIndex = 0;
             // The centre goes back to the session centre rather than to blank, so a locked combo
             // keeps its value.
-            cmbCentre.SelectedValue = Utility.Centre_Id;
+            cmbCentre.SelectedValue = Convert.ToDecimal(Utility.Centre_Id);
             cmbCourse.SelectedIndex = 0;
             txtPercentAmount.Text = "";
             lblCourseFees.Text = "0";
