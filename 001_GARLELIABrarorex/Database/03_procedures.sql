@@ -875,3 +875,92 @@ GO
 -- #16 report screens
 
 -- #18 roles, campaign, backup, photos
+-- Saves a role (@RoleId 0: new) and its whole set of rights, and returns the role's id. @RolePermissionDetails holds one
+-- record per document, split by '|': 'Document_ID,flags', the flags eight 0/1 characters for add, edit, delete, view own,
+-- view all, export, SMS and e-mail.
+CREATE PROCEDURE [dbo].[InsertRoleManagement]
+    @RoleId INT,
+    @Centre_Id INT,
+    @RoleName VARCHAR(100),
+    @RoleDescription VARCHAR(1000),
+    @LastUpdated_By INT,
+    @Last_Updated_Date DATETIME,
+    @RolePermissionDetails VARCHAR(MAX)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @rest VARCHAR(MAX), @rec VARCHAR(MAX), @p INT, @f VARCHAR(20)
+    BEGIN TRAN
+    IF ISNULL(@RoleId, 0) = 0
+    BEGIN
+        INSERT INTO dbo.Role (RoleName, RoleDescription, LastUpdated_By, Last_Updated_Date, Centre_Id)
+        VALUES (@RoleName, @RoleDescription, @LastUpdated_By, @Last_Updated_Date, NULLIF(@Centre_Id, 0))
+        SET @RoleId = SCOPE_IDENTITY()
+    END
+    ELSE
+        UPDATE dbo.Role SET RoleName = @RoleName, RoleDescription = @RoleDescription, LastUpdated_By = @LastUpdated_By,
+               Last_Updated_Date = @Last_Updated_Date
+        WHERE RoleId = @RoleId
+    DELETE FROM dbo.RolePermission WHERE RoleId = @RoleId
+    SET @rest = ISNULL(@RolePermissionDetails, '')
+    WHILE LEN(@rest) > 0
+    BEGIN
+        SET @p = CHARINDEX('|', @rest)
+        IF @p = 0 BEGIN SET @rec = @rest SET @rest = '' END
+        ELSE BEGIN SET @rec = SUBSTRING(@rest, 1, @p - 1) SET @rest = SUBSTRING(@rest, @p + 1, LEN(@rest)) END
+        SET @p = CHARINDEX(',', @rec)
+        SET @f = SUBSTRING(@rec, @p + 1, 8)
+        INSERT INTO dbo.RolePermission (RoleId, Document_ID, Add_Permission, Edit_Permission, Delete_Permission, ViewOwn_Permission,
+                                        ViewAll_Permission, Export_Permission, SMS_Permission, Email_Permission)
+        VALUES (@RoleId, CONVERT(DECIMAL(18,0), SUBSTRING(@rec, 1, @p - 1)),
+                CASE SUBSTRING(@f, 1, 1) WHEN '1' THEN 1 ELSE 0 END,
+                CASE SUBSTRING(@f, 2, 1) WHEN '1' THEN 1 ELSE 0 END,
+                CASE SUBSTRING(@f, 3, 1) WHEN '1' THEN 1 ELSE 0 END,
+                CASE SUBSTRING(@f, 4, 1) WHEN '1' THEN 1 ELSE 0 END,
+                CASE SUBSTRING(@f, 5, 1) WHEN '1' THEN 1 ELSE 0 END,
+                CASE SUBSTRING(@f, 6, 1) WHEN '1' THEN 1 ELSE 0 END,
+                CASE SUBSTRING(@f, 7, 1) WHEN '1' THEN 1 ELSE 0 END,
+                CASE SUBSTRING(@f, 8, 1) WHEN '1' THEN 1 ELSE 0 END)
+    END
+    COMMIT TRAN
+    RETURN @RoleId
+END
+GO
+
+-- Saves a centre role (@CentreRoleId 0: new) and the documents its centres may open (@CentreRolePermissionDetails: the
+-- Document_IDs split by ','; the whole set), and returns the centre role's id.
+CREATE PROCEDURE [dbo].[InsertCentreRoleManagement]
+    @CentreRoleId INT,
+    @CentreRoleName VARCHAR(100),
+    @CentreRoleDescription VARCHAR(1000),
+    @LastUpdated_By INT,
+    @Last_Updated_Date DATETIME,
+    @CentreRolePermissionDetails VARCHAR(MAX)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @rest VARCHAR(MAX), @rec VARCHAR(MAX), @p INT
+    BEGIN TRAN
+    IF ISNULL(@CentreRoleId, 0) = 0
+    BEGIN
+        INSERT INTO dbo.CentreRole (CentreRoleName, CentreRoleDescription, LastUpdated_By, Last_Updated_Date)
+        VALUES (@CentreRoleName, @CentreRoleDescription, @LastUpdated_By, @Last_Updated_Date)
+        SET @CentreRoleId = SCOPE_IDENTITY()
+    END
+    ELSE
+        UPDATE dbo.CentreRole SET CentreRoleName = @CentreRoleName, CentreRoleDescription = @CentreRoleDescription,
+               LastUpdated_By = @LastUpdated_By, Last_Updated_Date = @Last_Updated_Date
+        WHERE CentreRoleId = @CentreRoleId
+    DELETE FROM dbo.CentreRolePermission WHERE CentreRoleId = @CentreRoleId
+    SET @rest = ISNULL(@CentreRolePermissionDetails, '')
+    WHILE LEN(@rest) > 0
+    BEGIN
+        SET @p = CHARINDEX(',', @rest)
+        IF @p = 0 BEGIN SET @rec = @rest SET @rest = '' END
+        ELSE BEGIN SET @rec = SUBSTRING(@rest, 1, @p - 1) SET @rest = SUBSTRING(@rest, @p + 1, LEN(@rest)) END
+        INSERT INTO dbo.CentreRolePermission (CentreRoleId, Document_ID) VALUES (@CentreRoleId, CONVERT(DECIMAL(18,0), @rec))
+    END
+    COMMIT TRAN
+    RETURN @CentreRoleId
+END
+GO

@@ -300,6 +300,19 @@ GO
 -- #16 report screens
 
 -- #18 roles, campaign, backup, photos
+-- 132: frmCampaign
+UPDATE dbo.Documents SET DocumentTable = 'Campaign', PrimaryKey = 'CampaignId' WHERE Document_ID = 132
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (132, 'CampaignId', 'Id', 'N', 'N', 1), (132, 'CampaignName', 'Campaign Name', 'Y', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (132, 'Course_Id', 'Course', 'Course', 'Course_Id', 'CourseName', 'Y', 'Y', 3)
+-- 24: frmRolePermission
+UPDATE dbo.Documents SET DocumentTable = 'Role', PrimaryKey = 'RoleId' WHERE Document_ID = 24
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (24, 'RoleId', 'Id', 'N', 'N', 1), (24, 'RoleName', 'Role Name', 'Y', 'Y', 2), (24, 'RoleDescription', 'Description', 'Y', 'Y', 3)
+-- 88: frmCentreRolePermission
+UPDATE dbo.Documents SET DocumentTable = 'CentreRole', PrimaryKey = 'CentreRoleId' WHERE Document_ID = 88
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (88, 'CentreRoleId', 'Id', 'N', 'N', 1), (88, 'CentreRoleName', 'Centre Role Name', 'Y', 'Y', 2), (88, 'CentreRoleDescription', 'Description', 'Y', 'Y', 3)
+INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) VALUES ('Campaign', 1), ('Role', 1), ('CentreRole', 1)
+UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (132, 24, 88)
+GO
 
 -- The default theme (colours are ARGB numbers: Maroon -8388608, White -1, BlanchedAlmond -5171).
 INSERT INTO dbo.Themes (ThemeName, HeaderColour, TitleBackColour, TitleForeColour, TitleFontSize, TitleFontStylye, TitleFont, BodyColour, FooterColour,

@@ -154,9 +154,8 @@ namespace GARLELIA.Brarorex
                 txtAccountSubGroup_Name.Text = objAccountSubGroup.AccountSubGroup_Name.Trim();
 			}
 
-            // The parent group is set by its id as text; this matches only if LoadCombo binds the
-            // value member as the first query column.
-            txtAccountGroup_Id.SelectedValue = objAccountSubGroup.AccountGroup.AccountGroup_Id.ToString();
+            // The parent group is set by its id, the decimal value member that LoadCombo binds.
+            txtAccountGroup_Id.SelectedValue = objAccountSubGroup.AccountGroup.AccountGroup_Id;
 		}
 		#endregion
 
