@@ -58,6 +58,16 @@ namespace UI.Tests
             return Find<DataGridView>(form, "gdPermission").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["Document_ID"].Value) == documentId);
         }
 
+        private decimal Source(string name)
+        {
+            return db.Insert("INSERT INTO Enquiry_Source (SourceName, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 1, GETDATE())", name);
+        }
+
+        private decimal Employee(string name)
+        {
+            return db.Insert("INSERT INTO Employee (Centre_Id, Name, Designation_Id, Salary, LastUpdated_By, Last_Updated_Date) SELECT @p0, @p1, MAX(Designation_Id), 0, 1, GETDATE() FROM Designation", centre, name);
+        }
+
         [Fact]
         public void RoleGivenADocumentsRightsHasThemAtLogin()
         {
@@ -102,8 +112,8 @@ namespace UI.Tests
         {
             decimal course = db.Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Web Design', 'WEB', '60', GETDATE(), 'N', 9000, 0, 1, GETDATE())");
             db.Execute("INSERT INTO Course_Centre (Course_Id, Centre_Id, Course_Fees) VALUES (@p0, @p1, 9000)", course, centre);
-            decimal source = db.Insert("INSERT INTO Enquiry_Source (SourceName, LastUpdated_By, Last_Updated_Date) VALUES ('Newspaper', 1, GETDATE())");
-            decimal emp = db.Insert("INSERT INTO Employee (Centre_Id, Name, Designation_Id, Salary, LastUpdated_By, Last_Updated_Date) SELECT @p0, 'Kiran Desai', MAX(Designation_Id), 0, 1, GETDATE() FROM Designation", centre);
+            decimal source = Source("Newspaper");
+            decimal emp = Employee("Kiran Desai");
             using (Dialogs dialogs = Dialogs.Answer())
             using (frmCampaign form = new frmCampaign())
             {
@@ -120,6 +130,53 @@ namespace UI.Tests
                 Assert.Contains("Data has been Saved Successfully.", dialogs.Seen.Single());
             }
             Assert.Equal("Join our summer batch", db.Scalar("SELECT SMSContent FROM Campaign WHERE CampaignName = 'Summer Batch 2026' AND Centre_Id = @p0 AND Course_Id = @p1 AND Source_Id = @p2 AND EnquiryTakenBy = @p3 AND IsSMSApplicable = 1", centre, course, source, emp));
+        }
+    
+        [Fact]
+        public void BackupThenRestoreBringsBackARowDeletedInBetween()
+        {
+            db.Execute("INSERT INTO State (StateName, CountryId, LastUpdated_By, LastUpdated_Date) VALUES ('Goa', 1, 1, GETDATE())");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "garlelia-" + Guid.NewGuid().ToString("N") + ".bak");
+            using (Dialogs dialogs = Dialogs.Answer("OK", "Yes", "OK"))
+            using (frmDatabaseUtility form = new frmDatabaseUtility())
+            {
+                form.Show();
+                Find<TextBox>(form, "txtBackupPath").Text = file;
+                Find<Button>(form, "btnBackup").PerformClick();
+                db.Execute("DELETE FROM State WHERE StateName = 'Goa'");
+                Find<TextBox>(form, "txtRestorePath").Text = file;
+                Find<Button>(form, "btnRestore").PerformClick();
+                Assert.Contains("Database has been restored successfully.", dialogs.Seen.Last());
+            }
+            System.IO.File.Delete(file);
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM State WHERE StateName = 'Goa'")));
+        }
+
+        [Fact]
+        public void PhotoAndSignatureAreUploadedForAStudent()
+        {
+            decimal emp = Employee("Anil Pawar");
+            decimal enquiry = db.Insert("INSERT INTO Enquiry (Centre_Id, Enq_Date, Student_Name, Gender, Marital, Address, Source_Id, Emp_Id, LastUpdated_By, Last_Updated_Date) VALUES (@p0, GETDATE(), 'Pooja Shinde', 'Female', 'Single', 'Pune', @p1, @p2, 1, GETDATE())", centre, Source("Walk-in"), emp);
+            decimal student = db.Insert("INSERT INTO Addmission (Centre_Id, Add_Date, Enq_Id, Student_Name, IdCardNo, Net_Fees, Addmission_Taken_By, Status, LastUpdated_By, Last_Updated_Date) VALUES (@p0, GETDATE(), @p1, 'Pooja Shinde', 'ST/1', 0, @p2, 'A', 1, GETDATE())", centre, enquiry, emp);
+            string photo = System.IO.Path.GetTempFileName();
+            using (var image = new System.Drawing.Bitmap(30, 40))
+                image.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
+            using (Dialogs dialogs = Dialogs.Answer())
+            using (frmStudentImageUpload form = new frmStudentImageUpload())
+            {
+                form.Show();
+                Find<Button>(form, "btnok").PerformClick();
+                Assert.Equal("Please select Student.", Errors(form));
+                Find<ComboBox>(form, "cmbStudent").SelectedValue = student;
+                Find<TextBox>(form, "txtPhotoPath").Text = photo;
+                Find<TextBox>(form, "txtSignPath").Text = photo;
+                Find<Button>(form, "btnok").PerformClick();
+                Assert.Contains("Data has been Saved Successfully.", dialogs.Seen.Single());
+            }
+            System.Data.DataRow row = db.Query("SELECT StudentImage, StudentSignature FROM Addmission WHERE Add_Id = @p0", student).Rows[0];
+            Assert.Equal(System.IO.File.ReadAllBytes(photo), (byte[])row["StudentImage"]);
+            Assert.Equal(System.IO.File.ReadAllBytes(photo), (byte[])row["StudentSignature"]);
+            System.IO.File.Delete(photo);
         }
     }
 }
