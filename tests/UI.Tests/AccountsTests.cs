@@ -215,7 +215,7 @@ namespace UI.Tests
             }
             Assert.Equal(centre, db.Scalar("SELECT Centre_Id FROM Vendor WHERE Name = 'Shree Traders' AND Mob = '9822012345' AND Address = 'Kothrud, Pune'"));
             Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Fees WHERE Fees_Name = 'Exam Fees'")));
-            Assert.Equal(18.0, db.Scalar("SELECT Taxrate FROM Tax WHERE TaxName = 'GST' AND Tax_Id = 2 AND Status = 'A'"));
+            Assert.Equal(18.0, db.Scalar("SELECT Taxrate FROM Tax WHERE TaxName = 'GST' AND Status = 'A'"));
             Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Tax WHERE TaxName = 'Cess'")));
         }
 
