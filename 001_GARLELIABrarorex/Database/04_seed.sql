@@ -325,6 +325,19 @@ INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (119, 'Hardware_Category_Id', 'Hardware Category', 'Hardware_Category', 'Hardware_Category_Id', 'Category_Name', 'Y', 'Y', 4)
 
 -- #12 centre, accounting, vendor; #15 voucher, other income
+-- 1: frmAccountGroup
+UPDATE dbo.Documents SET DocumentTable = 'AccountGroup', PrimaryKey = 'AccountGroup_Id' WHERE Document_ID = 1
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (1, 'AccountGroup_Id', 'Id', 'N', 'N', 1), (1, 'AccountGroup_Name', 'Account Group Name', 'Y', 'Y', 2), (1, 'AccountGroup_Nature', 'Nature of Group', 'Y', 'Y', 3)
+-- 15: frmVoucher
+UPDATE dbo.Documents SET DocumentTable = 'Voucher', PrimaryKey = 'Voucher_Id' WHERE Document_ID = 15
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (15, 'Voucher_Id', 'Id', 'N', 'N', 1), (15, 'VoucherNo', 'Voucher No.', 'Y', 'Y', 2), (15, 'Voucher_Date', 'Voucher Date', 'N', 'Y', 3), (15, 'Voucher_Amt', 'Voucher Amount', 'N', 'Y', 5)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (15, 'Account_Id', 'Account', 'Account', 'Account_Id', 'Account_Name', 'Y', 'Y', 4)
+-- 112: frmVendor
+UPDATE dbo.Documents SET DocumentTable = 'Vendor', PrimaryKey = 'Vendor_Id' WHERE Document_ID = 112
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (112, 'Vendor_Id', 'Id', 'N', 'N', 1), (112, 'Name', 'Vendor Name', 'Y', 'Y', 2), (112, 'Mob', 'Mobile No.', 'Y', 'Y', 3)
+INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) VALUES ('AccountGroup', 1), ('Voucher', 1), ('Vendor', 1)
+UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (1, 15, 112)
+GO
 
 -- #17 examination, library, feedback, tickets, placement
 -- 14: frmHallTicket
@@ -378,6 +391,19 @@ GO
 -- #16 report screens
 
 -- #18 roles, campaign, backup, photos
+-- 132: frmCampaign
+UPDATE dbo.Documents SET DocumentTable = 'Campaign', PrimaryKey = 'CampaignId' WHERE Document_ID = 132
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (132, 'CampaignId', 'Id', 'N', 'N', 1), (132, 'CampaignName', 'Campaign Name', 'Y', 'Y', 2)
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (132, 'Course_Id', 'Course', 'Course', 'Course_Id', 'CourseName', 'Y', 'Y', 3)
+-- 24: frmRolePermission
+UPDATE dbo.Documents SET DocumentTable = 'Role', PrimaryKey = 'RoleId' WHERE Document_ID = 24
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (24, 'RoleId', 'Id', 'N', 'N', 1), (24, 'RoleName', 'Role Name', 'Y', 'Y', 2), (24, 'RoleDescription', 'Description', 'Y', 'Y', 3)
+-- 88: frmCentreRolePermission
+UPDATE dbo.Documents SET DocumentTable = 'CentreRole', PrimaryKey = 'CentreRoleId' WHERE Document_ID = 88
+INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (88, 'CentreRoleId', 'Id', 'N', 'N', 1), (88, 'CentreRoleName', 'Centre Role Name', 'Y', 'Y', 2), (88, 'CentreRoleDescription', 'Description', 'Y', 'Y', 3)
+INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) VALUES ('Campaign', 1), ('Role', 1), ('CentreRole', 1)
+UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (132, 24, 88)
+GO
 
 -- The default theme (colours are ARGB numbers: Maroon -8388608, White -1, BlanchedAlmond -5171).
 INSERT INTO dbo.Themes (ThemeName, HeaderColour, TitleBackColour, TitleForeColour, TitleFontSize, TitleFontStylye, TitleFont, BodyColour, FooterColour,
