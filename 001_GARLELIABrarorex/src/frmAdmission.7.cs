@@ -80,7 +80,7 @@ namespace GARLELIA.Brarorex
             EnableDetails(true);
             // The tax check box and the exclusive or inclusive choice are reset from the global
             // defaults. Any other value of IsTaxMethod leaves both radio buttons as they were.
-            chkApplyTax.Checked = Utility.IsTaxApplicable;
+            chkApplyTax.Checked = Convert.ToBoolean(Utility.IsTaxApplicable == 0 ? false : true);
             if (Utility.IsTaxMethod == "E")
             {
                 rdoExclusive.Checked = true;//E-Exclusive,I-Inclusive 
@@ -519,7 +519,7 @@ namespace GARLELIA.Brarorex
                 {
                     AddDefaultInstallment();
                 }
-                chkApplyTax.Checked = Utility.IsTaxApplicable;
+                chkApplyTax.Checked = Convert.ToBoolean(Utility.IsTaxApplicable == 0 ? false : true);
                 if (Utility.IsTaxMethod == "E")
                 {
                     rdoExclusive.Checked = true;//E-Exclusive,I-Inclusive 

@@ -51,7 +51,7 @@ namespace UI.Tests
             Utility.Centre_Id = (int)c.Id;
             Utility.Centre_Name = code;
             Utility.EmployeeId = (int)c.Employee;
-            Utility.IsTaxApplicable = false;
+            Utility.IsTaxApplicable = 0;
             Utility.IsTaxMethod = "E";
             Utility.userRoleList.Clear();
             Utility.userRoleList.Add(12, new vw_StartupRolePermision { Document_ID = 12, Add_Permission = true, Edit_Permission = true });
