@@ -39,9 +39,10 @@ namespace UI.Tests
                 try { using (var c = new TcpClient()) { c.Connect(IPAddress.Loopback, port); break; } }
                 catch (SocketException) { Assert.True(DateTime.Now < end && !gateway.HasExited, "the SMS gateway stand-in did not start"); }
             }
-            // The program's settings (App.config's SmsGatewayUrl and mail pickup folder), pointed at the stand-in and a folder of this test.
+            // The program's settings (App.config's SmsGatewayUrl, mail pickup folder and sender), pointed at the stand-in and a folder of this test.
             GARLELIA.Brarorex.Controls.AutoSMSHelper.GatewayUrl = "http://127.0.0.1:" + port + "/";
             GARLELIA.Brarorex.Controls.frmEmail.PickupDirectory = mailFolder;
+            GARLELIA.Brarorex.Controls.frmEmail.From = "office@garlelia.local";
 
             string name = "C" + Guid.NewGuid().ToString("N").Substring(0, 8);
             centre = db.Insert("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES (@p0, @p1, 'Pune', 1, GETDATE())", name, name + " Centre");

@@ -349,6 +349,28 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void SmsButtonHandsTheShownRowsToFrmSMS()
+        {
+            decimal a = Centre("SMS-A");
+            Enq(a, "Asha", In);
+            Enq(a, "Bina", In);
+            Enq(a, "Chitra", Out);
+            Login(a);
+            Utility.userRoleList.Add(36, new GARLELIA.Brarorex.Data.vw_StartupRolePermision { Document_ID = 36, SMS_Permission = true });
+
+            using (frmEnquiryAddress report = new frmEnquiryAddress(36))
+            using (Dialogs dialogs = Dialogs.Answer("Close"))
+            {
+                report.Show();
+                ((DateTimePicker)report.Controls.Find("dtpFrom", true)[0]).Value = new DateTime(Y, 3, 1);
+                ((DateTimePicker)report.Controls.Find("dtpTo", true)[0]).Value = new DateTime(Y, 3, 31);
+                ((Button)report.Controls.Find("btnDisplay", true)[0]).PerformClick();
+                ((Button)report.Controls.Find("btnSMS", true)[0]).PerformClick();
+                Assert.Contains("Recipients : 2", dialogs.Seen.Single());
+            }
+        }
+
+        [Fact]
         public void FeedbackReportShowsTheAnswersOfTheCentresFeedbackForms()
         {
             decimal a = Centre("FBK-A"), b = Centre("FBK-B");
