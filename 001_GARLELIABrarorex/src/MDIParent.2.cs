@@ -194,7 +194,7 @@ namespace GARLELIA.Brarorex
         {
             this.CloseAll();
             if (Utility.IsCenterSelected())
-                new frmAddmission { MdiParent = this }.Show();
+                new frmAdmission { MdiParent = this }.Show();
         }
 
         private void feeCollectionFollowupToolStripMenuItem_Click(object sender, EventArgs e)
@@ -677,6 +677,433 @@ namespace GARLELIA.Brarorex
             return new DataTable();
         }        
         #endregion
+        #endregion
+
+        #region Start, login and the items with no handler
+        /// <summary>
+        /// Closes every open child form, so only one child form is open at a time. A child that
+        /// cancels its FormClosing event stays open.
+        /// </summary>
+        public void CloseAll()
+        {
+            foreach (Form childForm in MdiChildren)
+            {
+                childForm.Close();
+            }
+        }
+
+        /// <summary>
+        /// false is the state before login: only LogIn, Help and Exit can be used. true turns on
+        /// each item whose Tag (a permission document id) the role holds in Utility.userRoleList;
+        /// the Tag "X" items are always on.
+        /// </summary>
+        public void EnableMenu(bool Enable)
+        {
+            foreach (ToolStripItem Item in menuStrip.Items)
+                EnableItem(Item, Enable);
+            this.LogIn.Enabled = !Enable;
+            this.menuExit.Enabled = true;
+            foreach (ToolStripItem Item in menuExit.DropDownItems)
+                Item.Enabled = true;
+        }
+
+        private void EnableItem(ToolStripItem Item, bool Enable)
+        {
+            ToolStripMenuItem MenuItem = Item as ToolStripMenuItem;
+            string Tag = Convert.ToString(Item.Tag);
+            if (Tag == "X")
+                Item.Enabled = true;
+            else if (MenuItem != null && MenuItem.HasDropDownItems)
+            {
+                // A drop-down is on after login; its items are checked one by one.
+                Item.Enabled = Enable;
+                foreach (ToolStripItem SubItem in MenuItem.DropDownItems)
+                    EnableItem(SubItem, Enable);
+            }
+            else if (Tag == "")
+                Item.Enabled = Enable;
+            else
+            {
+                decimal DocumentId = Convert.ToDecimal(Tag);
+                Item.Enabled = Enable && Utility.userRoleList.Values.Cast<vw_StartupRolePermision>().Any(c => c.Document_ID == DocumentId
+                    && (c.Add_Permission || c.Edit_Permission || c.Delete_Permission || c.ViewOwn_Permission || c.ViewAll_Permission));
+            }
+        }
+
+        /// <summary>
+        /// An administrator works for the head office (all centres, Centre_Id 0) until a screen
+        /// asks for one centre; a centre user stays at his centre. Switch to H.O. shows only for
+        /// the administrator, and the Home icon's tooltip tells who is logged in and where.
+        /// </summary>
+        public void SwitchTo()
+        {
+            this.CloseAll();
+            if (Utility.IsAdminUser)
+            {
+                using (GARLELIADataContext dc = new GARLELIADataContext())
+                {
+                    List<Centre> Centres = dc.Centres.OrderBy(c => c.Name).ToList();
+                    Utility.Centre_Id = 0;
+                    Utility.Centre_Name = "";
+                    Utility.Centre_FullName = "";
+                    Utility.CentreFilterList = string.Join(",", Centres.Select(c => c.Centre_Id.ToString()));
+                    Utility.CentreShortNameFilterList = string.Join(", ", Centres.Select(c => c.Short_Name));
+                }
+            }
+            this.SwitchToHO.Visible = Utility.IsAdminUser;
+            this.toolStripMenuItemHome.ToolTipText = " Currently Login" + (Utility.UserId == 0 ? "" : ": " + Utility.UserName + " at " + (Utility.Centre_Id == 0 ? "H.O." : Utility.Centre_FullName));
+        }
+
+        private void MDIParent_Load(object sender, EventArgs e)
+        {
+            // The window opens with the login.
+            LogInUser();
+        }
+
+        /// <summary>
+        /// Shows the login. A right user name and password fills the session (frmLogin); the menus
+        /// of the role come on and the startup alerts run silent.
+        /// </summary>
+        public void LogInUser()
+        {
+            frmLogin frm = new frmLogin();
+            if (frm.ShowDialog(this) != DialogResult.OK)
+                return;
+            EnableMenu(true);
+            SwitchTo();
+            DisplayHOAnnouncement(false);
+            DisplayAnnouncement(false);
+            DisplayBirthDay(false);
+            DisplayBatches();
+            DisplayRecurringAdmissions();
+        }
+
+        /// <summary>
+        /// Today's birthdays of the admitted students of the current centre, in one message. The
+        /// "none found" box appears only when opened from the menu.
+        /// </summary>
+        public void DisplayBirthDay(bool FromMenu)
+        {
+            this.CloseAll();
+            using (GARLELIADataContext dc = new GARLELIADataContext())
+            {
+                DateTime Today = DateTime.Now;
+                List<string> Names = dc.Addmissions.Where(c => c.Centre_Id == Utility.Centre_Id && c.Status == 'A' && c.Enquiry.Birth_Date.Value.Month == Today.Month && c.Enquiry.Birth_Date.Value.Day == Today.Day)
+                    .Select(c => c.Student_Name + " (" + c.IdCardNo + ")").ToList();
+                if (Names.Count != 0)
+                    UMessageBox.Show("Today's birthdays:\n" + string.Join("\n", Names), UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Birthday Alert", UMessageBox.AnimateStyle.FadeIn);
+                else if (FromMenu)
+                    UMessageBox.Show("No Birthday found", UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Birthday Alert", UMessageBox.AnimateStyle.FadeIn);
+            }
+        }
+
+        /// <summary>
+        /// The twin of DisplayRecFeesDue: recurring dates already past (before DaysBefore days ago)
+        /// and not yet updated. Never null.
+        /// </summary>
+        public DataTable DisplayRecFeesPending(int DaysBefore)
+        {
+            var vw = Utility.userRoleList.Values.Cast<vw_StartupRolePermision>().Where(c => c.Document_ID == new decimal(124)).SingleOrDefault();
+            string userIds = "";
+            if (vw != null)
+            {
+                if (vw.ViewOwn_Permission == true && vw.ViewAll_Permission == false)
+                    userIds = " and LastUpdated_By=" + Utility.UserId;
+                else if (vw.ViewOwn_Permission == false && vw.ViewAll_Permission == false)
+                    userIds = " and LastUpdated_By=0";
+            }
+            string query = "Select Add_Id,RecurringDate,Student_Name,RecurringAmount,IdCardNo,Mob,Fees_Id,AddmissionCourses from vw_Recurring"
+                + " Where CAST(RecurringDate AS DATE) < '" + DateTime.Now.Date.AddDays(-DaysBefore).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "' " + userIds;
+            if (Utility.Centre_Id != 0)
+                query += " and Centre_Id=" + Utility.Centre_Id + " ";
+            DataSet ds = Utility.GetDataSet(query + " Order by [RecurringDate]");
+            if (ds != null && ds.Tables.Count > 0)
+                return ds.Tables[0];
+            return new DataTable();
+        }
+
+        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            UMessageBox.Show("User: " + Utility.UserName + "\nCentre: " + (Utility.Centre_Id == 0 ? "H.O." : Utility.Centre_FullName), UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Currently Login", UMessageBox.AnimateStyle.FadeIn);
+        }
+
+        private void logInToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LogInUser();
+        }
+
+        private void closeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // LogOut: the session is cleared and the menus go off until the next login.
+            this.CloseAll();
+            Utility.UserId = 0;
+            Utility.UserName = "";
+            Utility.RoleId = 0;
+            Utility.EmployeeId = 0;
+            Utility.EmployeeName = "";
+            Utility.Centre_Id = 0;
+            Utility.Centre_Name = "";
+            Utility.Centre_FullName = "";
+            Utility.CentreRoleId = 0;
+            Utility.IsAdminUser = false;
+            Utility.CentreFilterList = "";
+            Utility.CentreShortNameFilterList = "";
+            Utility.userRoleList.Clear();
+            EnableMenu(false);
+            SwitchTo();
+            LogInUser();
+        }
+
+        private void switchToAdminToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SwitchTo();
+        }
+
+        private void menuExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void minimizeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.WindowState = FormWindowState.Minimized;
+        }
+
+        private void closeToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void centreSetupWizardToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new frmCentreCourse { MdiParent = this }.Show();
+        }
+
+        private void updateCentreToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new frmCentreCourse { MdiParent = this }.Show();
+        }
+
+        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new frmVendor { MdiParent = this }.Show();
+        }
+
+        private void toolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new frmHardwareCategory { MdiParent = this }.Show();
+        }
+
+        private void toolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new frmArea { MdiParent = this }.Show();
+        }
+
+        private void employeeSalaryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            if (Utility.IsCenterSelected())
+                new frmEmployeeSalary { MdiParent = this }.Show();
+        }
+
+        private void toolStripMenuItem9_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            if (Utility.IsCenterSelected())
+                new frmLeaveManagement { MdiParent = this }.Show();
+        }
+
+        private void toolStripMenuItem7_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            if (Utility.IsCenterSelected())
+                new frmHardwarePurchase { MdiParent = this }.Show();
+        }
+
+        private void singleQuestionBankToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new frmQuestionBank { MdiParent = this }.Show();
+        }
+
+        private void bulkQuestionBankToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new frmBulkQuestionBank { MdiParent = this }.Show();
+        }
+
+        private void booksToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            if (Utility.IsCenterSelected())
+                new frmBooks { MdiParent = this }.Show();
+        }
+
+        private void booksIssueToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            if (Utility.IsCenterSelected())
+                new frmBooksIssue { MdiParent = this }.Show();
+        }
+
+        private void booksReturnToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            if (Utility.IsCenterSelected())
+                new frmBooksReturn { MdiParent = this }.Show();
+        }
+
+        private void mnPlacement_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new frmCompany { MdiParent = this }.Show();
+        }
+
+        private void areaToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new frmJobDesignation { MdiParent = this }.Show();
+        }
+
+        private void mvlJobOpening_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            if (Utility.IsCenterSelected())
+                new frmJobOpening { MdiParent = this }.Show();
+        }
+
+        private void mnlInterviewSchedule_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            if (Utility.IsCenterSelected())
+                new frmInterviewSchedule { MdiParent = this }.Show();
+        }
+
+        private void recurringFeesUpdationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            DisplayRecurringAdmissions();
+        }
+
+        private void AdmissionSourceReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new Reports.frmAdmissionSource(Convert.ToInt32(this.AdmissionSourceReportToolStripMenuItem.Tag)) { MdiParent = this }.Show();
+        }
+
+        private void feeCollectionFollowupToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new Reports.frmFeesFollowupReport(Convert.ToInt32(this.feeCollectionFollowupToolStripMenuItem1.Tag)) { MdiParent = this }.Show();
+        }
+
+        private void enquiryReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new Reports.frmSummaryReport(Convert.ToInt32(this.enquiryReportToolStripMenuItem.Tag)) { MdiParent = this }.Show();
+        }
+
+        private void admissionReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new Reports.frmSummaryReport(Convert.ToInt32(this.admissionReportToolStripMenuItem.Tag)) { MdiParent = this }.Show();
+        }
+
+        private void feesReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new Reports.frmSummaryReport(Convert.ToInt32(this.feesReportToolStripMenuItem.Tag)) { MdiParent = this }.Show();
+        }
+
+        private void allInOneReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new Reports.frmSummaryReport(Convert.ToInt32(this.allInOneReportToolStripMenuItem.Tag)) { MdiParent = this }.Show();
+        }
+
+        private void hardwareReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new Reports.frmHardwareReport(Convert.ToInt32(this.hardwareReportToolStripMenuItem.Tag)) { MdiParent = this }.Show();
+        }
+
+        private void booksIssueReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new Reports.frmBooksIssueReport(Convert.ToInt32(this.booksIssueReportToolStripMenuItem.Tag)) { MdiParent = this }.Show();
+        }
+
+        private void feedbackReportsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new Reports.frmFeedBack(Convert.ToInt32(this.feedbackReportsToolStripMenuItem.Tag)) { MdiParent = this }.Show();
+        }
+
+        private void jobOpeningReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new Reports.frmJobOpeningReport(Convert.ToInt32(this.jobOpeningReportToolStripMenuItem.Tag)) { MdiParent = this }.Show();
+        }
+
+        private void interviewScheduleReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new Reports.frmInterviewScheduleReport(Convert.ToInt32(this.interviewScheduleReportToolStripMenuItem.Tag)) { MdiParent = this }.Show();
+        }
+
+        private void sMSGatewayServiceToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            new frmSMSLogin { MdiParent = this }.Show();
+        }
+
+        private void aboutUsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            string DatabaseVersion = "";
+            using (GARLELIADataContext dc = new GARLELIADataContext())
+            {
+                DatabaseVersion Version = dc.DatabaseVersions.OrderByDescending(c => c.DatabaseVersionId).FirstOrDefault();
+                if (Version != null)
+                    DatabaseVersion = Version.Version;
+            }
+            UMessageBox.Show(Application.ProductName + "\nVersion " + Application.ProductVersion + "\nDatabase Version " + DatabaseVersion, UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "About Us", UMessageBox.AnimateStyle.FadeIn);
+        }
+
+        private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            UMessageBox.Show("Check for Updates Not Available for Demo Version", UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Check for Updates", UMessageBox.AnimateStyle.FadeIn);
+        }
+
+        private void checkForUpgradesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            UMessageBox.Show("Check for Upgrades Not Available for Demo Version", UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Check for Upgrades", UMessageBox.AnimateStyle.FadeIn);
+        }
+
+        private void ourOtherProductsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            UMessageBox.Show("Our Other Products Not Available for Demo Version", UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Our Other Products", UMessageBox.AnimateStyle.FadeIn);
+        }
+
+        private void contactUsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            UMessageBox.Show("Contact Us Not Available for Demo Version", UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Contact Us", UMessageBox.AnimateStyle.FadeIn);
+        }
+
+        private void paymentOptionsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.CloseAll();
+            UMessageBox.Show("Payment Options Not Available for Demo Version", UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Payment Options", UMessageBox.AnimateStyle.FadeIn);
+        }
         #endregion
     }
 }

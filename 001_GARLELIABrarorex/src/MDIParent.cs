@@ -3,23 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GARLELIA.Brarorex.Libraries;
-using GARLELIA.Brarorex.Masters;
-using GARLELIA.Brarorex.Transactions;
 using GARLELIA.Brarorex.Data;
-using GARLELIA.Brarorex.Controls;
 using System.Threading;
 using System.Globalization;
-using GARLELIA.Brarorex.HO;
-using GARLELIA.Brarorex.EMP;
 using GARLELIA.Brarorex.Reports;
-using GARLELIA.Brarorex.Alerts;
 using System.IO;
 using System.Data.SqlClient;
-using GARLELIA.Brarorex.Chart;
-using GARLELIA.Brarorex.Utilities;
-using GARLELIA.Brarorex.Help;
-using GARLELIA.Brarorex.Models;
 
 namespace GARLELIA.Brarorex
 {
@@ -29,7 +18,6 @@ namespace GARLELIA.Brarorex
         #region Variables Declaration
 
         private int childFormNumber = 0;
-        private System.ComponentModel.IContainer components = null;
         private ToolStripMenuItem Report;
         private ToolTip toolTip;
         private ToolStripMenuItem materialReportsToolStripMenuItem;
@@ -371,7 +359,7 @@ namespace GARLELIA.Brarorex
             // turns a null Tag into 0 and a numeric string such as "3" into 3. A non-numeric
             // string throws FormatException, so the form is not opened even though CloseAll has
             // already run.
-            frmAccount frm = new frmAccount(Convert.ToInt32(accountToolStripMenuItem.Tag));
+            Reports.frmAccount frm = new Reports.frmAccount(Convert.ToInt32(accountToolStripMenuItem.Tag));
             // MdiParent must be set before Show so the form opens inside this window and not as a
             // separate top-level window. Assigning it throws if this form is not an MDI container.
             frm.MdiParent = this;
@@ -381,7 +369,7 @@ namespace GARLELIA.Brarorex
         private void employeePersonalReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CloseAll();
-            frmEmployee frm = new frmEmployee(Convert.ToInt32(employeePersonalReportToolStripMenuItem.Tag));
+            Reports.frmEmployee frm = new Reports.frmEmployee(Convert.ToInt32(employeePersonalReportToolStripMenuItem.Tag));
             frm.MdiParent = this;
             frm.Show();
         }
@@ -428,7 +416,7 @@ namespace GARLELIA.Brarorex
         private void courseReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CloseAll();
-            frmCourse frm = new frmCourse(Convert.ToInt32(courseReportToolStripMenuItem.Tag));
+            Reports.frmCourse frm = new Reports.frmCourse(Convert.ToInt32(courseReportToolStripMenuItem.Tag));
             frm.MdiParent = this;
             frm.Show();
         }
@@ -444,7 +432,7 @@ namespace GARLELIA.Brarorex
         private void materialIssueReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CloseAll();
-            frmMaterialIssue frm = new frmMaterialIssue(Convert.ToInt32(materialIssueReportToolStripMenuItem.Tag));
+            Reports.frmMaterialIssue frm = new Reports.frmMaterialIssue(Convert.ToInt32(materialIssueReportToolStripMenuItem.Tag));
             frm.MdiParent = this;
             frm.Show();
         }
@@ -452,7 +440,7 @@ namespace GARLELIA.Brarorex
         private void materialPurchaseReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CloseAll();
-            frmMaterialPurchase frm = new frmMaterialPurchase(Convert.ToInt32(materialPurchaseReportToolStripMenuItem.Tag));
+            Reports.frmMaterialPurchase frm = new Reports.frmMaterialPurchase(Convert.ToInt32(materialPurchaseReportToolStripMenuItem.Tag));
             frm.MdiParent = this;
             frm.Show();
         }
@@ -460,7 +448,7 @@ namespace GARLELIA.Brarorex
         private void taxReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CloseAll();
-            frmTax frm = new frmTax(Convert.ToInt32(taxReportToolStripMenuItem.Tag));
+            Reports.frmTax frm = new Reports.frmTax(Convert.ToInt32(taxReportToolStripMenuItem.Tag));
             frm.MdiParent = this;
             frm.Show();
         }
@@ -556,7 +544,7 @@ namespace GARLELIA.Brarorex
         private void hallTicketReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CloseAll();
-            frmHallTicket frm = new frmHallTicket(Convert.ToInt32(hallTicketReportToolStripMenuItem.Tag));
+            Reports.frmHallTicket frm = new Reports.frmHallTicket(Convert.ToInt32(hallTicketReportToolStripMenuItem.Tag));
             frm.MdiParent = this;
             frm.Show();
         }
@@ -588,7 +576,7 @@ namespace GARLELIA.Brarorex
         private void batchReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CloseAll();
-            frmBatch frm = new frmBatch(Convert.ToInt32(batchReportToolStripMenuItem.Tag));
+            Reports.frmBatch frm = new Reports.frmBatch(Convert.ToInt32(batchReportToolStripMenuItem.Tag));
             frm.MdiParent = this;
             frm.Show();
         }
@@ -630,7 +618,7 @@ namespace GARLELIA.Brarorex
         private void enquirySourceReportToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             CloseAll();
-            frmEnquirySource frm = new frmEnquirySource(Convert.ToInt32(enquirySourceReportToolStripMenuItem1.Tag));
+            Reports.frmEnquirySource frm = new Reports.frmEnquirySource(Convert.ToInt32(enquirySourceReportToolStripMenuItem1.Tag));
             frm.MdiParent = this;
             frm.Show();
         }

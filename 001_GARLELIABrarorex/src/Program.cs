@@ -1,4 +1,6 @@
+using System;
 using System.Configuration;
+using System.Windows.Forms;
 
 namespace GARLELIA.Brarorex
 {
@@ -8,5 +10,17 @@ namespace GARLELIA.Brarorex
         /// The connection string every GARLELIADataContext opens (App.config, name "GARLELIA").
         /// </summary>
         public static string constring = ConfigurationManager.ConnectionStrings["GARLELIA"] == null ? null : ConfigurationManager.ConnectionStrings["GARLELIA"].ConnectionString;
+
+        /// <summary>
+        /// The main entry point for the application: the MDI window, which opens with the login.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Utility.MDIParent = new MDIParent();
+            Application.Run(Utility.MDIParent);
+        }
     }
 }
