@@ -3,10 +3,11 @@
 # first on 127.0.0.1,14330 - the address in the programs' App.config - when nothing listens there;
 # its data file is $GARLELIA_DATA (default ~/.garlelia/GARLELIA.db), made from
 # 001_GARLELIABrarorex/Database when it does not exist yet.
-# Usage: bash start.sh solrabex | hallticket IDENTITY-CARD-NO | standin
+# Usage: bash start.sh garlelia | solrabex | hallticket IDENTITY-CARD-NO | standin
 set -euo pipefail
 cd "$(dirname "$0")"
 [ -f stubs/SqlServer/bin/Release/net10.0/SqlServer.dll ] && [ -f 002_SolraBex/bin/Release/net48/SolraBex.exe ] \
+  && [ -f 001_GARLELIABrarorex/bin/Release/net48/GARLELIA.Brarorex.exe ] \
   || dotnet build GARLELIA.slnx -c Release -nologo -v quiet
 data=${GARLELIA_DATA:-$HOME/.garlelia/GARLELIA.db}
 mkdir -p "$(dirname "$data")"
@@ -17,8 +18,9 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; then
 fi
 export MONO_IOMAP=all
 case "${1:-}" in
+  garlelia)   exec mono 001_GARLELIABrarorex/bin/Release/net48/GARLELIA.Brarorex.exe ;;
   solrabex)   exec mono 002_SolraBex/bin/Release/net48/SolraBex.exe ;;
   hallticket) exec mono 003_InstituteExamination/Example/bin/Release/net48/HallTicketExample.exe "${2:?identity card number}" ;;
   standin)    echo "SQL Server stand-in on 127.0.0.1,14330 (data file $data)" ;;
-  *)          echo "usage: bash start.sh solrabex | hallticket IDENTITY-CARD-NO | standin" >&2; exit 2 ;;
+  *)          echo "usage: bash start.sh garlelia | solrabex | hallticket IDENTITY-CARD-NO | standin" >&2; exit 2 ;;
 esac

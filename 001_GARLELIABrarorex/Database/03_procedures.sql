@@ -857,6 +857,44 @@ END
 GO
 
 -- #11 start, login, MDIParent, Alert menu
+-- Centre statistics between two dates (Alert > Centre Statistics): enquiries, admissions, fees received and the unpaid
+-- installments falling due, per centre; a NULL centre gives every centre.
+CREATE FUNCTION [dbo].[fn_getStatastics] (@CentreId DECIMAL(18,0), @FromDate DATETIME, @ToDate DATETIME)
+RETURNS TABLE
+AS
+RETURN
+SELECT c.Short_Name,
+       CAST((SELECT COUNT(*) FROM dbo.Enquiry e WHERE e.Centre_Id = c.Centre_Id AND e.Enq_Date >= @FromDate AND e.Enq_Date < @ToDate) AS DECIMAL(18,0)) AS Enquiry,
+       CAST((SELECT COUNT(*) FROM dbo.Addmission a WHERE a.Centre_Id = c.Centre_Id AND a.Add_Date >= @FromDate AND a.Add_Date < @ToDate) AS DECIMAL(18,0)) AS Admission,
+       CAST((SELECT ISNULL(SUM(r.Amount), 0) FROM dbo.Receipt r WHERE r.Centre_Id = c.Centre_Id AND r.Receipt_Date >= @FromDate AND r.Receipt_Date < @ToDate) AS DECIMAL(18,0)) AS FeesReceived,
+       CAST((SELECT ISNULL(SUM(ISNULL(i.Balance, i.Amount)), 0) FROM dbo.Installment i INNER JOIN dbo.Addmission a ON a.Add_Id = i.Add_Id
+          WHERE a.Centre_Id = c.Centre_Id AND i.InstallmentDueDate >= @FromDate AND i.InstallmentDueDate < @ToDate
+          AND NOT EXISTS (SELECT 1 FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId)) AS DECIMAL(18,0)) AS FeesReceivable
+FROM dbo.Centre c
+WHERE @CentreId IS NULL OR c.Centre_Id = @CentreId
+GO
+
+-- Recurring Fees Updation: for each admission of the comma-separated id list (@RolePermissionDetails, the name the
+-- DataContext sends), the next installment of the recurring amount falls due on the recurring date, which then moves on
+-- by the fee structure's period (1 monthly, 2 quarterly, 3 half-yearly, 4 yearly).
+CREATE PROCEDURE [dbo].[sp_UpdateRecurringFees]
+    @RolePermissionDetails VARCHAR(MAX),
+    @UserId INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    BEGIN TRAN
+    INSERT INTO dbo.Installment (InstallmentNo, Add_Id, InstallmentDueDate, Amount, Balance)
+    SELECT (SELECT ISNULL(MAX(i.InstallmentNo), 0) + 1 FROM dbo.Installment i WHERE i.Add_Id = a.Add_Id), a.Add_Id, a.RecurringDate, a.RecurringAmount, a.RecurringAmount
+    FROM dbo.Addmission a
+    WHERE ',' + @RolePermissionDetails + ',' LIKE '%,' + CAST(a.Add_Id AS VARCHAR(20)) + ',%' AND a.RecurringDate IS NOT NULL
+    UPDATE dbo.Addmission
+    SET RecurringDate = DATEADD(month, CASE FeeStructureType WHEN 1 THEN 1 WHEN 2 THEN 3 WHEN 3 THEN 6 ELSE 12 END, RecurringDate),
+        LastUpdated_By = @UserId, Last_Updated_Date = GETDATE()
+    WHERE ',' + @RolePermissionDetails + ',' LIKE '%,' + CAST(Add_Id AS VARCHAR(20)) + ',%' AND RecurringDate IS NOT NULL
+    COMMIT TRAN
+END
+GO
 
 -- #13 enquiry screen and its masters (#12)
 
