@@ -896,6 +896,86 @@ BEGIN
 END
 GO
 
+-- A centre's month by month figures between two dates (Alert > Centre Statistics of a centre user): enquiries (leads),
+-- admission fees (sales), fees received (collection), vouchers (expenses), and income less expenses (cash flow).
+CREATE PROCEDURE [dbo].[GetCentreLeadPerformcance]
+    @Centre_Id INT,
+    @FromDate DATETIME,
+    @ToDate DATETIME
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DATEPART(month, e.Enq_Date) AS [Month], DATEPART(year, e.Enq_Date) AS [Year], COUNT(*) AS Total
+    FROM dbo.Enquiry e
+    WHERE e.Centre_Id = @Centre_Id AND e.Enq_Date >= @FromDate AND e.Enq_Date < @ToDate
+    GROUP BY DATEPART(year, e.Enq_Date), DATEPART(month, e.Enq_Date)
+END
+GO
+
+CREATE PROCEDURE [dbo].[GetCentreSalesPerformcance]
+    @Centre_Id INT,
+    @FromDate DATETIME,
+    @ToDate DATETIME
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DATEPART(month, a.Add_Date) AS [Month], DATEPART(year, a.Add_Date) AS [Year], CAST(SUM(a.Net_Fees) AS FLOAT) AS Total
+    FROM dbo.Addmission a
+    WHERE a.Centre_Id = @Centre_Id AND a.Add_Date >= @FromDate AND a.Add_Date < @ToDate
+    GROUP BY DATEPART(year, a.Add_Date), DATEPART(month, a.Add_Date)
+END
+GO
+
+CREATE PROCEDURE [dbo].[GetCentreCollectionPerformcance]
+    @Centre_Id INT,
+    @FromDate DATETIME,
+    @ToDate DATETIME
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DATEPART(month, r.Receipt_Date) AS [Month], DATEPART(year, r.Receipt_Date) AS [Year], CAST(SUM(r.Amount) AS FLOAT) AS Total
+    FROM dbo.Receipt r
+    WHERE r.Centre_Id = @Centre_Id AND r.Receipt_Date >= @FromDate AND r.Receipt_Date < @ToDate
+    GROUP BY DATEPART(year, r.Receipt_Date), DATEPART(month, r.Receipt_Date)
+END
+GO
+
+CREATE PROCEDURE [dbo].[GetCentreExpensesPerformcance]
+    @Centre_Id INT,
+    @FromDate DATETIME,
+    @ToDate DATETIME
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DATEPART(month, v.Voucher_Date) AS [Month], DATEPART(year, v.Voucher_Date) AS [Year], CAST(ISNULL(SUM(v.Voucher_Amt), 0) AS FLOAT) AS Total
+    FROM dbo.Voucher v
+    WHERE v.Centre_Id = @Centre_Id AND v.Voucher_Date >= @FromDate AND v.Voucher_Date < @ToDate
+    GROUP BY DATEPART(year, v.Voucher_Date), DATEPART(month, v.Voucher_Date)
+END
+GO
+
+CREATE PROCEDURE [dbo].[GetCentreCashFlowPerformcance]
+    @Centre_Id INT,
+    @FromDate DATETIME,
+    @ToDate DATETIME
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT p.[YEAR], p.[MONTH], CAST(p.[MONTH] AS VARCHAR(2)) + '-' + CAST(p.[YEAR] AS VARCHAR(4)) AS Period,
+           CAST(SUM(p.Income) AS FLOAT) AS Income, CAST(SUM(p.Expenses) AS FLOAT) AS Expenses, CAST(SUM(p.Income) - SUM(p.Expenses) AS FLOAT) AS Amount
+    FROM (SELECT DATEPART(year, r.Receipt_Date) AS [YEAR], DATEPART(month, r.Receipt_Date) AS [MONTH], r.Amount AS Income, 0 AS Expenses
+          FROM dbo.Receipt r WHERE r.Centre_Id = @Centre_Id AND r.Receipt_Date >= @FromDate AND r.Receipt_Date < @ToDate
+          UNION ALL
+          SELECT DATEPART(year, o.Income_Date), DATEPART(month, o.Income_Date), o.Income_Amt, 0
+          FROM dbo.OtherIncome o WHERE o.Centre_Id = @Centre_Id AND o.Income_Date >= @FromDate AND o.Income_Date < @ToDate
+          UNION ALL
+          SELECT DATEPART(year, v.Voucher_Date), DATEPART(month, v.Voucher_Date), 0, ISNULL(v.Voucher_Amt, 0)
+          FROM dbo.Voucher v WHERE v.Centre_Id = @Centre_Id AND v.Voucher_Date >= @FromDate AND v.Voucher_Date < @ToDate) p
+    GROUP BY p.[YEAR], p.[MONTH]
+    ORDER BY p.[YEAR], p.[MONTH]
+END
+GO
+
 -- #13 enquiry screen and its masters (#12)
 
 -- #13 SMS, e-mail, fee follow-ups; #18 notices and import

@@ -246,7 +246,12 @@ namespace UI.Tests
                 person.Seen.Clear();
 
                 Item(mdi, "centreStatisticsToolStripMenuItem").PerformClick();
-                Assert.Equal("PUN", Find<DataGridView>(Assert.IsType<frmStatisticsCenter>(mdi.MdiChildren.Single()), "gdStatistics").Rows[0].Cells["Centre"].Value);
+                frmStatisticsCenter statistics = Assert.IsType<frmStatisticsCenter>(mdi.MdiChildren.Single());
+                Assert.Equal("PUN", Find<DataGridView>(statistics, "gdStatistics").Rows[0].Cells["Centre"].Value);
+                DataGridViewRow month = Find<DataGridView>(statistics, "gdPerformance").Rows.Cast<DataGridViewRow>().Last();
+                Assert.Equal(DateTime.Today.Month + "-" + DateTime.Today.Year, month.Cells["Period"].Value);
+                Assert.Equal(3, month.Cells["Leads"].Value);
+                Assert.Equal(3000d, month.Cells["Sales"].Value);
 
                 Item(mdi, "installmentDueReminderToolStripMenuItem").PerformClick();
                 DataGridView installments = Find<DataGridView>(Assert.IsType<frmInstallmentDue>(mdi.MdiChildren.Single()), "gdStatistics");
