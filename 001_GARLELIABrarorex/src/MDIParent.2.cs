@@ -756,7 +756,8 @@ namespace GARLELIA.Brarorex
 
         private void MDIParent_Load(object sender, EventArgs e)
         {
-            // The window opens with the login.
+            // The MDI holder of the screens; the window opens with the login.
+            Utility.MDIParent = this;
             LogInUser();
         }
 

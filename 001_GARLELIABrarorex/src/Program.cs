@@ -19,8 +19,7 @@ namespace GARLELIA.Brarorex
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Utility.MDIParent = new MDIParent();
-            Application.Run(Utility.MDIParent);
+            Application.Run(new MDIParent());
         }
     }
 }
