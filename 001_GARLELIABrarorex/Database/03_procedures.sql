@@ -860,6 +860,124 @@ END
 GO
 
 -- #11 start, login, MDIParent, Alert menu
+-- Centre statistics between two dates (Alert > Centre Statistics): enquiries, admissions, fees received and the unpaid
+-- installments falling due, per centre; a NULL centre gives every centre.
+CREATE FUNCTION [dbo].[fn_getStatastics] (@CentreId DECIMAL(18,0), @FromDate DATETIME, @ToDate DATETIME)
+RETURNS TABLE
+AS
+RETURN
+SELECT c.Short_Name,
+       CAST((SELECT COUNT(*) FROM dbo.Enquiry e WHERE e.Centre_Id = c.Centre_Id AND e.Enq_Date >= @FromDate AND e.Enq_Date < @ToDate) AS DECIMAL(18,0)) AS Enquiry,
+       CAST((SELECT COUNT(*) FROM dbo.Addmission a WHERE a.Centre_Id = c.Centre_Id AND a.Add_Date >= @FromDate AND a.Add_Date < @ToDate) AS DECIMAL(18,0)) AS Admission,
+       CAST((SELECT ISNULL(SUM(r.Amount), 0) FROM dbo.Receipt r WHERE r.Centre_Id = c.Centre_Id AND r.Receipt_Date >= @FromDate AND r.Receipt_Date < @ToDate) AS DECIMAL(18,0)) AS FeesReceived,
+       CAST((SELECT ISNULL(SUM(ISNULL(i.Balance, i.Amount)), 0) FROM dbo.Installment i INNER JOIN dbo.Addmission a ON a.Add_Id = i.Add_Id
+          WHERE a.Centre_Id = c.Centre_Id AND i.InstallmentDueDate >= @FromDate AND i.InstallmentDueDate < @ToDate
+          AND NOT EXISTS (SELECT 1 FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId)) AS DECIMAL(18,0)) AS FeesReceivable
+FROM dbo.Centre c
+WHERE @CentreId IS NULL OR c.Centre_Id = @CentreId
+GO
+
+-- Recurring Fees Updation: for each admission of the comma-separated id list (@RolePermissionDetails, the name the
+-- DataContext sends), the next installment of the recurring amount falls due on the recurring date, which then moves on
+-- by the fee structure's period (1 monthly, 2 quarterly, 3 half-yearly, 4 yearly).
+CREATE PROCEDURE [dbo].[sp_UpdateRecurringFees]
+    @RolePermissionDetails VARCHAR(MAX),
+    @UserId INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    BEGIN TRAN
+    INSERT INTO dbo.Installment (InstallmentNo, Add_Id, InstallmentDueDate, Amount, Balance)
+    SELECT (SELECT ISNULL(MAX(i.InstallmentNo), 0) + 1 FROM dbo.Installment i WHERE i.Add_Id = a.Add_Id), a.Add_Id, a.RecurringDate, a.RecurringAmount, a.RecurringAmount
+    FROM dbo.Addmission a
+    WHERE ',' + @RolePermissionDetails + ',' LIKE '%,' + CAST(a.Add_Id AS VARCHAR(20)) + ',%' AND a.RecurringDate IS NOT NULL
+    UPDATE dbo.Addmission
+    SET RecurringDate = DATEADD(month, CASE FeeStructureType WHEN 1 THEN 1 WHEN 2 THEN 3 WHEN 3 THEN 6 ELSE 12 END, RecurringDate),
+        LastUpdated_By = @UserId, Last_Updated_Date = GETDATE()
+    WHERE ',' + @RolePermissionDetails + ',' LIKE '%,' + CAST(Add_Id AS VARCHAR(20)) + ',%' AND RecurringDate IS NOT NULL
+    COMMIT TRAN
+END
+GO
+
+-- A centre's month by month figures between two dates (Alert > Centre Statistics of a centre user): enquiries (leads),
+-- admission fees (sales), fees received (collection), vouchers (expenses), and income less expenses (cash flow).
+CREATE PROCEDURE [dbo].[GetCentreLeadPerformcance]
+    @Centre_Id INT,
+    @FromDate DATETIME,
+    @ToDate DATETIME
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DATEPART(month, e.Enq_Date) AS [Month], DATEPART(year, e.Enq_Date) AS [Year], COUNT(*) AS Total
+    FROM dbo.Enquiry e
+    WHERE e.Centre_Id = @Centre_Id AND e.Enq_Date >= @FromDate AND e.Enq_Date < @ToDate
+    GROUP BY DATEPART(year, e.Enq_Date), DATEPART(month, e.Enq_Date)
+END
+GO
+
+CREATE PROCEDURE [dbo].[GetCentreSalesPerformcance]
+    @Centre_Id INT,
+    @FromDate DATETIME,
+    @ToDate DATETIME
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DATEPART(month, a.Add_Date) AS [Month], DATEPART(year, a.Add_Date) AS [Year], CAST(SUM(a.Net_Fees) AS FLOAT) AS Total
+    FROM dbo.Addmission a
+    WHERE a.Centre_Id = @Centre_Id AND a.Add_Date >= @FromDate AND a.Add_Date < @ToDate
+    GROUP BY DATEPART(year, a.Add_Date), DATEPART(month, a.Add_Date)
+END
+GO
+
+CREATE PROCEDURE [dbo].[GetCentreCollectionPerformcance]
+    @Centre_Id INT,
+    @FromDate DATETIME,
+    @ToDate DATETIME
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DATEPART(month, r.Receipt_Date) AS [Month], DATEPART(year, r.Receipt_Date) AS [Year], CAST(SUM(r.Amount) AS FLOAT) AS Total
+    FROM dbo.Receipt r
+    WHERE r.Centre_Id = @Centre_Id AND r.Receipt_Date >= @FromDate AND r.Receipt_Date < @ToDate
+    GROUP BY DATEPART(year, r.Receipt_Date), DATEPART(month, r.Receipt_Date)
+END
+GO
+
+CREATE PROCEDURE [dbo].[GetCentreExpensesPerformcance]
+    @Centre_Id INT,
+    @FromDate DATETIME,
+    @ToDate DATETIME
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DATEPART(month, v.Voucher_Date) AS [Month], DATEPART(year, v.Voucher_Date) AS [Year], CAST(ISNULL(SUM(v.Voucher_Amt), 0) AS FLOAT) AS Total
+    FROM dbo.Voucher v
+    WHERE v.Centre_Id = @Centre_Id AND v.Voucher_Date >= @FromDate AND v.Voucher_Date < @ToDate
+    GROUP BY DATEPART(year, v.Voucher_Date), DATEPART(month, v.Voucher_Date)
+END
+GO
+
+CREATE PROCEDURE [dbo].[GetCentreCashFlowPerformcance]
+    @Centre_Id INT,
+    @FromDate DATETIME,
+    @ToDate DATETIME
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT p.[YEAR], p.[MONTH], CAST(p.[MONTH] AS VARCHAR(2)) + '-' + CAST(p.[YEAR] AS VARCHAR(4)) AS Period,
+           CAST(SUM(p.Income) AS FLOAT) AS Income, CAST(SUM(p.Expenses) AS FLOAT) AS Expenses, CAST(SUM(p.Income) - SUM(p.Expenses) AS FLOAT) AS Amount
+    FROM (SELECT DATEPART(year, r.Receipt_Date) AS [YEAR], DATEPART(month, r.Receipt_Date) AS [MONTH], r.Amount AS Income, 0 AS Expenses
+          FROM dbo.Receipt r WHERE r.Centre_Id = @Centre_Id AND r.Receipt_Date >= @FromDate AND r.Receipt_Date < @ToDate
+          UNION ALL
+          SELECT DATEPART(year, o.Income_Date), DATEPART(month, o.Income_Date), o.Income_Amt, 0
+          FROM dbo.OtherIncome o WHERE o.Centre_Id = @Centre_Id AND o.Income_Date >= @FromDate AND o.Income_Date < @ToDate
+          UNION ALL
+          SELECT DATEPART(year, v.Voucher_Date), DATEPART(month, v.Voucher_Date), 0, ISNULL(v.Voucher_Amt, 0)
+          FROM dbo.Voucher v WHERE v.Centre_Id = @Centre_Id AND v.Voucher_Date >= @FromDate AND v.Voucher_Date < @ToDate) p
+    GROUP BY p.[YEAR], p.[MONTH]
+    ORDER BY p.[YEAR], p.[MONTH]
+END
+GO
 
 -- #13 enquiry screen and its masters (#12)
 -- Saves an enquiry (frmEnquiry): a new one when @Enq_Id is 0, else its update; @return gives back its id.
