@@ -73,7 +73,8 @@ namespace GARLELIA.Brarorex
                 Utility.CentreRoleId = Convert.ToInt32(objCentre.CentreRoleId);
                 Utility.CentreFilterList = Utility.Centre_Id.ToString();
                 Utility.CentreShortNameFilterList = objCentre.Short_Name;
-                Utility.IsTaxApplicable = objCentre.IsTaxApplicable == 1;
+                Utility.IsTaxApplicable = objCentre.IsTaxApplicable == null ? 1 : Convert.ToInt32(objCentre.IsTaxApplicable);
+                Utility.FontFamily = objCentre.FontFamily;
                 Utility.IsTaxMethod = objCentre.TaxMethod == null ? "E" : objCentre.TaxMethod.ToString();
                 Utility.IsAuditLogApplicable = objCentre.IsAuditLogApplicable == true;
                 Utility.CurrenciesId = Convert.ToInt32(objCentre.CurrenciesId);
