@@ -269,6 +269,9 @@ UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM
 GO
 
 -- #11 start, login, MDIParent, Alert menu
+-- The database version About Us shows: the last script run on it (frmDatabaseUtility records the scripts it runs).
+INSERT INTO dbo.DatabaseVersion (Version) VALUES ('04_seed')
+GO
 
 -- #13 enquiry screen and its masters (#12)
 -- 22: frmDesignation

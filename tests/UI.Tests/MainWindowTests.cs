@@ -186,6 +186,46 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void EveryMenuItemOpensItsScreen()
+        {
+            // A centre user whose role holds every document: each item of the menus opens its screen
+            // as a child window (or its own dialog or message), and none shows an error.
+            // The window's own items have tests of their own; Batch Scheduling and Recurring Fees Updation
+            // show their dialogs only when there are rows (TheAlertItemsShowTheirDialogsOnTheirRows).
+            string[] window = { "LogIn", "Logout", "menuExit", "minimizeToolStripMenuItem", "closeToolStripMenuItem1", "SwitchToHO",
+                "batchSchedulingToolStripMenuItem", "recurringFeesUpdationToolStripMenuItem" };
+            List<string> failed = new List<string>();
+            using (Person person = new Person("counsellor", "counsellor"))
+            using (MDIParent mdi = new MDIParent())
+            {
+                mdi.Show();
+                IEnumerable<ToolStripMenuItem> items = Items(mdi.Controls.OfType<MenuStrip>().Single().Items);
+                foreach (ToolStripMenuItem item in items.Where(i => i.DropDownItems.Count == 0 && !window.Contains(i.Name)).ToList())
+                {
+                    person.Seen.Clear();
+                    item.PerformClick();
+                    Application.DoEvents();
+                    bool opened = mdi.MdiChildren.Length == 1 || person.Seen.Count > 0;
+                    if (!opened || person.Seen.Any(t => t.Contains("Exception") || t.Contains("Object reference") || t.Contains("error")))
+                        failed.Add(item.Name + ": " + string.Join(" | ", person.Seen));
+                    foreach (Form child in mdi.MdiChildren)
+                        child.Close();
+                }
+            }
+            Assert.Empty(failed);
+        }
+
+        private static IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
+            {
+                yield return item;
+                foreach (ToolStripMenuItem inner in Items(item.DropDownItems))
+                    yield return inner;
+            }
+        }
+
+        [Fact]
         public void TodaysAnnouncementsShowAtLoginAndFromTheAlertMenu()
         {
             decimal role = Convert.ToDecimal(db.Scalar("SELECT RoleId FROM Users WHERE User_Name = 'counsellor'"));
