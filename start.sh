@@ -7,7 +7,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 [ -f stubs/SqlServer/bin/Release/net10.0/SqlServer.dll ] && [ -f 002_SolraBex/bin/Release/net48/SolraBex.exe ] \
-  && [ -f 001_GARLELIABrarorex/bin/Release/net48/GARLELIA.Brarorex.exe ] \
+  && [ -f 001_GARLELIABrarorex/bin/Release/net48/GARLELIA.Brarorex.exe ] && [ -f stubs/SmsGateway/bin/Release/net10.0/SmsGateway.dll ] \
   || dotnet build GARLELIA.slnx -c Release -nologo -v quiet
 data=${GARLELIA_DATA:-$HOME/.garlelia/GARLELIA.db}
 mkdir -p "$(dirname "$data")"
@@ -15,6 +15,12 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; then
   nohup dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll 14330 "$data" 001_GARLELIABrarorex/Database \
     > "$(dirname "$data")/standin.log" 2>&1 &
   for _ in $(seq 1 300); do (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null && break; sleep 0.2; done
+fi
+# The main program sends SMS to the gateway stand-in (App.config SmsGatewayUrl, 127.0.0.1:14331), which
+# keeps each message in sms.txt beside the data file.
+if [ "${1:-}" = garlelia ] && ! (exec 3<>/dev/tcp/127.0.0.1/14331) 2>/dev/null; then
+  nohup dotnet stubs/SmsGateway/bin/Release/net10.0/SmsGateway.dll 14331 "$(dirname "$data")/sms.txt" \
+    > "$(dirname "$data")/smsgateway.log" 2>&1 &
 fi
 export MONO_IOMAP=all
 case "${1:-}" in
