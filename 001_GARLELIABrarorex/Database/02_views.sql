@@ -334,11 +334,7 @@ FROM dbo.Receipt r
 INNER JOIN dbo.Addmission a ON a.Add_Id = r.Add_Id
 GO
 
--- #11 start, login, MDIParent, Alert menu
-
--- #13 enquiry screen and its masters (#12)
-
--- #13 SMS, e-mail, fee follow-ups; #18 notices and import
+-- SMS and e-mail, fee follow-ups, head-office notices, enquiry import.
 -- The values of a record that AutoSMSHelper puts into an automatic SMS (#Column# in the text), by its Id; Mob is the
 -- student's mobile number. COMAlertSetting.Document_View names the view of each screen.
 CREATE VIEW [dbo].[vw_SMSAdmission]
@@ -363,13 +359,7 @@ FROM dbo.Enquiry e
 INNER JOIN dbo.Centre c ON c.Centre_Id = e.Centre_Id
 GO
 
--- #14 admission
-
--- #14 receipt
-
--- #15 transactions
-
--- #12 centre, accounting, vendor; #15 voucher, other income
+-- Centre, accounting, vendor, voucher, other income.
 -- Other income receipt (Reports.frmOtherIncome).
 CREATE VIEW [dbo].[vw_rptOtherIncome]
 AS
@@ -382,9 +372,7 @@ LEFT OUTER JOIN dbo.Account ac ON ac.Account_Id = o.Account_Id
 LEFT OUTER JOIN dbo.Employee emp ON emp.Emp_Id = o.Emp_Id
 GO
 
--- #17 examination, library, feedback, tickets, placement
-
--- #16 report screens
+-- The report screens.
 -- Report views: each carries Centre_Id (where the rows belong to a centre), the date column its screen filters, the
 -- row's id and, for people, Mob and E_Mail for the SMS and E-mail buttons.
 CREATE VIEW [dbo].[vw_enqAddress]
@@ -706,5 +694,3 @@ LEFT OUTER JOIN dbo.Company co ON co.CompanyId = j.CompanyId
 LEFT OUTER JOIN dbo.InterviewScheduleStudentDetails isd ON isd.InterviewScheduleId = i.InterviewScheduleId
 LEFT OUTER JOIN dbo.Addmission a ON a.Add_Id = isd.Add_Id
 GO
-
--- #18 roles, campaign, backup, photos

@@ -859,7 +859,7 @@ BEGIN
 END
 GO
 
--- #11 start, login, MDIParent, Alert menu
+-- The main window, its login and the Alert menu.
 -- Centre statistics between two dates (Alert > Centre Statistics): enquiries, admissions, fees received and the unpaid
 -- installments falling due, per centre; a NULL centre gives every centre.
 CREATE FUNCTION [dbo].[fn_getStatastics] (@CentreId DECIMAL(18,0), @FromDate DATETIME, @ToDate DATETIME)
@@ -979,7 +979,7 @@ BEGIN
 END
 GO
 
--- #13 enquiry screen and its masters (#12)
+-- The enquiry screen, its masters and the enquiry follow-ups.
 -- Saves an enquiry (frmEnquiry): a new one when @Enq_Id is 0, else its update; @return gives back its id.
 -- @Enquiry_CourseDetails: "Enq_Details_Id,Cource_ID,Course_Fees,Session_Id|..." (id 0 = new row, session 0 = none);
 -- @Enquiry_CourseDetailsDelId: "Enq_Details_Id,..." to delete; @Enquiry_EnquiryFollowUp: "yyyy-MM-dd HH:mm:ss,OpportunityPercentage"
@@ -1086,13 +1086,7 @@ BEGIN
 END
 GO
 
--- #13 SMS, e-mail, fee follow-ups; #18 notices and import
-
--- #14 admission
-
--- #14 receipt
-
--- #15 transactions
+-- Batches, employees, class schedule, material, attendance, salary, leave, hardware.
 -- Students of a class schedule with their first admission course and the schedule's subject (class schedule screen).
 CREATE PROCEDURE [dbo].[GetBatchSchedulewiseBatchDetails]
     @Batch_Schedule_ID INT
@@ -1164,9 +1158,7 @@ BEGIN
 END
 GO
 
--- #12 centre, accounting, vendor; #15 voucher, other income
-
--- #17 examination, library, feedback, tickets, placement
+-- Examination, library, feedback, tickets, placement.
 
 -- The centre's active batch schedules, with the link (Feedback_Batch_id) of those in the feedback form.
 CREATE PROCEDURE [dbo].[GetFeedbackBatchesByFeedbackId]
@@ -1305,9 +1297,7 @@ BEGIN
 END
 GO
 
--- #16 report screens
-
--- #18 roles, campaign, backup, photos
+-- Roles, centre roles, campaign, database backup, photos.
 -- Saves a role (@RoleId 0: new) and its whole set of rights, and returns the role's id. @RolePermissionDetails holds one
 -- record per document, split by '|': 'Document_ID,flags', the flags eight 0/1 characters for add, edit, delete, view own,
 -- view all, export, SMS and e-mail.

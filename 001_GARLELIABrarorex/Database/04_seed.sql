@@ -268,12 +268,12 @@ INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) SELECT DocumentTable
 UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE DocumentTable IS NOT NULL
 GO
 
--- #11 start, login, MDIParent, Alert menu
+-- The main window, its login and the Alert menu.
 -- The database version About Us shows: the last script run on it (frmDatabaseUtility records the scripts it runs).
 INSERT INTO dbo.DatabaseVersion (Version) VALUES ('04_seed')
 GO
 
--- #13 enquiry screen and its masters (#12)
+-- The enquiry screen, its masters and the enquiry follow-ups.
 -- 22: frmDesignation
 UPDATE dbo.Documents SET DocumentTable = 'Designation', PrimaryKey = 'Designation_Id' WHERE Document_ID = 22
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (22, 'Designation_Id', 'Id', 'N', 'N', 1), (22, 'DesignationName', 'Designation', 'Y', 'Y', 2)
@@ -287,7 +287,7 @@ INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) SELECT DocumentTable
 UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (22, 65, 69)
 GO
 
--- #13 SMS, e-mail, fee follow-ups; #18 notices and import
+-- SMS and e-mail, fee follow-ups, head-office notices, enquiry import.
 -- The screens that send SMS (SMS templates belong to one; AutoSMSHelper finds the automatic SMS of a screen by its
 -- Document_ID: 12 admission, 13 fees receipt) with the view of their records, and the events of the trigger points.
 INSERT INTO dbo.COMAlertSetting (SMSSettingId, SMSSettingName, Document_ID, Document_View) VALUES (1, 'Admission', 12, 'vw_SMSAdmission'), (2, 'Fees Receipt', 13, 'vw_SMSReceipt'), (3, 'Enquiry Follow-up', 64, 'vw_SMSEnquiry'), (4, 'Fee Collection Follow-up', 107, 'vw_SMSAdmission'), (5, 'Certificate Report', 57, 'vw_SMSAdmission'), (6, 'Feedback Report', 75, 'vw_SMSAdmission'), (7, 'Fees History Report', 77, 'vw_SMSAdmission')
@@ -302,11 +302,7 @@ INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) VALUES ('SMSTemplate
 UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (86, 93)
 GO
 
--- #14 admission
-
--- #14 receipt
-
--- #15 transactions
+-- Batches, employees, class schedule, material, attendance, salary, leave, hardware.
 -- 7: frmBatch
 UPDATE dbo.Documents SET DocumentTable = 'Batches', PrimaryKey = 'Batch_Id' WHERE Document_ID = 7
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (7, 'Batch_Id', 'Id', 'N', 'N', 1), (7, 'BatchTime', 'Class Name/Time', 'Y', 'Y', 2), (7, 'Max_Students', 'Max Students', 'N', 'Y', 3)
@@ -327,7 +323,7 @@ UPDATE dbo.Documents SET DocumentTable = 'Hardware_Purchase', PrimaryKey = 'Hard
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (119, 'Hardware_Id', 'Id', 'N', 'N', 1), (119, 'Hardware_Name', 'Hardware Name', 'Y', 'Y', 2), (119, 'SerialNumber', 'Serial Number', 'Y', 'Y', 3), (119, 'DateOfPurchase', 'Date of Purchase', 'N', 'Y', 5)
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, RefTableName, RefPrimaryKey, RefDisplayKey, IsSearchable, IsDisplay, DisplayOrder) VALUES (119, 'Hardware_Category_Id', 'Hardware Category', 'Hardware_Category', 'Hardware_Category_Id', 'Category_Name', 'Y', 'Y', 4)
 
--- #12 centre, accounting, vendor; #15 voucher, other income
+-- Centre, accounting, vendor, voucher, other income.
 -- 1: frmAccountGroup
 UPDATE dbo.Documents SET DocumentTable = 'AccountGroup', PrimaryKey = 'AccountGroup_Id' WHERE Document_ID = 1
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (1, 'AccountGroup_Id', 'Id', 'N', 'N', 1), (1, 'AccountGroup_Name', 'Account Group Name', 'Y', 'Y', 2), (1, 'AccountGroup_Nature', 'Nature of Group', 'Y', 'Y', 3)
@@ -342,7 +338,7 @@ INSERT INTO dbo.Document_Type (Document_Name, IsApplicable) VALUES ('AccountGrou
 UPDATE dbo.Documents SET Document_Type_ID = (SELECT MIN(t.Document_Type_ID) FROM dbo.Document_Type t WHERE t.Document_Name = Documents.DocumentTable) WHERE Document_ID IN (1, 15, 112)
 GO
 
--- #17 examination, library, feedback, tickets, placement
+-- Examination, library, feedback, tickets, placement.
 -- 14: frmHallTicket
 UPDATE dbo.Documents SET DocumentTable = 'HallTicket', PrimaryKey = 'Hall_Ticket_Id' WHERE Document_ID = 14
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (14, 'Hall_Ticket_Id', 'Id', 'N', 'N', 1), (14, 'Hall_Ticket_No', 'Hall Ticket No.', 'Y', 'Y', 2)
@@ -391,9 +387,7 @@ INSERT INTO dbo.Priority (Priority_Name) VALUES ('High'), ('Medium'), ('Low')
 INSERT INTO dbo.QuestionTypes (Type_Id, QuestionType) VALUES (1, 'Objective')
 GO
 
--- #16 report screens
-
--- #18 roles, campaign, backup, photos
+-- Roles, centre roles, campaign, database backup, photos.
 -- 132: frmCampaign
 UPDATE dbo.Documents SET DocumentTable = 'Campaign', PrimaryKey = 'CampaignId' WHERE Document_ID = 132
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (132, 'CampaignId', 'Id', 'N', 'N', 1), (132, 'CampaignName', 'Campaign Name', 'Y', 'Y', 2)

@@ -1065,13 +1065,7 @@ namespace GARLELIA.Brarorex
         public static string CloseFont = "Verdana";
         #endregion
 
-        // #11 start, login, MDIParent, Alert menu
-
-        // #13 enquiry screen and its masters (#12)
-
-        // #13 SMS, e-mail, fee follow-ups; #18 notices and import
-
-        // #14 admission
+        // The admission screen and its dialogs.
         /// <summary>
         /// Search lists and modules by name: Enquiry is the enquiry search list (11), FillEnurl the
         /// admission module that AutoSMSHelper is told about (12).
@@ -1082,9 +1076,7 @@ namespace GARLELIA.Brarorex
             FillEnurl = 12
         }
 
-        // #14 receipt
-
-        // #15 transactions
+        // Batches, employees, class schedule, material, attendance, salary, leave, hardware.
         /// <summary>
         /// Names of the search lists opened by name (value = list id)
         /// </summary>
@@ -1110,19 +1102,18 @@ namespace GARLELIA.Brarorex
             objStockSummary.Last_Updated_Date = DateTime.Now;
         }
 
-        // #12 centre, accounting, vendor; #15 voucher, other income
+        // Centre, accounting, vendor, voucher, other income.
         /// <summary>State of the working centre; the centre screen selects it for a new centre.</summary>
         public static decimal StateId = 0;
 
-        // #17 examination, library, feedback, tickets, placement
+        // Examination, library, feedback, tickets, placement.
         /// <summary>The Find list of frmJobOpening (list 123, Utility.JobOpening, is frmCourseSubjectMatrix's; 126 is the Job Opening report's document).</summary>
         public const int JobOpeningList = 126;
 
-        // #16 report screens
+        // The report screens.
         // The font the letter reports (bonafide certificate) render in: the centre's FontFamily.
         public static string FontFamily = "";
 
-        // #18 roles, campaign, backup, photos
     }
 
     /// <summary>

@@ -1696,21 +1696,7 @@ namespace GARLELIA.Brarorex.Data
     partial void OnCreated();
 		#endregion
 
-    // #11 start, login, MDIParent, Alert menu
-
-    // #13 enquiry screen and its masters (#12)
-
-    // #13 SMS, e-mail, fee follow-ups; #18 notices and import
-
-    // #14 admission
-
-    // #14 receipt
-
-    // #15 transactions
-
-    // #12 centre, accounting, vendor; #15 voucher, other income
-
-    // #17 examination, library, feedback, tickets, placement
+    // Examination, library, feedback, tickets, placement.
     [global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.GetMarksUploadStudent")]
     public ISingleResult<GetMarksUploadStudentResult> GetMarksUploadStudent([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Centre_Id", DbType="Int")] System.Nullable<int> centre_Id, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Question_Paper_ID", DbType="Int")] System.Nullable<int> question_Paper_ID)
     {
@@ -1718,11 +1704,6 @@ namespace GARLELIA.Brarorex.Data
         return ((ISingleResult<GetMarksUploadStudentResult>)(result.ReturnValue));
     }
 
-    // #16 report screens
-
-    // #18 roles, campaign, backup, photos
-
-  
 	}
 }
 #pragma warning restore 1591
