@@ -175,7 +175,7 @@ namespace GARLELIA.Brarorex
             // 
             this.lblCourseFees.BackColor = System.Drawing.Color.Green;
             this.lblCourseFees.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCourseFees.ForeColor = System.Drawing.Color.Transparent;
+            this.lblCourseFees.ForeColor = System.Drawing.Color.White;
             this.lblCourseFees.Location = new System.Drawing.Point(625, 58);
             this.lblCourseFees.Name = "lblCourseFees";
             this.lblCourseFees.Size = new System.Drawing.Size(100, 26);

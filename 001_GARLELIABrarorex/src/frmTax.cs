@@ -123,12 +123,10 @@ namespace GARLELIA.Brarorex
                         }
                         else
                         {
-                            // A new id is the current maximum Tax_Id plus one, e.g. max 7 gives 8.
-                            // Max throws on an empty table, so the first tax cannot be created
-                            // from here.
-                            var Idno = Conn.Taxes.Max(x => x.Tax_Id);
-                            var Id = Conn.Taxes.First(x => x.Tax_Id == Idno);
-                            int id = Convert.ToInt32(Id.Tax_Id) + 1;
+                            // A new id is the current maximum Tax_Id plus one, e.g. max 7 gives 8;
+                            // on an empty table the first tax gets 1.
+                            var Idno = Conn.Taxes.Max(x => (decimal?)x.Tax_Id) ?? 0;
+                            int id = Convert.ToInt32(Idno) + 1;
                             // txtId is updated before SubmitChanges, so if the submit fails the
                             // form keeps the new id and the next save takes the update path.
                             txtId.Text = Convert.ToString(id);

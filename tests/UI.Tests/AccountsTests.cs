@@ -220,6 +220,24 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void FirstTaxIsSavedOnAnEmptyTaxTable()
+        {
+            db.Execute("DELETE FROM VoucherTaxDetails; DELETE FROM Tax");  // the first tax of a new database
+            using (Dialogs dialogs = Dialogs.Answer())
+            using (frmTax form = new frmTax())
+            {
+                form.Show();
+                Find<TextBox>(form, "txtTaxType").Text = "GST";
+                Find<TextBox>(form, "txtTaxPercent").Text = "18";
+                Find<ComboBox>(form, "cmbTaxEnable").SelectedItem = "Yes";
+                Save(form);
+                Assert.Contains("Data has been saved successfully.", dialogs.Seen.Single());
+            }
+            Assert.Equal(1m, db.Scalar("SELECT Tax_Id FROM Tax WHERE TaxName = 'GST'"));
+            db.Execute("DELETE FROM Tax");
+        }
+
+        [Fact]
         public void SalaryDetailsAreSavedOnlyWhenTheBreakupMakesTheGrossSalary()
         {
             decimal emp = Employee("Sunita Patil");
