@@ -161,6 +161,7 @@ namespace GARLELIA.Brarorex
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(776, 500);
             this.Controls.Add(this.pnBody);
+            this.ForeColor = System.Drawing.SystemColors.ControlText;  // not the MDI window's white
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "TMaster";

@@ -162,6 +162,7 @@ namespace GARLELIA.Brarorex
             this.Controls.Add(this.lblHead);
             this.Controls.Add(this.lnkCentre);
             this.Controls.Add(this.pnBody);
+            this.ForeColor = System.Drawing.SystemColors.ControlText;  // not the MDI window's white
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "TTemplate";
