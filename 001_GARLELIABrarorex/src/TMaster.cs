@@ -16,6 +16,8 @@ namespace GARLELIA.Brarorex
         public TMaster()
         {
             InitializeComponent();
+            // Mono leaves a hidden right-anchored button where it was when the form is scaled; Print goes left of Save when shown.
+            btnPrint.VisibleChanged += delegate { btnPrint.Left = btnok.Left - btnPrint.Width - 5; };
         }
 
         #endregion

@@ -319,7 +319,7 @@ namespace GARLELIA.Brarorex
 
             this.label5.AutoSize = true;
             this.label5.Location = new Point(30, 122);
-            this.label5.Text = "Template (#Column# = value)";
+            this.label5.Text = "Template\n(#Column# = value)";
             this.txtTemplateContent.Location = new Point(180, 119);
             this.txtTemplateContent.MaxLength = 500;
             this.txtTemplateContent.Multiline = true;
