@@ -160,6 +160,7 @@ namespace GARLELIA.Brarorex
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(776, 500);
+            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Controls.Add(this.pnBody);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;

@@ -149,6 +149,7 @@ namespace GARLELIA.Brarorex.Reports
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1020, 670);
+            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Controls.Add(this.lblHead);
             this.Controls.Add(this.picCentre);
             this.Controls.Add(this.lnkCentre);
