@@ -862,7 +862,7 @@ namespace GARLELIA.Brarorex
 
         private void menuExit_Click(object sender, EventArgs e)
         {
-            this.Close();
+            // Exit only opens its items: LogOut, Minimize and Close.
         }
 
         private void minimizeToolStripMenuItem_Click(object sender, EventArgs e)

@@ -172,6 +172,20 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void ExitOpensItsItemsAndLeavesTheWindowOpenForLogOut()
+        {
+            using (Person person = new Person("admin", "admin"))
+            using (MDIParent mdi = new MDIParent())
+            {
+                mdi.Show();
+                Item(mdi, "menuExit").PerformClick();
+                Assert.True(mdi.Visible);
+                Item(mdi, "Logout").PerformClick();
+                Assert.Equal(0, Utility.UserId);
+            }
+        }
+
+        [Fact]
         public void OpeningASecondScreenClosesTheFirst()
         {
             using (Person person = new Person("admin", "admin"))
