@@ -194,6 +194,7 @@ namespace GARLELIA.Brarorex
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(0x130, 0x81);
+            base.ForeColor = SystemColors.ControlText;
             base.Controls.Add(this.label2);
             base.Controls.Add(this.label1);
             base.Controls.Add(this.label16);

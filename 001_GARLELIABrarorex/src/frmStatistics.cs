@@ -68,6 +68,7 @@ namespace GARLELIA.Brarorex
             this.btnclose.Text = "&Close";
             this.btnclose.Click += new EventHandler(this.btnclose_Click);
             this.ClientSize = new System.Drawing.Size(624, 384);
+            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Controls.Add(this.lblname);
             this.Controls.Add(this.gdStatistics);
             this.Controls.Add(this.btnclose);
