@@ -83,8 +83,8 @@ BEGIN
 END
 GO
 
--- Students of the job opening's centre who took one of its courses, want a job, are not yet in this interview
--- schedule, have the chosen admission status (NULL: any) and, when asked, have paid every installment.
+-- Students of the job opening's centre who took one of its courses, want a job, have the chosen admission status
+-- (NULL: any) and, when asked, have paid every installment. Find of a saved schedule ticks its students among them.
 CREATE PROCEDURE [dbo].[GetPlacementStudentByJobOpening]
     @JobOpeningId INT,
     @IntervewScheduleId INT,
@@ -101,7 +101,6 @@ BEGIN
                        WHERE joc.JobOpeningId = @JobOpeningId)
       AND ISNULL(a.JobRequired, 0) = 1
       AND (@AdmissionStatus IS NULL OR a.Status = @AdmissionStatus)
-      AND a.Add_Id NOT IN (SELECT s.Add_Id FROM dbo.InterviewScheduleStudentDetails s WHERE s.InterviewScheduleId = @IntervewScheduleId)
       AND (ISNULL(@IsFullPaidOnly, 0) = 0 OR NOT EXISTS (SELECT 1 FROM dbo.Installment i WHERE i.Add_Id = a.Add_Id
                                                       AND NOT EXISTS (SELECT 1 FROM dbo.Receipt r WHERE r.InstallmentId = i.InstallmentId)))
     ORDER BY a.Student_Name

@@ -146,6 +146,42 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void AScheduledStudentIsShownByFindAndGetsSelected()
+        {
+            decimal centre = ExamArea.Login(db, "PL3");
+            decimal student = ExamArea.Student(db, centre, "Nikhil");
+            db.Execute("UPDATE Addmission SET JobRequired = 1 WHERE Add_Id = @p0", student);
+            decimal course = db.Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Excel', 'EX', '3', GETDATE(), 'N', 9000, 0, 1, GETDATE())");
+            db.Insert("INSERT INTO Addmission_Course (Add_ID, Course_ID, Course_Fees, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 9000, 1, GETDATE())", student, course);
+            decimal company = db.Insert("INSERT INTO Company (CompanyName, Centre_Id) VALUES ('Ledger Ltd', @p0)", centre);
+            decimal designation = db.Insert("INSERT INTO JobDesignation (Centre_Id, JobDesignationName, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 'Clerk', 1, GETDATE())", centre);
+            decimal job = db.Insert("INSERT INTO JobOpening (Centre_Id, JobTitle, CompanyId, JobDesignationId, Requiredskills, JobOpeningDate, MinExperience, MaxExperience, LastUpdated_By, Last_Updated_Date) "
+                + "VALUES (@p0, 'Accounts Clerk', @p1, @p2, 'Excel', @p3, '0', '1', 1, GETDATE())", centre, company, designation, DateTime.Today);
+            db.Insert("INSERT INTO JobOpeningCourse (JobOpeningId, Course_Id) VALUES (@p0, @p1)", job, course);
+            using (Dialogs dialogs = Dialogs.Answer())
+            using (frmInterviewSchedule form = new frmInterviewSchedule())
+            {
+                form.Show();
+                ExamArea.Find<ComboBox>(form, "cmbCompany").SelectedValue = company;
+                ExamArea.Find<ComboBox>(form, "cmbJobOpening").SelectedValue = job;
+                ExamArea.Click(form, "btnFilterStudent");
+                DataGridView grid = ExamArea.Find<DataGridView>(form, "gdStudents");
+                grid.Rows[0].Cells["Select"].Value = true;
+                ExamArea.Click(form, "btnok");
+                using (Dialogs pick = Dialogs.Answer("OK"))
+                    ExamArea.Click(form, "btnfind");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal("Nikhil", row.Cells["Student_Name"].Value);
+                row.Cells["Status"].Value = "Selected";
+                row.Cells["DateOfJoining"].Value = DateTime.Today;
+                row.Cells["AnnualPackage"].Value = "240000";
+                ExamArea.Click(form, "btnok");
+                Assert.Equal(2, dialogs.Seen.Count(s => s.Contains("Saved Successfully")));
+            }
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT IsSelected FROM InterviewScheduleStudentDetails WHERE Add_Id = @p0", student)));
+        }
+
+        [Fact]
         public void TicketAndPlacementScreensRefuseWhatTheyCheck()
         {
             ExamArea.Login(db, "PL2");
