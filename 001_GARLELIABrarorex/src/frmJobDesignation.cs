@@ -85,7 +85,7 @@ namespace GARLELIA.Brarorex
         {
             try
             {
-                DialogResult DR = Message.UMessageBox.Show("Do you want to delete this  ?", Message.UMessageBox.Buttons.YesNo, Message.UMessageBox.Icon.Question, "JobDesignation", Message.UMessageBox.AnimateStyle.FadeIn);
+                DialogResult DR = Message.UMessageBox.Show("Do you want to delete this Job Designation ?", Message.UMessageBox.Buttons.YesNo, Message.UMessageBox.Icon.Question, "JobDesignation", Message.UMessageBox.AnimateStyle.FadeIn);
                 if(DR==System.Windows.Forms.DialogResult.Yes)
                 {
                     using (GARLELIADataContext db = new GARLELIADataContext())
