@@ -160,7 +160,8 @@ namespace GARLELIA.Brarorex
             // The interview date must be on or after the opening date. It must also be on or
             // before the ending date when there is one; an empty ending label means the opening
             // has no end. Only the date parts are compared, so any time on the last day passes.
-            if (dtpInterviewDate.Value.Date < Convert.ToDateTime(lblJobOpeningDate.Text).Date || (!string.IsNullOrEmpty(lblJobEndingDate.Text) && dtpInterviewDate.Value.Date > Convert.ToDateTime(lblJobEndingDate.Text).Date))
+            // With no opening chosen there are no dates to compare.
+            if (cmbJobOpening.SelectedIndex != -1 && (dtpInterviewDate.Value.Date < Convert.ToDateTime(lblJobOpeningDate.Text).Date || (!string.IsNullOrEmpty(lblJobEndingDate.Text) && dtpInterviewDate.Value.Date > Convert.ToDateTime(lblJobEndingDate.Text).Date)))
             {
                 strMessage = "Interview Schedule Date Should be ";
                 if (!string.IsNullOrEmpty(lblJobEndingDate.Text))

@@ -215,6 +215,12 @@ namespace UI.Tests
                     ExamArea.Click(form, "btnok");
                     Assert.Equal("Ending Date should not be less than Opening Date.", ExamArea.Error(form, "dtpJobEndingDate"));
                 }
+                using (frmInterviewSchedule form = new frmInterviewSchedule())
+                {
+                    form.Show();
+                    ExamArea.Click(form, "btnok");
+                    Assert.Equal("Please select Job Opening.", ExamArea.Error(form, "cmbJobOpening"));
+                }
                 Assert.Empty(dialogs.Seen);
             }
         }
