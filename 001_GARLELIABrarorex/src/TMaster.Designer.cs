@@ -160,7 +160,6 @@ namespace GARLELIA.Brarorex
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(776, 500);
-            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Controls.Add(this.pnBody);
             this.ForeColor = System.Drawing.SystemColors.ControlText;  // not the MDI window's white
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;

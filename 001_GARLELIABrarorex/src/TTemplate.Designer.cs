@@ -159,7 +159,6 @@ namespace GARLELIA.Brarorex
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1016, 627);
-            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Controls.Add(this.lblHead);
             this.Controls.Add(this.lnkCentre);
             this.Controls.Add(this.pnBody);
