@@ -89,9 +89,15 @@ namespace GARLELIA.Tests
 
         public static string RepoRoot()
         {
-            for (var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)
+            for (var d = new DirectoryInfo(TestFolder()); d != null; d = d.Parent)
                 if (File.Exists(Path.Combine(d.FullName, "GARLELIA.slnx"))) return d.FullName;
-            throw new InvalidOperationException("GARLELIA.slnx not found above " + AppDomain.CurrentDomain.BaseDirectory);
+            throw new InvalidOperationException("GARLELIA.slnx not found above " + TestFolder());
+        }
+
+        /// <summary>The test assembly's folder (the runner may run it in its own application domain or not).</summary>
+        private static string TestFolder()
+        {
+            return Path.GetDirectoryName(typeof(SqlServerFixture).Assembly.Location);
         }
 
         private static string DefaultSchema()
@@ -102,7 +108,7 @@ namespace GARLELIA.Tests
 
         private static string StandIn()
         {
-            string first = AppDomain.CurrentDomain.BaseDirectory.Contains("Debug") ? "Debug" : "Release";
+            string first = TestFolder().Contains("Debug") ? "Debug" : "Release";
             foreach (string config in new[] { first, first == "Debug" ? "Release" : "Debug" })
             {
                 string dll = Path.Combine(RepoRoot(), "stubs", "SqlServer", "bin", config, "net10.0", "SqlServer.dll");
