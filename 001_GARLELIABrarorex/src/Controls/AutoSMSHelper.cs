@@ -73,15 +73,9 @@ namespace GARLELIA.Brarorex.Controls
                     .ToList().OrderBy(c => c.Centre_Id == null).FirstOrDefault();
                 if (objConfiguration == null || string.IsNullOrEmpty(objSetting.Document_View))
                     return;
-                using (SqlConnection objConnection = new SqlConnection(Program.constring))
-                {
-                    SqlCommand cmd = new SqlCommand("SELECT * FROM dbo." + objSetting.Document_View + " WHERE Id = @Id", objConnection);
-                    cmd.Parameters.AddWithValue("@Id", RecordId);
-                    DataTable dt = new DataTable();
-                    new SqlDataAdapter(cmd).Fill(dt);
-                    if (dt.Rows.Count > 0)
-                        drRecord = dt.Rows[0];
-                }
+                DataTable dt = Utility.GetDataSetWithParameters("SELECT * FROM dbo." + objSetting.Document_View + " WHERE Id = @Id", new SqlParameter("@Id", RecordId)).Tables[0];
+                if (dt.Rows.Count > 0)
+                    drRecord = dt.Rows[0];
             }
             if (!IsDelete)
                 SMSDeleteSendingProccess(IsOther);

@@ -83,25 +83,17 @@ namespace GARLELIA.Brarorex.Controls
                     strQuery = "SELECT Addmission.Student_Name, Enquiry.Mob, Enquiry.E_Mail FROM Addmission INNER JOIN Enquiry ON Enquiry.Enq_Id = Addmission.Enq_Id WHERE Addmission.Add_Id = @Id";
                     break;
             }
-            using (SqlConnection objConnection = new SqlConnection(Program.constring))
+            foreach (DataRow dr in dt.Rows)
             {
-                objConnection.Open();
-                foreach (DataRow dr in dt.Rows)
+                long Id;
+                if (!long.TryParse(Convert.ToString(dr[IdIndex]), out Id))
+                    continue;
+                DataTable dtContact = Utility.GetDataSetWithParameters(strQuery, new SqlParameter("@Id", Id)).Tables[0];
+                if (dtContact.Rows.Count > 0)
                 {
-                    long Id;
-                    if (!long.TryParse(Convert.ToString(dr[IdIndex]), out Id))
-                        continue;
-                    SqlCommand cmd = new SqlCommand(strQuery, objConnection);
-                    cmd.Parameters.AddWithValue("@Id", Id);
-                    using (SqlDataReader reader = cmd.ExecuteReader())
-                    {
-                        if (reader.Read())
-                        {
-                            string[] contact = { Convert.ToString(reader[0]).Trim(), Convert.ToString(reader[1]).Trim(), Convert.ToString(reader[2]).Trim() };
-                            if (!lstContacts.Any(c => c[0] == contact[0] && c[1] == contact[1] && c[2] == contact[2]))
-                                lstContacts.Add(contact);
-                        }
-                    }
+                    string[] contact = { Convert.ToString(dtContact.Rows[0][0]).Trim(), Convert.ToString(dtContact.Rows[0][1]).Trim(), Convert.ToString(dtContact.Rows[0][2]).Trim() };
+                    if (!lstContacts.Any(c => c[0] == contact[0] && c[1] == contact[1] && c[2] == contact[2]))
+                        lstContacts.Add(contact);
                 }
             }
             return lstContacts;
