@@ -34,11 +34,9 @@ namespace UI.Tests
             int port = FreePort();
             string dll = Path.Combine(SqlServerFixture.RepoRoot(), "stubs", "SmsGateway", "bin", "Release", "net10.0", "SmsGateway.dll");
             gateway = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" " + port + " \"" + smsFile + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            for (DateTime end = DateTime.Now.AddSeconds(30); ; Thread.Sleep(100))
-            {
-                try { using (var c = new TcpClient()) { c.Connect(IPAddress.Loopback, port); break; } }
-                catch (SocketException) { Assert.True(DateTime.Now < end && !gateway.HasExited, "the SMS gateway stand-in did not start"); }
-            }
+            // Its first line tells that it listens; a connection made while HttpListener.Start runs would end it.
+            string line = gateway.StandardOutput.ReadLine();
+            Assert.True(line != null && line.StartsWith("SMS gateway stand-in on"), "the SMS gateway stand-in did not start");
             // The program's settings (App.config's SmsGatewayUrl, mail pickup folder and sender), pointed at the stand-in and a folder of this test.
             GARLELIA.Brarorex.Controls.AutoSMSHelper.GatewayUrl = "http://127.0.0.1:" + port + "/";
             GARLELIA.Brarorex.Controls.frmEmail.PickupDirectory = mailFolder;
