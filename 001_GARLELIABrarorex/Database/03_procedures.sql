@@ -18,7 +18,7 @@ BEGIN
 END
 GO
 
--- Courses of the centre, each with the admission's row when the admission has it (Add_Details_Id NULL otherwise);
+-- Courses of the centre, each with the admission's row when the admission has it (Add_Details_Id 0 otherwise);
 -- the admission's own course is listed even when it is not linked to the centre (the admission screen lists courses by university).
 -- @IsClosed = 0 leaves out closed courses; NULL lists them all.
 CREATE PROCEDURE [dbo].[GetAdmissionwiseCourse]
@@ -29,7 +29,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT CAST(ISNULL(ac.Course_Fees, cc.Course_Fees) AS FLOAT) AS Course_Fees, CAST(ISNULL(ac.Royalty, cc.Royalty) AS FLOAT) AS Royalty, c.Course_Id, c.CourseName, c.Govt,
-           ac.Add_Details_Id, ac.Module_Id, ac.Session_Id, ac.University_Id
+           CAST(ISNULL(ac.Add_Details_Id, 0) AS DECIMAL(18,0)) AS Add_Details_Id, ac.Module_Id, ac.Session_Id, ac.University_Id
     FROM dbo.Course c
     LEFT OUTER JOIN dbo.Course_Centre cc ON cc.Course_Id = c.Course_Id AND cc.Centre_Id = @CentreId
     LEFT OUTER JOIN dbo.Addmission_Course ac ON ac.Course_ID = c.Course_Id AND ac.Add_ID = @AddId

@@ -120,6 +120,29 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void ReopeningAnAdmissionAtACentreWithTwoCoursesKeepsItsInvoiceNumberAndInstallments()
+        {
+            Centre c = LogIn("TW", true);
+            decimal other = db.Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('TW MCA', 'MCA', '730', GETDATE(), 'N', 0, 0, 1, GETDATE())");
+            db.Execute("INSERT INTO Course_Centre (Course_Id, Centre_Id, Course_Fees) VALUES (@p0, @p2, 0), (@p1, @p2, 0)", c.Course, other, c.Id);
+            string saved = "SELECT a.Invoice_No, i.InstallmentId, i.Amount FROM Addmission a INNER JOIN Installment i ON i.Add_Id = a.Add_Id WHERE a.Centre_Id = @p0 ORDER BY i.InstallmentNo";
+            using (frmAdmission form = SaveAdmission(c))
+            {
+                string[] before = db.Query(saved, c.Id).Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1] + "|" + r[2]).ToArray();
+                Assert.Equal(2, before.Length);
+                Find<Button>(form, "btnrefresh").PerformClick();
+                using (Dialogs.Answer("OK"))
+                    Find<Button>(form, "btnfind").PerformClick();
+                using (Dialogs dialogs = Dialogs.Answer("OK"))
+                {
+                    Find<Button>(form, "btnok").PerformClick();
+                    Assert.Contains("Data has been Saved Successfully.", string.Join("|", dialogs.Seen));
+                }
+                Assert.Equal(before, db.Query(saved, c.Id).Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1] + "|" + r[2]));
+            }
+        }
+
+        [Fact]
         public void AnAdmissionWithoutACourseIsNotSaved()
         {
             Centre c = LogIn("NC", true);
