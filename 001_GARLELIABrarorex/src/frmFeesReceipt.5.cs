@@ -203,8 +203,8 @@ namespace GARLELIA.Brarorex
 
         /// <summary>
         /// Puts each fee head's balance (what its break-up still lacks, plus what this receipt
-        /// already holds when it is edited) in the Balance column, and their sum less the amounts
-        /// received now in the balance box.
+        /// already holds when it is edited) in the Balance column, and the admission's whole
+        /// balance less the amounts received now in the balance box.
         /// </summary>
         public void LoadFeesBalance()
         {
@@ -212,12 +212,14 @@ namespace GARLELIA.Brarorex
             _cmd.Parameters.AddWithValue("@AddId", Convert.ToInt32(txtAdd_Id.Text));
             DataTable _dt = Utility.RunStoredProcParamsDS("GetAdmissionwiseFeesreakup", _cmd).Tables[0];
             double Balance = 0;
+            foreach (DataRow Row in _dt.Rows)
+                Balance = Balance + Convert.ToDouble(Row["BalanceAmount"]);
             for (int i = 0; i < gdFeesBreakUp.Rows.Count; i++)
             {
                 DataRow[] Rows = _dt.Select("Fees_BreakUp_ID = " + Convert.ToInt32(gdFeesBreakUp.Rows[i].Cells["BreakUp_Id"].Value));
                 if (Rows.Length > 0)
                     gdFeesBreakUp.Rows[i].Cells["Balance"].Value = Math.Round(Convert.ToDouble(Rows[0]["BalanceAmount"]) + Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["EditReceived"].Value), 2);
-                Balance = Balance + Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["Balance"].Value) - Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["Received"].Value);
+                Balance = Balance + Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["EditReceived"].Value) - Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["Received"].Value);
             }
             txtbal.Text = Math.Round(Balance, 2).ToString();
         }
