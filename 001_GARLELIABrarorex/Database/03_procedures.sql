@@ -718,7 +718,7 @@ BEGIN
         END
         ELSE
             UPDATE dbo.Installment SET InstallmentNo = CONVERT(DECIMAL(18,0), @f2), InstallmentDueDate = CONVERT(DATETIME, @f3), Amount = CONVERT(FLOAT, @f4),
-                   Balance = CONVERT(FLOAT, @f4) - ISNULL((SELECT SUM(r.Amount) FROM dbo.Receipt r WHERE r.InstallmentId = CONVERT(DECIMAL(18,0), @f1)), 0)
+                   Balance = CONVERT(FLOAT, @f4) - ISNULL((SELECT SUM(r.ExTaxAmount) FROM dbo.Receipt r WHERE r.InstallmentId = CONVERT(DECIMAL(18,0), @f1)), 0)
             WHERE InstallmentId = CONVERT(DECIMAL(18,0), @f1)
     END
     SET @rest = ISNULL(@Addmission_InstallmentDetailsDeleteIds, '')
@@ -805,7 +805,7 @@ BEGIN
         END
         ELSE
             UPDATE dbo.Installment SET InstallmentNo = CONVERT(DECIMAL(18,0), @f2), InstallmentDueDate = CONVERT(DATETIME, @f3), Amount = CONVERT(FLOAT, @f4),
-                   Balance = CONVERT(FLOAT, @f4) - ISNULL((SELECT SUM(r.Amount) FROM dbo.Receipt r WHERE r.InstallmentId = CONVERT(DECIMAL(18,0), @f1)), 0)
+                   Balance = CONVERT(FLOAT, @f4) - ISNULL((SELECT SUM(r.ExTaxAmount) FROM dbo.Receipt r WHERE r.InstallmentId = CONVERT(DECIMAL(18,0), @f1)), 0)
             WHERE InstallmentId = CONVERT(DECIMAL(18,0), @f1) AND Add_Id = @Add_Id
     END
 
@@ -851,7 +851,7 @@ BEGIN
     END
 
     -- what is left to pay on the installment
-    UPDATE dbo.Installment SET Balance = Amount - ISNULL((SELECT SUM(r.Amount) FROM dbo.Receipt r WHERE r.InstallmentId = Installment.InstallmentId), 0)
+    UPDATE dbo.Installment SET Balance = Amount - ISNULL((SELECT SUM(r.ExTaxAmount) FROM dbo.Receipt r WHERE r.InstallmentId = Installment.InstallmentId), 0)
     WHERE InstallmentId = @InstallmentId
     COMMIT TRAN
     SET @return = @Receipt_No

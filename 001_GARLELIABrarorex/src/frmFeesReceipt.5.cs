@@ -363,7 +363,7 @@ namespace GARLELIA.Brarorex
                         {
                             // What the receipt paid goes back onto its installment.
                             if (objReceipt.Installment != null)
-                                objReceipt.Installment.Balance = (objReceipt.Installment.Balance ?? 0) + objReceipt.Amount;
+                                objReceipt.Installment.Balance = (objReceipt.Installment.Balance ?? 0) + (objReceipt.ExTaxAmount ?? 0);
                             objGARLELIADataContext.Fees_Receipts.DeleteAllOnSubmit(objReceipt.Fees_Receipts);
                             objGARLELIADataContext.Tax_Receipts.DeleteAllOnSubmit(objReceipt.Tax_Receipts);
                             objGARLELIADataContext.Receipts.DeleteOnSubmit(objReceipt);

@@ -136,6 +136,32 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void TaxedReceiptsLeaveTheInstallmentsBalanceWithoutTaxAndShowTheAdmissionsWholeBalance()
+        {
+            int addId = Admission("Asha More");
+            db.Execute("UPDATE Addmission SET TaxApply = 1 WHERE Add_Id = @p0", addId);
+            db.Execute("INSERT INTO Tax (Tax_Id, TaxName, Taxrate, Status, LastUpdated_By, Last_Updated_Date) VALUES (1, 'CGST', 9, 'A', 1, GETDATE()), (2, 'SGST', 9, 'A', 1, GETDATE())");
+            int exam = (int)db.Insert("INSERT INTO Fees (Fees_Name, Fees_Entity, LastUpdated_By, Last_Updated_Date, Tax_NotApplicable) VALUES ('Exam', 0, 1, GETDATE(), 0)");
+            db.Insert("INSERT INTO FeesBreakUp (BreakUp_Date, Add_Id, Fees_Id, Map_Id, Amount, Discount, NetAmount, LastUpdated_By, Last_Updated_Date, CashDis, Tax_NotApplicable) VALUES (GETDATE(), @p0, @p1, 0, 2000, 0, 2000, 1, GETDATE(), 0, 0)", addId, exam);
+            using (Dialogs.Answer("OK", "OK", "OK", "OK"))
+            using (frmFeesReceipt form = Open())
+            {
+                TypeCell(Find<DataGridView>(form, "gdFeesBreakUp"), 0, "Received", "5000");
+                Assert.Equal("5900", Find<TextBox>(form, "txtFeesTotal").Text);
+                Find<Button>(form, "btnok").PerformClick();
+                Assert.Equal("7000", Find<TextBox>(form, "txtbal").Text);
+
+                Find<Button>(form, "btnrefresh").PerformClick();
+                Raise(Find<TextBox>(form, "txtname"), "OnKeyUp", new KeyEventArgs(Keys.F2));
+                TypeCell(Find<DataGridView>(form, "gdFeesBreakUp"), 0, "Received", "3000");
+                Find<Button>(form, "btnok").PerformClick();
+                Assert.Equal("4000", Find<TextBox>(form, "txtbal").Text);
+            }
+            Assert.Equal(0.0, Convert.ToDouble(Installment(addId, 1, "Balance")));
+            Assert.Equal(2000.0, Convert.ToDouble(Installment(addId, 2, "Balance")));
+        }
+
+        [Fact]
         public void SavingWithoutAStudentGetsTheScreensMessage()
         {
             Admission("Nobody Picked");
