@@ -317,9 +317,22 @@ namespace GARLELIA.Brarorex
                         }
 
                     }
+                    // Ending the schedule ends its semester too, so it leaves attendance and the alerts.
+                    if (objBatch_Schedule.IsBatchEnd)
+                    {
+                        foreach (BatchSchedule_CourseModule objModule in objBatch_Schedule.BatchSchedule_CourseModules)
+                        {
+                            objModule.IsBatchEnd = true;
+                        }
+                    }
                 }
                 else
                 {
+                    // A new schedule is active on every day (the screen has no day choice) and runs
+                    // its semester from today for the semester's duration in days.
+                    objBatch_Schedule.IsActive = true;
+                    objBatch_Schedule.Mon = objBatch_Schedule.Tue = objBatch_Schedule.Wed = objBatch_Schedule.Thu = objBatch_Schedule.Fri = objBatch_Schedule.Sat = objBatch_Schedule.Sun = true;
+                    objBatch_Schedule.BatchSchedule_CourseModules.Add(new BatchSchedule_CourseModule { Module_Id = objBatch_Schedule.ModuleId.Value, StartDate = DateTime.Today, EndDate = DateTime.Today.AddDays(dxx.Modules.Single(c => c.ModuleId == objBatch_Schedule.ModuleId).Duration), IsBatchEnd = false });
                     for (int i = 0; i < gdBatch_Schedule.Rows.Count; i++)
                     {
                         Batch_Schedule_Detail bth = new Batch_Schedule_Detail();

@@ -153,8 +153,11 @@ namespace UI.Tests
             return (int)db.Insert("INSERT INTO Employee (Centre_Id, Name, Designation_Id, Salary, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, @p2, 0, 1, GETDATE())", centre, name, Designation(faculty ? "Faculty" : "Office", faculty));
         }
 
-        [Fact]
-        public void BatchIsScheduledForAFacultyAndFoundAgain()
+        /// <summary>
+        /// A course whose one semester has one subject, with the students admitted to that semester;
+        /// returns the course, semester and subject ids.
+        /// </summary>
+        private int[] Semester(params int[] students)
         {
             int course = (int)db.Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Tally ERP', 'TALLY', '90', GETDATE(), 'N', 5000, 0, 1, GETDATE())");
             int module = (int)db.Insert("INSERT INTO Module (ModuleName, Duration, LastUpdated_By, Last_Updated_Date) VALUES ('Semester 1', 90, 1, GETDATE())");
@@ -163,26 +166,40 @@ namespace UI.Tests
             int subject = (int)db.Insert("INSERT INTO Subject (SubjectName, LastUpdated_By, Last_Updated_Date) VALUES ('Accounts', 1, GETDATE())");
             int matrix = (int)db.Insert("INSERT INTO CourseSemesterSubjectMatrix (Course_Id, ModuleId, UniversityId) VALUES (@p0, @p1, @p2)", course, module, university);
             db.Execute("INSERT INTO CourseSubject (Subject_Id, CourseSemesterSubjectMatrix_Id) VALUES (@p0, @p1)", subject, matrix);
+            foreach (int student in students)
+                db.Execute("INSERT INTO Addmission_Course (Add_ID, Course_ID, Course_Fees, LastUpdated_By, Last_Updated_Date, University_Id, Module_Id) VALUES (@p0, @p1, 5000, 1, GETDATE(), @p2, @p3)", student, course, university, module);
+            return new[] { course, module, subject };
+        }
+
+        /// <summary>Fills Class Schedule with the class, faculty and semester, adds every student offered and saves.</summary>
+        private static void SaveSchedule(frmBatchScheduling form, int batch, int faculty, int[] semester)
+        {
+            form.Show();
+            Find<ComboBox>(form, "cmbbatches").SelectedValue = Convert.ToDecimal(batch);
+            Raise(form, "cmbbatches_SelectionChangeCommitted");
+            Find<ComboBox>(form, "cmbfaculty").SelectedValue = Convert.ToDecimal(faculty);
+            Find<ComboBox>(form, "cmbCourse").SelectedValue = Convert.ToDecimal(semester[0]);
+            Raise(form, "cmbCourse_SelectionChangeCommitted");
+            Find<ComboBox>(form, "cmbSemester").SelectedValue = Convert.ToDecimal(semester[1]);
+            Raise(form, "cmbSemester_SelectionChangeCommitted");
+            Find<ComboBox>(form, "cmbPaper").SelectedValue = Convert.ToDecimal(semester[2]);
+            Find<Button>(form, "btnAdd").PerformClick();
+            Find<Button>(form, "btnok").PerformClick();
+        }
+
+        [Fact]
+        public void BatchIsScheduledForAFacultyAndFoundAgain()
+        {
             int faculty = Employee("Meena Kulkarni", true);
             int batch = (int)db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '7AM-9AM', 10, 10, 1, GETDATE())", centre);
             int student = Student("Kiran More");
-            db.Execute("INSERT INTO Addmission_Course (Add_ID, Course_ID, Course_Fees, LastUpdated_By, Last_Updated_Date, University_Id, Module_Id) VALUES (@p0, @p1, 5000, 1, GETDATE(), @p2, @p3)", student, course, university, module);
+            int[] semester = Semester(student);
 
             using (Dialogs dialogs = Dialogs.Answer("Select All", "OK", "OK", "OK"))
             using (frmBatchScheduling form = new frmBatchScheduling())
             {
-                form.Show();
-                Find<ComboBox>(form, "cmbbatches").SelectedValue = Convert.ToDecimal(batch);
-                Raise(form, "cmbbatches_SelectionChangeCommitted");
-                Find<ComboBox>(form, "cmbfaculty").SelectedValue = Convert.ToDecimal(faculty);
-                Find<ComboBox>(form, "cmbCourse").SelectedValue = Convert.ToDecimal(course);
-                Raise(form, "cmbCourse_SelectionChangeCommitted");
-                Find<ComboBox>(form, "cmbSemester").SelectedValue = Convert.ToDecimal(module);
-                Raise(form, "cmbSemester_SelectionChangeCommitted");
-                Find<ComboBox>(form, "cmbPaper").SelectedValue = Convert.ToDecimal(subject);
-                Find<Button>(form, "btnAdd").PerformClick();
-                Find<Button>(form, "btnok").PerformClick();
-                Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Batch_Schedule s INNER JOIN Batch_Schedule_Details d ON d.Batch_Schedule_ID = s.Batch_Schedule_ID WHERE s.Emp_Id = @p0 AND s.Batch_Id = @p1 AND s.Subject_Id = @p2 AND d.Add_Id = @p3", faculty, batch, subject, student)));
+                SaveSchedule(form, batch, faculty, semester);
+                Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Batch_Schedule s INNER JOIN Batch_Schedule_Details d ON d.Batch_Schedule_ID = s.Batch_Schedule_ID WHERE s.Emp_Id = @p0 AND s.Batch_Id = @p1 AND s.Subject_Id = @p2 AND d.Add_Id = @p3", faculty, batch, semester[2], student)));
 
                 Find<Button>(form, "btnfind").PerformClick();
                 Assert.Equal("Meena Kulkarni", Find<ComboBox>(form, "cmbfaculty").Text);
@@ -226,6 +243,27 @@ namespace UI.Tests
                 }
                 Assert.Equal(12000.0, db.Scalar("SELECT s.Total_Paid_Salary FROM Employee_Salary s INNER JOIN Employee_Salary_Details d ON d.Emp_Salary_Id = s.Emp_Salary_Id WHERE d.Emp_Id = @p0 AND s.MonthYear = @p1 AND s.WokingDays = 26", clerk, DateTime.Now.ToString("MMM-yyyy")));
             }
+        }
+
+        [Fact]
+        public void AClassScheduledOnScreenIsListedForAttendance()
+        {
+            int batch = (int)db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '11AM-1PM', 10, 10, 1, GETDATE())", centre), faculty = Employee("Vaishali Naik", true);
+            int[] semester = Semester(Student("Sagar Patil"), Student("Tanvi Joshi"));
+            using (Dialogs.Answer("Select All", "OK", "OK"))
+            {
+                using (frmBatchScheduling form = new frmBatchScheduling())
+                    SaveSchedule(form, batch, faculty, semester);
+                using (frmStudentAttendance form = new frmStudentAttendance())
+                {
+                    form.Show();
+                    DataGridView grid = Find<DataGridView>(form, "gdStudentAttendance");
+                    Assert.Equal(new object[] { "Sagar Patil", "Tanvi Joshi" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
+                    grid.Rows[0].Cells[4].Value = true;
+                    Find<Button>(form, "btnok").PerformClick();
+                }
+            }
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM StudentAttendanceDetails d INNER JOIN StudentAttendance a ON a.AttendanceId = d.AttendanceId WHERE a.Centre_Id = @p0", centre)));
         }
 
         [Fact]
