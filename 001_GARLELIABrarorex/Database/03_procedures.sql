@@ -1125,8 +1125,9 @@ END
 GO
 
 -- Salary of the month for each employee of the centre still working at @EndDate: the latest salary details applicable
--- by @EndDate, the month's absent days, gross (earnings), deduction (taxes and PF) and net, and the salary slip of the
--- month (@MonthYear) when one is saved (Status 'P', else 'N').
+-- by @EndDate, the month's absent days, gross (earnings), deduction (taxes and PF) and net (less one day's gross, the
+-- gross over the days of the month that @EndDate ends, for each absent-deduction day), and the salary slip of the month
+-- (@MonthYear) when one is saved (Status 'P', else 'N').
 CREATE PROCEDURE [dbo].[GetAllEmployeeSalary]
     @MonthYear VARCHAR(50),
     @CenterId INT,
@@ -1146,7 +1147,10 @@ BEGIN
            CAST(sd.ProfessionTax + sd.IncomeTax + ISNULL(sd.PFDeduction, 0) AS FLOAT) AS Deduction,
            e.DeductionApplicable AS EmpDeductionApplicable, @MonthYear AS MonthYear,
            CAST(sd.Basic_Salery + sd.HRA + sd.Special_Allowance + sd.Medical_Allowance + sd.Other_Allowance + sd.Conveyance + sd.Incentive
-                - sd.ProfessionTax - sd.IncomeTax - ISNULL(sd.PFDeduction, 0) AS FLOAT) AS Net_Salary,
+                - sd.ProfessionTax - sd.IncomeTax - ISNULL(sd.PFDeduction, 0)
+                - (sd.Basic_Salery + sd.HRA + sd.Special_Allowance + sd.Medical_Allowance + sd.Other_Allowance + sd.Conveyance + sd.Incentive) / DAY(@EndDate)
+                  * CASE WHEN e.DeductionApplicable = 1 THEN ISNULL((SELECT SUM(ad.Absent) FROM dbo.EmployeeAttendanceDetails ad INNER JOIN dbo.EmployeeAttendance a ON a.Attendance_Id = ad.Attendance_Id
+                        WHERE ad.Emp_Id = e.Emp_Id AND a.AttendanceDate > DATEADD(MONTH, -1, @EndDate) AND a.AttendanceDate <= @EndDate), 0) ELSE 0 END AS FLOAT) AS Net_Salary,
            es.SalaryDate
     FROM dbo.Employee e
     LEFT OUTER JOIN dbo.Salery_Details sd ON sd.Salery_details_Id = (SELECT MAX(x.Salery_details_Id) FROM dbo.Salery_Details x WHERE x.Emp_Id = e.Emp_Id AND x.Applicable_Date <= @EndDate)

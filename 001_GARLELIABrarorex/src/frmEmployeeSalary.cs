@@ -37,8 +37,8 @@ namespace GARLELIA.Brarorex
         }
 
         /// <summary>
-        /// Shows the month's gross, deduction and net salary of the employee, and the saved slip
-        /// when there is one.
+        /// Shows the month's gross, deduction and net salary of the employee, the month's days less
+        /// the absent days as working days, and the saved slip when there is one.
         /// </summary>
         public void LoadSalary()
         {
@@ -49,6 +49,7 @@ namespace GARLELIA.Brarorex
             txtDeduction.Text = objSalary == null ? "" : Convert.ToString(objSalary.Deduction);
             txtNet.Text = objSalary == null ? "" : Convert.ToString(objSalary.Net_Salary);
             txtPaidSalary.Text = txtNet.Text;
+            txtWorkingDays.Text = objSalary == null ? "" : Convert.ToString(DateTime.DaysInMonth(dtpMonth.Value.Year, dtpMonth.Value.Month) - objSalary.AbsentDays);
             if (objSalary != null && objSalary.Emp_Salary_Id != null)
             {
                 using (GARLELIADataContext objGARLELIADataContext = new GARLELIADataContext())

@@ -246,6 +246,31 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void SalarySlipDeductsTheAbsentDays()
+        {
+            int clerk = Employee("Ravi Kale", false);
+            db.Execute("UPDATE Employee SET DeductionApplicable = 1 WHERE Emp_Id = @p0", clerk);
+            db.Execute("INSERT INTO Salery_Details (Applicable_Date, Emp_Id, Basic_Salery, HRA, Special_Allowance, Medical_Allowance, Other_Allowance, Conveyance, Incentive, ProfessionTax, IncomeTax, PFDeduction, LastUpdated_By, Last_Updated_Date) VALUES ('2020-01-01', @p0, 25000, 6000, 0, 0, 0, 0, 0, 200, 0, 800, 1, GETDATE())", clerk);
+            foreach (int day in new[] { 10, 12 })
+            {
+                int attendance = (int)db.Insert("INSERT INTO EmployeeAttendance (Centre_Id, AttendanceDate, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 1, GETDATE())", centre, new DateTime(2025, 12, day));
+                db.Execute("INSERT INTO EmployeeAttendanceDetails (Attendance_Id, Emp_Id, Present, Absent) VALUES (@p0, @p1, 0, 1)", attendance, clerk);
+            }
+            using (Dialogs.Answer())
+            using (frmEmployeeSalary form = new frmEmployeeSalary())
+            {
+                form.Show();
+                Find<DateTimePicker>(form, "dtpMonth").Value = new DateTime(2025, 12, 1);
+                Find<ComboBox>(form, "cmbEmployee").SelectedValue = Convert.ToDecimal(clerk);
+                Raise(form, "cmbEmployee_SelectionChangeCommitted");
+                // Gross 31000 less deductions 1000 less two of December's 31 days of the gross.
+                Assert.Equal(new[] { "28000", "29" }, new[] { Find<TextBox>(form, "txtNet").Text, Find<TextBox>(form, "txtWorkingDays").Text });
+                Find<Button>(form, "btnok").PerformClick();
+            }
+            Assert.Equal(28000.0, db.Scalar("SELECT Total_Paid_Salary FROM Employee_Salary WHERE Centre_Id = @p0 AND WokingDays = 29", centre));
+        }
+
+        [Fact]
         public void AClassScheduledOnScreenIsListedForAttendance()
         {
             int batch = (int)db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '11AM-1PM', 10, 10, 1, GETDATE())", centre), faculty = Employee("Vaishali Naik", true);
