@@ -125,7 +125,10 @@ namespace GARLELIA.Brarorex
             Authorization(Utility.HOTicketList, "A");
             errorProvider1.Clear();
             cmbCentre.SelectedIndex = -1;
+            cmbCentre.SelectedIndex = -1;
             cmbTicketType.SelectedIndex = -1;
+            cmbTicketType.SelectedIndex = -1;
+            cmbPriority.SelectedIndex = -1;
             cmbPriority.SelectedIndex = -1;
             LoadTickets();
             btndelete.Enabled = gdTickets.Rows.Count > 0;

@@ -132,6 +132,7 @@ namespace GARLELIA.Brarorex
         private void btnrefresh_Click(object sender, EventArgs e)
         {
             cmbEmployee.SelectedIndex = -1;
+            cmbEmployee.SelectedIndex = -1;
             txtWorkingDays.Text = "";
             LoadSalary();
         }

@@ -82,6 +82,7 @@ namespace GARLELIA.Brarorex
             btndelete.Enabled = false;
             txtid.Text = "0";
             cmbCategory.SelectedIndex = -1;
+            cmbCategory.SelectedIndex = -1;
             txtname.Text = "";
             dtpDateOfPurchase.Value = DateTime.Now;
             txtSerialNumber.Text = "";

@@ -135,6 +135,7 @@ namespace GARLELIA.Brarorex
         private void btnrefresh_Click(object sender, EventArgs e)
         {
             cmbStudent.SelectedIndex = -1;
+            cmbStudent.SelectedIndex = -1;
             LoadBatches();
         }
 

@@ -100,7 +100,10 @@ namespace GARLELIA.Brarorex
             txtid.Text = "0";
             dtpIssueDate.Value = DateTime.Now;
             if (cmbStudent.Enabled)
+            {
                 cmbStudent.SelectedIndex = -1;
+                cmbStudent.SelectedIndex = -1;
+            }
             cmbMaterial.SelectedIndex = -1;
             txtQuantity.Text = "";
             lblAvailable.Text = "";

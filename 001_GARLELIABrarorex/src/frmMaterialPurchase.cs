@@ -79,6 +79,7 @@ namespace GARLELIA.Brarorex
             cmbVendor.SelectedIndex = -1;
             cmbVendor.Text = "";
             cmbMaterial.SelectedIndex = -1;
+            cmbMaterial.SelectedIndex = -1;
             txtQuantity.Text = "";
         }
 

@@ -117,6 +117,8 @@ namespace GARLELIA.Brarorex
             dtpVoucher_Date.Value = DateTime.Now;
             txtVoucherNo.Text = "";
             ddlAccount_Id.SelectedIndex = -1;
+            ddlAccount_Id.SelectedIndex = -1;
+            cmbEmployee.SelectedIndex = -1;
             cmbEmployee.SelectedIndex = -1;
             txtPay_Mode.SelectedIndex = -1;
             txtVoucher_Amt.Text = "";

@@ -101,6 +101,26 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void ACentreTicketIsSavedAndASaveWithNothingPickedIsRefused()
+        {
+            decimal centre = ExamArea.Login(db, "TK2");
+            db.Execute("INSERT INTO Ticket_Type (Ticket_Type, LastUpdated_By, Last_Updated_Date) VALUES ('Fees Query', 1, GETDATE()), ('Timetable', 1, GETDATE())");
+            using (Dialogs dialogs = Dialogs.Answer())
+            using (frmCentreTicketSystem form = new frmCentreTicketSystem())
+            {
+                form.Show();
+                // Not the first entries: a single SelectedIndex = -1 on Mono falls back to the first.
+                ExamArea.Find<ComboBox>(form, "cmbTicketType").Text = "Timetable";
+                ExamArea.Find<ComboBox>(form, "cmbPriority").Text = "Low";
+                ExamArea.Click(form, "btnok");
+                ExamArea.Click(form, "btnok");
+                Assert.Equal("Please select a value.", ExamArea.Error(form, "cmbTicketType"));
+                Assert.Single(dialogs.Seen);
+            }
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM HOTicket WHERE Centre_Id = @p0", centre)));
+        }
+
+        [Fact]
         public void ACompanyAJobOpeningAndAnInterviewScheduleAreSaved()
         {
             decimal centre = ExamArea.Login(db, "PL1"), job;
