@@ -87,6 +87,7 @@ namespace GARLELIA.Brarorex
             dtpDateOfPurchase.Value = DateTime.Now;
             txtSerialNumber.Text = "";
             cmbVendor.SelectedIndex = -1;
+            cmbVendor.SelectedIndex = -1;
             txtAmount.Text = "";
             txtQuantity.Text = "";
             dtpWarrantyDate.Value = DateTime.Now;

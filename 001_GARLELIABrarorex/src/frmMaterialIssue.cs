@@ -105,6 +105,7 @@ namespace GARLELIA.Brarorex
                 cmbStudent.SelectedIndex = -1;
             }
             cmbMaterial.SelectedIndex = -1;
+            cmbMaterial.SelectedIndex = -1;
             txtQuantity.Text = "";
             lblAvailable.Text = "";
         }
