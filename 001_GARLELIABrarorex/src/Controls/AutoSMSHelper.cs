@@ -110,11 +110,21 @@ namespace GARLELIA.Brarorex.Controls
             }
             if (string.IsNullOrEmpty(strText))
                 return;
-            foreach (DataColumn col in drRecord.Table.Columns)
-                strText = strText.Replace("#" + col.ColumnName + "#", Convert.ToString(drRecord[col]));
+            strText = FillTemplate(strText, drRecord);
             HOSetting objHOSetting = GetSMSSetting(objConfiguration.Route);
             foreach (string strNumber in lstNumbers.Where(n => n.Trim() != ""))
                 SendSMS(objHOSetting, objConfiguration.SenderId, strNumber.Trim(), strText);
+        }
+
+        /// <summary>
+        /// The text with each #Column# replaced by that column's value in the row (frmSMS fills
+        /// its templates this way too).
+        /// </summary>
+        public static string FillTemplate(string Text, DataRow drRecord)
+        {
+            foreach (DataColumn col in drRecord.Table.Columns)
+                Text = Text.Replace("#" + col.ColumnName + "#", Convert.ToString(drRecord[col]));
+            return Text;
         }
 
         /// <summary>

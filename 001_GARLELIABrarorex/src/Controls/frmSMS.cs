@@ -13,14 +13,16 @@ namespace GARLELIA.Brarorex.Controls
     /// <summary>
     /// Sends one SMS to each person of the rows a list or report screen shows. Column IdIndex of
     /// the rows holds the record id; its column name says whose id it is (Enq_Id an enquiry,
-    /// Emp_Id an employee, any other an admission), and the mobile number is read from that
-    /// record. The text is typed or taken from an SMS template of the screen (DocumentId).
+    /// Emp_Id an employee, Add_Id an admission; any other column gives no recipients), and the
+    /// mobile number is read from that record. The text is typed or taken from an SMS template of
+    /// the screen (DocumentId); #Column# in it is replaced by that column of the person's own row.
     /// </summary>
     public class frmSMS : Form
     {
         #region Variables
 
         private List<string[]> lstContacts;
+        private DataTable dtRows;
 
         private Panel pnHeader;
         private Label lblname;
@@ -42,6 +44,7 @@ namespace GARLELIA.Brarorex.Controls
             try
             {
                 lstContacts = GetContacts(dt, idIndex);
+                dtRows = dt;
                 lblRecipients.Text = "Recipients : " + lstContacts.Count(c => c[1] != "");
                 using (GARLELIADataContext objGARLELIADataContext = new GARLELIADataContext())
                 {
@@ -63,7 +66,7 @@ namespace GARLELIA.Brarorex.Controls
 
         /// <summary>
         /// Name, mobile number and e-mail address of the person of each row (rows whose id cell is
-        /// not a number are skipped), each person once.
+        /// not a number are skipped) and the index of the person's first row, each person once.
         /// </summary>
         internal static List<string[]> GetContacts(DataTable dt, int IdIndex)
         {
@@ -79,9 +82,12 @@ namespace GARLELIA.Brarorex.Controls
                 case "Emp_Id":
                     strQuery = "SELECT Name, Contact_No, EMail FROM Employee WHERE Emp_Id = @Id";
                     break;
-                default:
+                case "Add_Id":
+                case "Add_ID":
                     strQuery = "SELECT Addmission.Student_Name, Enquiry.Mob, Enquiry.E_Mail FROM Addmission INNER JOIN Enquiry ON Enquiry.Enq_Id = Addmission.Enq_Id WHERE Addmission.Add_Id = @Id";
                     break;
+                default:
+                    return lstContacts;
             }
             foreach (DataRow dr in dt.Rows)
             {
@@ -91,7 +97,7 @@ namespace GARLELIA.Brarorex.Controls
                 DataTable dtContact = Utility.GetDataSetWithParameters(strQuery, new SqlParameter("@Id", Id)).Tables[0];
                 if (dtContact.Rows.Count > 0)
                 {
-                    string[] contact = { Convert.ToString(dtContact.Rows[0][0]).Trim(), Convert.ToString(dtContact.Rows[0][1]).Trim(), Convert.ToString(dtContact.Rows[0][2]).Trim() };
+                    string[] contact = { Convert.ToString(dtContact.Rows[0][0]).Trim(), Convert.ToString(dtContact.Rows[0][1]).Trim(), Convert.ToString(dtContact.Rows[0][2]).Trim(), dt.Rows.IndexOf(dr).ToString() };
                     if (!lstContacts.Any(c => c[0] == contact[0] && c[1] == contact[1] && c[2] == contact[2]))
                         lstContacts.Add(contact);
                 }
@@ -123,7 +129,7 @@ namespace GARLELIA.Brarorex.Controls
                 int Sent = 0;
                 foreach (string[] contact in lstContacts.Where(c => c[1] != ""))
                 {
-                    AutoSMSHelper.SendSMS(objHOSetting, objTemplate != null ? objTemplate.Sender_Id : "", contact[1], txtMessage.Text);
+                    AutoSMSHelper.SendSMS(objHOSetting, objTemplate != null ? objTemplate.Sender_Id : "", contact[1], AutoSMSHelper.FillTemplate(txtMessage.Text, dtRows.Rows[Convert.ToInt32(contact[3])]));
                     Sent++;
                 }
                 UMessageBox.Show("SMS sent to " + Sent + " mobile number(s).", UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "SMS", UMessageBox.AnimateStyle.FadeIn);
