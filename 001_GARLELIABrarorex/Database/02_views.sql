@@ -220,11 +220,11 @@ INNER JOIN dbo.Enquiry e ON e.Enq_Id = a.Enq_Id
 INNER JOIN dbo.Centre ce ON ce.Centre_Id = sa.Centre_Id
 GO
 
--- Feedback answers: form, question, option chosen, student (feedback report).
+-- Feedback answers: form, question, option chosen, student (feedback report; its SMS and e-mail read Add_Id at column 7).
 CREATE VIEW [dbo].[vw_rptFeedback]
 AS
 SELECT f.FeedbackForm_Id, f.FeedbackForm_Name, f.ActiveDate, f.ActiveTill, f.FeedbackType, f.Centre_Id, ce.Short_Name,
-       fd.FeedBackDetails_Id, p.PK_PollId, p.Question, po.Answer, po.Marks, pa.Add_Id, a.Student_Name
+       pa.Add_Id, fd.FeedBackDetails_Id, p.PK_PollId, p.Question, po.Answer, po.Marks, a.Student_Name
 FROM dbo.Feedback f
 INNER JOIN dbo.Centre ce ON ce.Centre_Id = f.Centre_Id
 LEFT OUTER JOIN dbo.FeedbackDetails fd ON fd.FeedbackForm_Id = f.FeedbackForm_Id
