@@ -8,8 +8,8 @@ namespace GARLELIA.Brarorex.Reports
         public frmStaffPerformance(int DocId)
             : base(DocId, "Staff Performance Report", "vw_rptFacultyPerformance", "PerformanceDate", 0)
         {
-            Columns = "EmployeeName, SUM(Enquiries) AS Enquiries, SUM(Admissions) AS Admissions, SUM(Sales) AS Sales, SUM(Collection) AS Collection";
-            GroupBy = "GROUP BY EmployeeName ORDER BY EmployeeName";
+            Columns = "Emp_Id, EmployeeName, SUM(Enquiries) AS Enquiries, SUM(Admissions) AS Admissions, SUM(Sales) AS Sales, SUM(Collection) AS Collection";
+            GroupBy = "GROUP BY Emp_Id, EmployeeName ORDER BY EmployeeName";
         }
     }
 }
