@@ -118,6 +118,8 @@ namespace GARLELIA.Brarorex
         {
             ClearForm();
             Authorization(11, "E");
+            btnSaveNProceed.Visible = btnok.Visible;
+            btnPrint.Visible = true;
             btndelete.Enabled = true;
             txtEnqId.Text = objEnquiry.Enq_Id.ToString();
             dtpEnqDate.Value = objEnquiry.Enq_Date;
@@ -166,6 +168,8 @@ namespace GARLELIA.Brarorex
         public void ClearForm()
         {
             Authorization(11, "A");
+            btnSaveNProceed.Visible = btnok.Visible;
+            btnPrint.Visible = false;
             errorProvider1.Clear();
             btndelete.Enabled = false;
             txtEnqId.Text = "0";
@@ -403,6 +407,7 @@ namespace GARLELIA.Brarorex
 
         private void frmEnquiry_Load(object sender, EventArgs e)
         {
+            btnSaveNProceed.Visible = btnok.Visible;
             Utility.SetSelectedFocus(pnBody);
         }
 
