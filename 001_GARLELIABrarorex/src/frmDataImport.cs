@@ -83,6 +83,8 @@ namespace GARLELIA.Brarorex
                     objEnquiry.IsFollowUpRequired = true;
                     objEnquiry.LastUpdated_By = Utility.UserId;
                     objEnquiry.Last_Updated_Date = DateTime.Now;
+                    // Its first follow-up, due now, as a new enquiry saved on frmEnquiry gets.
+                    objEnquiry.EnquiryFollowUps.Add(new EnquiryFollowUp { Centre_Id = Utility.Centre_Id, FollowupDueDate = DateTime.Now, LastUpdated_By = Utility.UserId, Last_Updated_Date = DateTime.Now });
                     objGARLELIADataContext.Enquiries.InsertOnSubmit(objEnquiry);
                     Imported++;
                 }
