@@ -106,7 +106,24 @@ namespace GARLELIA.Brarorex
                 COMAlertSetting objSetting = objGARLELIADataContext.COMAlertSettings.FirstOrDefault(c => c.Document_ID == objTemplate.Document_ID);
                 if (objSetting != null)
                     cmbScreen.SelectedValue = objSetting.SMSSettingId;
+                COMAlertConfiguration objConfiguration = GetConfigurations(objGARLELIADataContext, objTemplate).FirstOrDefault();
+                if (objConfiguration != null)
+                {
+                    cmbEvent.SelectedValue = objConfiguration.EventId;
+                    chkSendToStudent.Checked = objConfiguration.SendToStudent == true;
+                    chkSendToOther.Checked = objConfiguration.SentToOther == true;
+                    txtOtherNumber.Text = objConfiguration.OtherNumber;
+                }
             }
+        }
+
+        /// <summary>
+        /// The automatic SMS that saving the template made: the configurations of its screen and
+        /// centre that hold its text.
+        /// </summary>
+        private IQueryable<COMAlertConfiguration> GetConfigurations(GARLELIADataContext objGARLELIADataContext, SMSTemplate objTemplate)
+        {
+            return objGARLELIADataContext.COMAlertConfigurations.Where(c => c.COMAlertSetting.Document_ID == objTemplate.Document_ID && object.Equals(c.Centre_Id, objTemplate.Centre_Id) && c.StudentSMSConfiguration == objTemplate.TemplateContent);
         }
 
         public void ClearForm()
@@ -193,6 +210,7 @@ namespace GARLELIA.Brarorex
                         SMSTemplate objTemplate = objGARLELIADataContext.SMSTemplates.SingleOrDefault(c => c.Template_Id == Convert.ToDecimal(txtId.Text));
                         if (objTemplate != null)
                         {
+                            objGARLELIADataContext.COMAlertConfigurations.DeleteAllOnSubmit(GetConfigurations(objGARLELIADataContext, objTemplate));
                             objGARLELIADataContext.SMSTemplates.DeleteOnSubmit(objTemplate);
                             objGARLELIADataContext.SubmitChanges();
                             ClearForm();
