@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GARLELIA.Brarorex;
@@ -53,7 +54,7 @@ namespace UI.Tests
             Utility.SMSConfigTable.Clear();
             Utility.HOSMSConfigTable.Clear();
             Utility.userRoleList.Clear();
-            foreach (int document in new[] { 86, 93, 107, 125 })
+            foreach (int document in new[] { 48, 75, 86, 93, 107, 125 })
                 Utility.userRoleList.Add(document, new vw_StartupRolePermision { Document_ID = document, Add_Permission = true, Edit_Permission = true, Export_Permission = true, SMS_Permission = true, Email_Permission = true, ViewAll_Permission = true });
         }
 
@@ -149,6 +150,91 @@ namespace UI.Tests
             return new[] { admission, installment, followup };
         }
 
+        private void GatewayLogin()
+        {
+            db.Execute("INSERT INTO HOSettings (Username, Password, SiteId, AuthKey, Route, Centre_Id) VALUES ('garlelia', 'secret', 'site1', 'key1', NULL, @p0)", centre);
+        }
+
+        /// <summary>Shows the report's rows and sends the text to them with its SMS button.</summary>
+        private void SendReportSms(Form report, string text)
+        {
+            GatewayLogin();
+            using (new Modal(new Dictionary<Type, Action<Form>> { { typeof(GARLELIA.Brarorex.Controls.frmSMS), f => { Find<TextBox>(f, "txtMessage").Text = text; Find<Button>(f, "btnok").PerformClick(); } } }))
+            using (report)
+            {
+                report.Show();
+                Find<Button>(report, "btnDisplay").PerformClick();
+                Find<Button>(report, "btnSMS").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void TheSmsOfABatchReportReachesNoStudent()
+        {
+            // A batch without students whose id is that of an admission.
+            decimal admission = StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com")[0];
+            db.Execute("INSERT INTO Batch_Schedule (Batch_Schedule_ID, IsBatchEnd, Centre_Id, BatchName, Emp_Id, Batch_Id, IsActive, LastUpdated_By, Last_Updated_Date) VALUES (@p0, 0, @p1, 'Tally Morning', @p2, @p3, 1, 1, GETDATE())", admission, centre, employee,
+                db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '9-11', 10, 10, 1, GETDATE())", centre));
+            SendReportSms(new GARLELIA.Brarorex.Reports.frmBatch(48), "Classes start on Monday.");
+            Assert.Empty(SmsSent());
+        }
+
+        [Fact]
+        public void TheSmsOfTheFeedbackReportReachesTheStudentsWhoAnswered()
+        {
+            StudentWithFollowup("Zoya Khan", "9822066666", "zoya@example.com");
+            decimal yash = StudentWithFollowup("Yash Mehta", "9822055555", "yash@example.com")[0];
+            decimal poll = db.Insert("INSERT INTO Polls (Question, Marks, Active, Centre_Id, LastUpdated_By, Last_Updated_Date) VALUES ('Was the class useful?', 5, 1, @p0, 1, GETDATE())", centre);
+            decimal form = db.Insert("INSERT INTO Feedback (FeedbackForm_Name, Centre_Id, ActiveDate, IsActive, LastUpdated_By, Last_Updated_Date) VALUES ('Term 1', @p0, GETDATE(), 1, 1, GETDATE())", centre);
+            db.Execute("INSERT INTO PollAnswer (FeedBackDetails_Id, PK_OptionId, Add_Id, Last_Updated_Date) VALUES (@p0, @p1, @p2, GETDATE())", db.Insert("INSERT INTO FeedbackDetails (FeedbackForm_Id, PK_PollId) VALUES (@p0, @p1)", form, poll),
+                db.Insert("INSERT INTO PollOptions (FK_PollId, Answer) VALUES (@p0, 'Yes')", poll), yash);
+            SendReportSms(new GARLELIA.Brarorex.Reports.frmFeedBack(75), "Thank you for your feedback.");
+            Assert.Equal(new[] { "9822055555" }, SmsSent().Select(l => l.Split('\t')[1]));
+        }
+
+        [Fact]
+        public void ATemplatePickedInTheSmsDialogGivesEachRecipientTheirOwnName()
+        {
+            StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com");
+            StudentWithFollowup("Rahul More", "9822022222", "rahul@example.com");
+            GatewayLogin();
+            db.Execute("INSERT INTO SMSTemplate (Template_Name, Document_ID, Sender_Id, Route, TemplateContent, Centre_Id) VALUES ('Fees due', 107, 'GARLEL', '', 'Dear #Name#, your fees are due.', @p0)", centre);
+            using (new Modal(new Dictionary<Type, Action<Form>> { { typeof(GARLELIA.Brarorex.Controls.frmSMS), f =>
+                {
+                    ComboBox template = Find<ComboBox>(f, "cmbTemplate");
+                    template.SelectedIndex = template.FindStringExact("Fees due");
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(template, new object[] { EventArgs.Empty });
+                    Find<Button>(f, "btnok").PerformClick();
+                } } }))
+            using (frmFeeCollectionFollow form = new frmFeeCollectionFollow())
+            {
+                form.Show();
+                Find<Button>(form, "btnPrint").PerformClick();
+            }
+            Assert.Equal(new[] { "9822011111\tDear Asha Patil, your fees are due.", "9822022222\tDear Rahul More, your fees are due." },
+                SmsSent().Select(l => l.Split('\t')).Select(f => f[1] + "\t" + f[3]).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void AfterDeletingATemplateOnAutoSmsConfigurationItsAutomaticSmsIsNoLongerSent()
+        {
+            decimal admission = StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com")[0];
+            GatewayLogin();
+            db.Execute("INSERT INTO SMSTemplate (Template_Name, Document_ID, Sender_Id, Route, TemplateContent, Centre_Id) VALUES ('Admitted', 12, 'GARLEL', '', 'Hello #Student_Name#, you are admitted.', @p0)", centre);
+            db.Execute("INSERT INTO COMAlertConfiguration (SMSSettingId, EventId, StudentSMSConfiguration, ReportSMSConfiguration, EventType, SendToStudent, SentToOther, Centre_Id, SenderId) VALUES (1, 1, 'Hello #Student_Name#, you are admitted.', 'Hello #Student_Name#, you are admitted.', 'S', 1, 0, @p0, 'GARLEL')", centre);
+            using (var modal = new Modal(new Dictionary<Type, Action<Form>> { { typeof(ListDetails), f => { Find<TextBox>(f, "txtSearch").Text = "Admitted"; Find<Button>(f, "btnok").PerformClick(); } } }))
+            using (frmSMSConfig form = new frmSMSConfig())
+            {
+                form.Show();
+                Find<Button>(form, "btnfind").PerformClick();
+                Assert.Equal("Insertion", Find<ComboBox>(form, "cmbEvent").Text);
+                Find<Button>(form, "btndelete").PerformClick();
+                Assert.Equal(new[] { "Do you want to delete this Template ?", "Template deleted Successfully." }, modal.Seen.Select(m => m.Split('\n')[0]));
+            }
+            new GARLELIA.Brarorex.Controls.AutoSMSHelper(12, (int)GARLELIA.Brarorex.Controls.AutoSMSHelper.TriggerPoint.Insertion, (int)admission, false);
+            Assert.Empty(SmsSent());
+        }
+
         [Fact]
         public void AFeeFollowupRecordedForAnInstallmentShowsItsNextDateInTheDueList()
         {
@@ -185,7 +271,7 @@ namespace UI.Tests
         {
             StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com");
             StudentWithFollowup("Rahul More", "9822022222", "rahul@example.com");
-            db.Execute("INSERT INTO HOSettings (Username, Password, SiteId, AuthKey, Route, Centre_Id) VALUES ('garlelia', 'secret', 'site1', 'key1', NULL, @p0)", centre);
+            GatewayLogin();
 
             using (var modal = new Modal(new Dictionary<Type, Action<Form>>
             {
@@ -237,7 +323,7 @@ namespace UI.Tests
         public void AnAdmissionTriggerPointWithAnEnabledMessageSendsItsTextToTheStudent()
         {
             decimal admission = StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com")[0];
-            db.Execute("INSERT INTO HOSettings (Username, Password, SiteId, AuthKey, Route, Centre_Id) VALUES ('garlelia', 'secret', 'site1', 'key1', NULL, @p0)", centre);
+            GatewayLogin();
             db.Execute("INSERT INTO COMAlertConfiguration (SMSSettingId, EventId, StudentSMSConfiguration, EventType, SendToStudent, SentToOther, Centre_Id, SenderId) VALUES (1, 1, 'Welcome #Student_Name#, your id card is #IdCardNo#.', 'S', 1, 0, @p0, 'GARLEL')", centre);
 
             new GARLELIA.Brarorex.Controls.AutoSMSHelper(12, (int)GARLELIA.Brarorex.Controls.AutoSMSHelper.TriggerPoint.Insertion, (int)admission, false);
@@ -284,6 +370,30 @@ namespace UI.Tests
             File.Delete(csv);
             Assert.Equal(new object[] { "Neha Kale|9822033333|neha@example.com", "Priya Rao|9822044444|" },
                 db.Query("SELECT Student_Name + '|' + Mob + '|' + ISNULL(E_Mail, '') FROM Enquiry WHERE Centre_Id = @p0 ORDER BY Student_Name", centre).Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void AnImportedEnquiryIsListedOnEnquiryFollowup()
+        {
+            db.Execute("INSERT INTO Enquiry_Source (SourceName, LastUpdated_By, Last_Updated_Date) VALUES ('Walk-in', 1, GETDATE())");
+            string csv = Path.Combine(Path.GetTempPath(), "enquiries-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(csv, "Name,Mobile No\r\nNeha Kale,9822033333\r\n");
+            using (new Modal(new Dictionary<Type, Action<Form>>()))
+            {
+                using (frmDataImport form = new frmDataImport())
+                {
+                    form.Show();
+                    Find<TextBox>(form, "txtFile").Text = csv;
+                    Find<ComboBox>(form, "cmbEnquirySource").SelectedIndex = 0;
+                    Find<Button>(form, "btnok").PerformClick();
+                }
+                using (frmFollowup followup = new frmFollowup(0))
+                {
+                    followup.Show();
+                    Assert.Equal(new object[] { "Neha Kale" }, Find<DataGridView>(followup, "gdDueFollowup").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value));
+                }
+            }
+            File.Delete(csv);
         }
     }
 }
