@@ -890,19 +890,22 @@ namespace GARLELIA.Brarorex
         private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
             this.CloseAll();
-            new frmVendor { MdiParent = this }.Show();
+            if (Utility.IsCenterSelected())
+                new frmVendor { MdiParent = this }.Show();
         }
 
         private void toolStripMenuItem5_Click(object sender, EventArgs e)
         {
             this.CloseAll();
-            new frmHardwareCategory { MdiParent = this }.Show();
+            if (Utility.IsCenterSelected())
+                new frmHardwareCategory { MdiParent = this }.Show();
         }
 
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
             this.CloseAll();
-            new frmArea { MdiParent = this }.Show();
+            if (Utility.IsCenterSelected())
+                new frmArea { MdiParent = this }.Show();
         }
 
         private void employeeSalaryToolStripMenuItem_Click(object sender, EventArgs e)

@@ -79,7 +79,7 @@ namespace GARLELIA.Brarorex
                 {
                     objEmployee.MyImage = null;
                 }
-                objEmployee.Centre_Id = Utility.Centre_Id;
+                objEmployee.Centre_Id = Utility.Centre_Id == 0 ? (decimal?)null : Utility.Centre_Id;
                 objEmployee.LastUpdated_By = Utility.UserId;
                 objEmployee.Last_Updated_Date = DateTime.Now;
                 if (txtid.Text == "0")
@@ -184,7 +184,7 @@ namespace GARLELIA.Brarorex
         {
             try
             {
-                ListDetails frmListDetails = new ListDetails(Utility.EmployeeList, "Employee.Centre_Id=" + Utility.Centre_Id);
+                ListDetails frmListDetails = new ListDetails(Utility.EmployeeList, Utility.Centre_Id == 0 ? "Employee.Centre_Id IS NULL" : "Employee.Centre_Id=" + Utility.Centre_Id);
                 frmListDetails.ShowDialog();
                 if (Utility.id != 0)
                 {
