@@ -694,11 +694,14 @@ namespace GARLELIA.Brarorex
 
         /// <summary>
         /// false is the state before login: only LogIn, Help and Exit can be used. true turns on
-        /// each item whose Tag (a permission document id) the role holds in Utility.userRoleList;
-        /// the Tag "X" items are always on.
+        /// each item whose Tag (a permission document id) the role holds in Utility.userRoleList
+        /// and, for a user of a centre with a centre role, that centre role also holds
+        /// (vw_CentreRolePermissionSettings); the Tag "X" items are always on.
         /// </summary>
         public void EnableMenu(bool Enable)
         {
+            using (GARLELIADataContext dc = new GARLELIADataContext())
+                CentreRoleDocuments = Utility.CentreRoleId == 0 ? null : dc.vw_CentreRolePermissionSettings.Where(c => c.CentreRoleId == Utility.CentreRoleId).Select(c => c.Document_ID).ToList();
             foreach (ToolStripItem Item in menuStrip.Items)
                 EnableItem(Item, Enable);
             this.LogIn.Enabled = !Enable;
@@ -706,6 +709,8 @@ namespace GARLELIA.Brarorex
             foreach (ToolStripItem Item in menuExit.DropDownItems)
                 Item.Enabled = true;
         }
+
+        private List<decimal> CentreRoleDocuments;
 
         private void EnableItem(ToolStripItem Item, bool Enable)
         {
@@ -726,7 +731,8 @@ namespace GARLELIA.Brarorex
             {
                 decimal DocumentId = Convert.ToDecimal(Tag);
                 Item.Enabled = Enable && Utility.userRoleList.Values.Cast<vw_StartupRolePermision>().Any(c => c.Document_ID == DocumentId
-                    && (c.Add_Permission || c.Edit_Permission || c.Delete_Permission || c.ViewOwn_Permission || c.ViewAll_Permission));
+                    && (c.Add_Permission || c.Edit_Permission || c.Delete_Permission || c.ViewOwn_Permission || c.ViewAll_Permission))
+                    && (CentreRoleDocuments == null || CentreRoleDocuments.Contains(DocumentId));
             }
         }
 

@@ -172,6 +172,54 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void ACentreRoleWithoutADocumentTurnsItsItemOffForTheCentresUser()
+        {
+            // Pune is set to a centre role that holds the Fees Type master (9) but not Tax (35).
+            decimal centreRole = db.Insert("INSERT INTO CentreRole (CentreRoleName, LastUpdated_By, Last_Updated_Date) VALUES ('Franchise', 1, GETDATE())");
+            db.Execute("INSERT INTO CentreRolePermission (CentreRoleId, Document_ID) VALUES (@p0, 9)", centreRole);
+            db.Execute("UPDATE Centre SET CentreRoleId = @p0 WHERE Centre_Id = @p1", centreRole, centre);
+            try
+            {
+                using (Person person = new Person("counsellor", "counsellor"))
+                using (MDIParent mdi = new MDIParent())
+                {
+                    mdi.Show();
+                    Assert.True(Item(mdi, "feesTypeToolStripMenuItem").Enabled);
+                    Assert.False(Item(mdi, "taxToolStripMenuItem").Enabled);
+                }
+            }
+            finally
+            {
+                db.Execute("UPDATE Centre SET CentreRoleId = NULL WHERE Centre_Id = @p0", centre);
+            }
+        }
+
+        [Fact]
+        public void HeadOfficeSavesAnAreaAfterChoosingACentreAndAnEmployeeWithNoCentre()
+        {
+            using (Person person = new Person("admin", "admin"))
+            using (MDIParent mdi = new MDIParent())
+            {
+                mdi.Show();
+                Item(mdi, "employeeToolStripMenuItem").PerformClick();
+                frmEmployee employee = Assert.IsType<frmEmployee>(mdi.MdiChildren.Single());
+                Find<TextBox>(employee, "txtname").Text = "Ravi Kale";
+                Find<ComboBox>(employee, "cmbDesignation").SelectedIndex = 0;
+                Find<Button>(employee, "btnok").PerformClick();
+                Assert.Equal(DBNull.Value, db.Scalar("SELECT Centre_Id FROM Employee WHERE Name = 'Ravi Kale'"));
+                Utility.htSearchHistory[Utility.EmployeeList] = "Ravi Kale";
+                Find<Button>(employee, "btnfind").PerformClick();
+                Assert.Equal("Ravi Kale", Find<TextBox>(employee, "txtname").Text);
+
+                // The only centre, Pune, is ticked in the centre selection that Area/Location asks for.
+                Item(mdi, "toolStripMenuItem6").PerformClick();
+                Find<TextBox>(Assert.IsType<frmArea>(mdi.MdiChildren.Single()), "txtAreaName").Text = "Kothrud";
+                Find<Button>(mdi.MdiChildren.Single(), "btnok").PerformClick();
+            }
+            Assert.Equal(centre, Convert.ToDecimal(db.Scalar("SELECT Centre_Id FROM Area WHERE AreaName = 'Kothrud'")));
+        }
+
+        [Fact]
         public void ExitOpensItsItemsAndLeavesTheWindowOpenForLogOut()
         {
             using (Person person = new Person("admin", "admin"))
