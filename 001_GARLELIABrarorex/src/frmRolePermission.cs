@@ -114,7 +114,7 @@ namespace GARLELIA.Brarorex
         {
             try
             {
-                ListDetails objpopup = new ListDetails(Utility.RoleList, string.Empty);
+                ListDetails objpopup = new ListDetails(Utility.RoleList, Utility.Centre_Id == 0 ? string.Empty : "Role.Centre_Id=" + Utility.Centre_Id);
                 objpopup.ShowDialog();
                 if (Utility.id != 0)
                 {

@@ -92,6 +92,22 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void ACentreUsersRoleListShowsTheRolesOfHisCentreOnly()
+        {
+            // Administrator (head office) and Accounts (another centre) come before Branch Clerk by name.
+            decimal other = db.Insert("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('OT', 'Other Centre', 'Nashik', 1, GETDATE())");
+            db.Execute("INSERT INTO Role (RoleName, LastUpdated_By, Last_Updated_Date, Centre_Id) VALUES ('Accounts', 1, GETDATE(), @p0), ('Branch Clerk', 1, GETDATE(), @p1)", other, centre);
+            Utility.IsAdminUser = false;
+            using (Dialogs dialogs = Dialogs.Answer("OK"))
+            using (frmRolePermission form = new frmRolePermission())
+            {
+                form.Show();
+                Find<Button>(form, "btnfind").PerformClick();
+                Assert.Equal("Branch Clerk", Find<TextBox>(form, "txtRoleName").Text);
+            }
+        }
+
+        [Fact]
         public void CentreRoleRightsAreSaved()
         {
             using (Dialogs dialogs = Dialogs.Answer())
