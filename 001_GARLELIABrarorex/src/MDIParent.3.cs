@@ -12,8 +12,8 @@ namespace GARLELIA.Brarorex
             // chosen.
             CloseAll();
             frmApplicationSettings frm = new frmApplicationSettings();
-            frm.Show();
             frm.MdiParent = this;
+            frm.Show();
         }
         private void enquiryImportToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
