@@ -4,7 +4,8 @@ namespace GARLELIA.Brarorex.Properties
 {
     /// <summary>
     /// The program's images. The art is not in the repository, so every image is a blank
-    /// (transparent) placeholder of icon size; each get returns a new image, as a resource
+    /// (transparent) placeholder of icon size, but List, drawn as three bars so that the report
+    /// screens' centre icon (picCentre) shows; each get returns a new image, as a resource
     /// manager does.
     /// </summary>
     internal static class Resources
@@ -20,7 +21,17 @@ namespace GARLELIA.Brarorex.Properties
 
         internal static Bitmap Button_Refresh_icon { get { return Blank(); } }
 
-        internal static Bitmap List { get { return Blank(); } }
+        internal static Bitmap List
+        {
+            get
+            {
+                Bitmap image = Blank();
+                using (Graphics g = Graphics.FromImage(image))
+                    for (int y = 3; y < 15; y += 4)
+                        g.FillRectangle(Brushes.SteelBlue, 2, y, 12, 2);
+                return image;
+            }
+        }
 
         internal static Bitmap report_check { get { return Blank(); } }
 

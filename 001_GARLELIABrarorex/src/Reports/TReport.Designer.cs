@@ -70,7 +70,7 @@ namespace GARLELIA.Brarorex.Reports
             this.lnkCentre.TabIndex = 2;
             this.lnkCentre.TabStop = true;
             this.lnkCentre.Text = "Select Centre";
-            this.lnkCentre.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lnkCentre.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // panel1
             // 
