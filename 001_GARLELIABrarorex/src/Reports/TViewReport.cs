@@ -120,8 +120,9 @@ namespace GARLELIA.Brarorex.Reports
         }
 
         /// <summary>
-        /// Adds a list to the filter box: Query gives the ids and names, the first row "All" adds no
-        /// clause, any other row filters Column by its id.
+        /// Adds a list to the filter box: Query gives the ids and names (it may read the user's
+        /// centre, 0 for the head office, as @Centre_Id), the first row "All" adds no clause, any
+        /// other row filters Column by its id.
         /// </summary>
         protected ComboBox AddFilter(string caption, string column, string query)
         {
@@ -129,7 +130,7 @@ namespace GARLELIA.Brarorex.Reports
             cmb.DropDownStyle = ComboBoxStyle.DropDownList;
             cmb.Name = "cmb" + column;
             AddControl(caption, cmb);
-            DataTable dt = Utility.GetDataSet(query).Tables[0];
+            DataTable dt = Utility.GetDataSetWithParameters(query, new SqlParameter("@Centre_Id", Utility.Centre_Id)).Tables[0];
             DataRow dr = dt.NewRow();
             dr[0] = 0;
             dr[1] = "All";

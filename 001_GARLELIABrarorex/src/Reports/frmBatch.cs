@@ -8,7 +8,7 @@ namespace GARLELIA.Brarorex.Reports
         public frmBatch(int DocId)
             : base(DocId, "Batch Report", "vw_rptBatchSchedule", null, 0)
         {
-            AddFilter("Faculty", "Emp_Id", "SELECT Emp_Id, Name FROM Employee ORDER BY Name");
+            AddFilter("Faculty", "Emp_Id", "SELECT Emp_Id, Name FROM Employee WHERE @Centre_Id = 0 OR Centre_Id = @Centre_Id ORDER BY Name");
         }
     }
 }

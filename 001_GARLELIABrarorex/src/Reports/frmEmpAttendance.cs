@@ -8,7 +8,7 @@ namespace GARLELIA.Brarorex.Reports
         public frmEmpAttendance(int DocId)
             : base(DocId, "Staff Attendance Report", "vw_rptEmpAttendance", "AttendanceDate", 3)
         {
-            AddFilter("Employee", "Emp_Id", "SELECT Emp_Id, Name FROM Employee ORDER BY Name");
+            AddFilter("Employee", "Emp_Id", "SELECT Emp_Id, Name FROM Employee WHERE @Centre_Id = 0 OR Centre_Id = @Centre_Id ORDER BY Name");
         }
     }
 }

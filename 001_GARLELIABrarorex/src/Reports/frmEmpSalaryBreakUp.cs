@@ -8,7 +8,7 @@ namespace GARLELIA.Brarorex.Reports
         public frmEmpSalaryBreakUp(int DocId)
             : base(DocId, "Salary BreakUp Report", "vw_SaleryDetails", null, 1)
         {
-            AddFilter("Employee", "Emp_Id", "SELECT Emp_Id, Name FROM Employee ORDER BY Name");
+            AddFilter("Employee", "Emp_Id", "SELECT Emp_Id, Name FROM Employee WHERE @Centre_Id = 0 OR Centre_Id = @Centre_Id ORDER BY Name");
         }
     }
 }

@@ -8,7 +8,7 @@ namespace GARLELIA.Brarorex.Reports
         public frmEmpSalarySlip(int DocId)
             : base(DocId, "Salary Slip Report", "vw_empSalery", "SalaryDate", 1)
         {
-            AddFilter("Employee", "Emp_Id", "SELECT Emp_Id, Name FROM Employee ORDER BY Name");
+            AddFilter("Employee", "Emp_Id", "SELECT Emp_Id, Name FROM Employee WHERE @Centre_Id = 0 OR Centre_Id = @Centre_Id ORDER BY Name");
         }
     }
 }

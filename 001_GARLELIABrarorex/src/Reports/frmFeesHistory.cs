@@ -8,7 +8,7 @@ namespace GARLELIA.Brarorex.Reports
         public frmFeesHistory(int DocId)
             : base(DocId, "Fees History Report", "vw_rptReceipt", null, 3)
         {
-            AddFilter("Student", "Add_Id", "SELECT Add_Id, Student_Name FROM Addmission ORDER BY Student_Name");
+            AddFilter("Student", "Add_Id", "SELECT Add_Id, Student_Name FROM Addmission WHERE @Centre_Id = 0 OR Centre_Id = @Centre_Id ORDER BY Student_Name");
         }
     }
 }

@@ -8,7 +8,7 @@ namespace GARLELIA.Brarorex.Reports
         public frmHR(int DocId)
             : base(DocId, "HR Report", "vw_rptHR", "Add_Date", 0)
         {
-            AddFilter("Employee", "Emp_Id", "SELECT Emp_Id, Name FROM Employee ORDER BY Name");
+            AddFilter("Employee", "Emp_Id", "SELECT Emp_Id, Name FROM Employee WHERE @Centre_Id = 0 OR Centre_Id = @Centre_Id ORDER BY Name");
         }
     }
 }

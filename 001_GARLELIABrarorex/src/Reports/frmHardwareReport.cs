@@ -8,7 +8,7 @@ namespace GARLELIA.Brarorex.Reports
         public frmHardwareReport(int DocId)
             : base(DocId, "Hardware Report", "vw_rptHardwarePurchase", "DateOfPurchase", 0)
         {
-            AddFilter("Category", "Hardware_Category_Id", "SELECT Hardware_Category_Id, Category_Name FROM Hardware_Category ORDER BY Category_Name");
+            AddFilter("Category", "Hardware_Category_Id", "SELECT Hardware_Category_Id, Category_Name FROM Hardware_Category WHERE @Centre_Id = 0 OR Centre_Id = @Centre_Id ORDER BY Category_Name");
         }
     }
 }

@@ -8,7 +8,7 @@ namespace GARLELIA.Brarorex.Reports
         public frmJobOpeningReport(int DocId)
             : base(DocId, "Job Opening Report", "vw_rptJobOpening", "JobOpeningDate", 0)
         {
-            AddFilter("Company", "CompanyId", "SELECT CompanyId, CompanyName FROM Company ORDER BY CompanyName");
+            AddFilter("Company", "CompanyId", "SELECT CompanyId, CompanyName FROM Company WHERE @Centre_Id = 0 OR Centre_Id = @Centre_Id ORDER BY CompanyName");
         }
     }
 }

@@ -8,7 +8,7 @@ namespace GARLELIA.Brarorex.Reports
         public frmMaterialIssue(int DocId)
             : base(DocId, "Material Issue Report", "vw_MaterialIssue", "Issue_Date", 3)
         {
-            AddFilter("Material", "Material_Id", "SELECT Material_Id, MaterialName FROM Material ORDER BY MaterialName");
+            AddFilter("Material", "Material_Id", "SELECT Material_Id, MaterialName FROM Material WHERE @Centre_Id = 0 OR Centre_Id = @Centre_Id ORDER BY MaterialName");
         }
     }
 }

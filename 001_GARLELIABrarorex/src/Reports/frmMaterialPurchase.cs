@@ -8,7 +8,7 @@ namespace GARLELIA.Brarorex.Reports
         public frmMaterialPurchase(int DocId)
             : base(DocId, "Material Purchase Report", "vw_MaterialPurchase", "Purchse_Date", 0)
         {
-            AddFilter("Material", "Material_Id", "SELECT Material_Id, MaterialName FROM Material ORDER BY MaterialName");
+            AddFilter("Material", "Material_Id", "SELECT Material_Id, MaterialName FROM Material WHERE @Centre_Id = 0 OR Centre_Id = @Centre_Id ORDER BY MaterialName");
         }
     }
 }

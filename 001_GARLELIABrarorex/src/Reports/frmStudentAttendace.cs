@@ -8,7 +8,7 @@ namespace GARLELIA.Brarorex.Reports
         public frmStudentAttendace(int DocId)
             : base(DocId, "Student Attendance Report", "vw_rptStudentAttendance", "Attendance_Date", 3)
         {
-            AddFilter("Batch", "Batch_Schedule_ID", "SELECT Batch_Schedule_ID, BatchName FROM Batch_Schedule ORDER BY BatchName");
+            AddFilter("Batch", "Batch_Schedule_ID", "SELECT Batch_Schedule_ID, BatchName FROM Batch_Schedule WHERE @Centre_Id = 0 OR Centre_Id = @Centre_Id ORDER BY BatchName");
         }
     }
 }
