@@ -38,11 +38,12 @@ namespace SolraBex
         }
 
         /// <summary>
-        /// Ends the student's session: the login panel and the Attendance button return for the next student.
+        /// Ends the student's session: the start title, the login panel and the Attendance button return for the next student.
         /// </summary>
         private void btnLogout_Click(object sender, EventArgs e)
         {
             Program.AddId = 0;
+            TitleBar.TitleBarCaption = "Student Attendance";
             picStudent.Image = null;
             EnableDisableMenus(false);
             btnAttendance.Enabled = true;

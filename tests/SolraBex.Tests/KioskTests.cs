@@ -149,6 +149,23 @@ namespace SolraBex.Tests
         }
 
         [Fact]
+        public void LogOutGivesBackTheTitleTheKioskStartsWith()
+        {
+            Student s = NewStudent(true, new DateTime(2000, 1, 1));
+            using (frmHome home = Open())
+            using (Dialogs dialogs = Dialogs.Answer())
+            {
+                string title = home.Text;
+                Verify(home, s.Card, "1234");
+                Assert.Equal("Welcome Asha", home.Text);
+                Find<Button>(home, "btnLog").PerformClick();
+                Application.DoEvents();
+                Find<Button>(home, "btnLogout").PerformClick();
+                Assert.Equal(title, home.Text);
+            }
+        }
+
+        [Fact]
         public void StudentAnswersPendingFeedbackThenSeesTheNoticesList()
         {
             Student s = NewStudent(true, new DateTime(2000, 1, 1));
