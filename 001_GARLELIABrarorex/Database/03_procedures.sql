@@ -740,8 +740,9 @@ GO
 
 -- Saves a fee receipt (@Receipt_No 0: new) against an installment, re-plans the admission's installments
 -- "InstallmentId,InstallmentNo,InstallmentDueDate,Amount,|..." (id 0: a new installment), saves the fee heads paid
--- "Fees_Receipt_Id,Fees_BreakUp_Id,Fees_Id,Amount|..." and the taxes "TaxReceipt_Id,Amount,Tax_Id,TaxRate,Calculate_On|...",
--- and leaves on the installment what is still to pay. @return gives back the receipt number.
+-- "Fees_Receipt_Id,Fees_BreakUp_Id,Fees_Id,Amount|..." and the taxes "TaxReceipt_Id,Amount,Tax_Id,TaxRate,Calculate_On|...".
+-- Installment.Balance stays the admission screen's other figure of the installment (total with tax, or amount without it);
+-- a re-planned row keeps it in the same proportion to its new amount as the receipt's installment. @return gives back the receipt number.
 CREATE PROCEDURE [dbo].[Receipt_INSERT]
     @Receipt_No INT,
     @return INT = NULL OUTPUT,
@@ -799,13 +800,14 @@ BEGIN
         IF CONVERT(INT, @f1) = 0
         BEGIN
             INSERT INTO dbo.Installment (InstallmentNo, Add_Id, InstallmentDueDate, Amount, Balance)
-            VALUES (CONVERT(DECIMAL(18,0), @f2), @Add_Id, CONVERT(DATETIME, @f3), CONVERT(FLOAT, @f4), CONVERT(FLOAT, @f4))
+            VALUES (CONVERT(DECIMAL(18,0), @f2), @Add_Id, CONVERT(DATETIME, @f3), CONVERT(FLOAT, @f4),
+                    CONVERT(FLOAT, @f4) * (SELECT ISNULL(i.Balance, i.Amount) / i.Amount FROM dbo.Installment i WHERE i.InstallmentId = @InstallmentId))
             INSERT INTO dbo.Fees_Followup (Centre_Id, InstallmentId, FollowupDueDate, LastUpdated_By, Last_Updated_Date)
             VALUES (@Centre_Id, SCOPE_IDENTITY(), CONVERT(DATETIME, @f3), @LastUpdated_By, @Last_Updated_Date)
         END
         ELSE
             UPDATE dbo.Installment SET InstallmentNo = CONVERT(DECIMAL(18,0), @f2), InstallmentDueDate = CONVERT(DATETIME, @f3), Amount = CONVERT(FLOAT, @f4),
-                   Balance = CONVERT(FLOAT, @f4) - ISNULL((SELECT SUM(r.ExTaxAmount) FROM dbo.Receipt r WHERE r.InstallmentId = CONVERT(DECIMAL(18,0), @f1)), 0)
+                   Balance = ISNULL(Balance, Amount) * CONVERT(FLOAT, @f4) / Amount
             WHERE InstallmentId = CONVERT(DECIMAL(18,0), @f1) AND Add_Id = @Add_Id
     END
 
@@ -850,9 +852,6 @@ BEGIN
             WHERE TaxReceipt_Id = CONVERT(DECIMAL(18,0), @f1)
     END
 
-    -- what is left to pay on the installment
-    UPDATE dbo.Installment SET Balance = Amount - ISNULL((SELECT SUM(r.ExTaxAmount) FROM dbo.Receipt r WHERE r.InstallmentId = Installment.InstallmentId), 0)
-    WHERE InstallmentId = @InstallmentId
     COMMIT TRAN
     SET @return = @Receipt_No
 END

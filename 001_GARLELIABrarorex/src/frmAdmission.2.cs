@@ -222,6 +222,8 @@ namespace GARLELIA.Brarorex
                         objInstallment.Amount = Convert.ToDouble(gdInstallment.Rows[i].Cells["Total_Amount"].Value.ToString());
                         objInstallment.Balance = Convert.ToDouble(gdInstallment.Rows[i].Cells["Amount"].Value.ToString());
                     }
+                    // Its follow-up on Fee Collection Follow-up, as Receipt_INSERT gives a new installment.
+                    objInstallment.Fees_Followups.Add(new Fees_Followup { Centre_Id = objAdmission.Centre_Id, FollowupDueDate = objInstallment.InstallmentDueDate, LastUpdated_By = Utility.UserId, Last_Updated_Date = DateTime.Now });
                     objAdmission.Installments.Add(objInstallment);
                 }
                 else

@@ -129,8 +129,8 @@ namespace GARLELIA.Brarorex
         }
 
         /// <summary>
-        /// Loads an admission for a new receipt: the student, the first installment with something
-        /// left to pay, the fee heads with their balances and the taxes.
+        /// Loads an admission for a new receipt: the student, the first installment without a
+        /// receipt, the fee heads with their balances and the taxes.
         /// </summary>
         public void GetAdmissionDataById(int Add_Id)
         {
@@ -159,7 +159,7 @@ namespace GARLELIA.Brarorex
                         dtpAddDate.Value = objLastReceipt.Receipt_Date;
                     }
 
-                    Installment objInstallment = objGARLELIADataContext.Installments.Where(c => c.Add_Id == Add_Id && (c.Balance ?? c.Amount) > 0)
+                    Installment objInstallment = objGARLELIADataContext.Installments.Where(c => c.Add_Id == Add_Id && !c.Receipts.Any())
                         .OrderBy(c => c.InstallmentDueDate).ThenBy(c => c.InstallmentNo).FirstOrDefault();
                     if (objInstallment != null)
                     {
@@ -361,9 +361,6 @@ namespace GARLELIA.Brarorex
                         Receipt objReceipt = objGARLELIADataContext.Receipts.SingleOrDefault(c => c.Receipt_No == Convert.ToInt32(txtReceipt_No.Text));
                         if (objReceipt != null)
                         {
-                            // What the receipt paid goes back onto its installment.
-                            if (objReceipt.Installment != null)
-                                objReceipt.Installment.Balance = (objReceipt.Installment.Balance ?? 0) + (objReceipt.ExTaxAmount ?? 0);
                             objGARLELIADataContext.Fees_Receipts.DeleteAllOnSubmit(objReceipt.Fees_Receipts);
                             objGARLELIADataContext.Tax_Receipts.DeleteAllOnSubmit(objReceipt.Tax_Receipts);
                             objGARLELIADataContext.Receipts.DeleteOnSubmit(objReceipt);
@@ -394,7 +391,7 @@ namespace GARLELIA.Brarorex
         }
 
         /// <summary>
-        /// Lists the admission's installments: due date, amount and what is left to pay.
+        /// Lists the admission's installments: due date, amount and the receipt that paid it, or Due.
         /// </summary>
         private void lnkViewPayment_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -405,7 +402,7 @@ namespace GARLELIA.Brarorex
                 DataTable _dt = Utility.RunStoredProcParamsDS("GetAdmissionwiseInstallment", _cmd).Tables[0];
                 StringBuilder _str = new StringBuilder();
                 foreach (DataRow row in _dt.Rows)
-                    _str.AppendLine(Convert.ToDateTime(row["InstallmentDueDate"]).ToString("dd-MMM-yyyy") + "   " + row["Amount"] + "   Balance " + row["Balance"]);
+                    _str.AppendLine(Convert.ToDateTime(row["InstallmentDueDate"]).ToString("dd-MMM-yyyy") + "   " + row["Amount"] + "   " + (row["Receipt_No"] == DBNull.Value ? "Due" : "Receipt No. " + row["Receipt_No"]));
                 UMessageBox.Show(_str.ToString(), UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Installment History", UMessageBox.AnimateStyle.FadeIn);
             }
             catch (Exception ex)

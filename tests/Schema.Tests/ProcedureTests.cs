@@ -177,7 +177,7 @@ namespace Schema.Tests
             Assert.Equal(1, db.Query("select * from vw_FeesHistory where Add_Id=" + db.AddId).Rows.Count);
             Assert.Equal("R-1", db.Query("select * from vw_ReceiptSearchConfig where vw_ReceiptSearchConfig.Centre_Id=" + db.Centre).Rows[0]["Receipt_Id"]);
             Assert.Equal("R-1", db.Proc("Receipt_ClearForm", "@Centre_Id", (int)db.Centre).Tables[0].Rows[0]["Receipt_Id"]);
-            Assert.Equal(2900.0 - 2457.63, (double)db.Query("SELECT Balance FROM Installment WHERE InstallmentId=@p0", db.Installment1).Rows[0][0]);
+            Assert.Equal(2900.0, (double)db.Query("SELECT Balance FROM Installment WHERE InstallmentId=@p0", db.Installment1).Rows[0][0]);
         }
 
         [Fact]

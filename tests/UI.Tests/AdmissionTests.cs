@@ -143,6 +143,60 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void InstallmentsKeepTheirTaxAndTotalAfterReceiptsAndTheNextReceiptIsForTheFirstWithoutOne()
+        {
+            Centre c = LogIn("RT", false);
+            // Tuition 20000 + Exam 2000 with CGST 9% + SGST 9% exclusive: a down payment of 6000 and two installments of 8000.
+            decimal matrix = db.Insert("INSERT INTO CourseSemesterMatrix (Course_Id, ModuleId, Centre_Id, UniversityId, NoOfInstallment) VALUES (@p0, @p1, @p2, @p3, 2)", c.Course, c.Semester, c.Id, c.University);
+            db.Execute("INSERT INTO CourseSemester (CourseSemesterId, Fees_Id, Amount, Percentage_Basis) VALUES (@p0, @p1, 20000, 0), (@p0, @p2, 2000, 0)", matrix, c.Tuition, c.Exam);
+            db.Execute("INSERT INTO Course_Semester_Installment (CourseSemesterId, CourseSemester_InstallmentNo, Amount) VALUES (@p0, 0, 6000), (@p0, 1, 8000), (@p0, 2, 8000)", matrix);
+            db.Execute("INSERT INTO Tax (Tax_Id, TaxName, Taxrate, Status, LastUpdated_By, Last_Updated_Date) VALUES (1, 'CGST', 9, 'A', 1, GETDATE()), (2, 'SGST', 9, 'A', 1, GETDATE())");
+            Utility.IsTaxApplicable = 1;
+            Utility.userRoleList.Add(13, new vw_StartupRolePermision { Document_ID = 13, Add_Permission = true, Edit_Permission = true });
+            using (frmAdmission form = SaveAdmission(c))
+            {
+                // The down payment in full, then 3000 of installment 1.
+                foreach (string received in new[] { "6000", "3000" })
+                    using (Dialogs.Answer("OK", "OK"))
+                    using (frmFeesReceipt receipt = new frmFeesReceipt())
+                    {
+                        receipt.Show();
+                        ReceiptTests.Raise(Find<TextBox>(receipt, "txtname"), "OnKeyUp", new KeyEventArgs(Keys.F2));
+                        ReceiptTests.TypeCell(Find<DataGridView>(receipt, "gdFeesBreakUp"), 0, "Received", received);
+                        Find<Button>(receipt, "btnok").PerformClick();
+                    }
+                Assert.Equal(2, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Receipt r INNER JOIN Addmission a ON a.Add_Id = r.Add_Id WHERE a.Centre_Id = @p0", c.Id)));
+
+                Find<Button>(form, "btnrefresh").PerformClick();
+                using (Dialogs.Answer("OK"))
+                    Find<Button>(form, "btnfind").PerformClick();
+                Assert.Equal(new[] { "6000|1080|7080", "8000|1440|9440", "8000|1440|9440" }, Find<DataGridView>(form, "gdInstallment").Rows.Cast<DataGridViewRow>()
+                    .Select(r => Convert.ToDouble(r.Cells["Amount"].Value) + "|" + Convert.ToDouble(r.Cells["Tax_Amount"].Value) + "|" + Convert.ToDouble(r.Cells["Total_Amount"].Value)));
+            }
+            using (Dialogs.Answer("OK"))
+            using (frmFeesReceipt receipt = new frmFeesReceipt())
+            {
+                receipt.Show();
+                ReceiptTests.Raise(Find<TextBox>(receipt, "txtname"), "OnKeyUp", new KeyEventArgs(Keys.F2));
+                Assert.Equal("2", Find<Label>(receipt, "lblinstallmentNo").Text);
+            }
+        }
+
+        [Fact]
+        public void TheInstallmentsOfASavedAdmissionAreListedOnFeeCollectionFollowup()
+        {
+            Centre c = LogIn("FF", true);
+            using (SaveAdmission(c))
+            using (frmFeeCollectionFollow form = new frmFeeCollectionFollow())
+            {
+                form.Show();
+                Find<DateTimePicker>(form, "dtpTo").Value = DateTime.Today.AddYears(1);
+                Find<Button>(form, "btnFilter").PerformClick();
+                Assert.Equal(2, Find<DataGridView>(form, "gdDueFollowup").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void AnAdmissionWithoutACourseIsNotSaved()
         {
             Centre c = LogIn("NC", true);

@@ -24,13 +24,13 @@ namespace UI.Tests
         }
 
         /// <summary>Raises a protected On* event method of a control (a key, a click).</summary>
-        private static void Raise(Control control, string method, EventArgs e)
+        internal static void Raise(Control control, string method, EventArgs e)
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
 
         /// <summary>Types a value into a cell of a grid, as a user ends an edit.</summary>
-        private static void TypeCell(DataGridView grid, int row, string column, string text)
+        internal static void TypeCell(DataGridView grid, int row, string column, string text)
         {
             grid.CurrentCell = grid.Rows[row].Cells[column];
             grid.BeginEdit(true);
@@ -93,11 +93,10 @@ namespace UI.Tests
                 Find<Button>(form, "btnok").PerformClick();
 
                 Assert.Contains(dialogs.Seen, s => s.Contains("Saved Successfully"));
-                var receipt = db.Query("SELECT Receipt_No, Receipt_Id, Amount, Payment_Mode FROM Receipt WHERE Add_Id = @p0", addId).Rows.Cast<System.Data.DataRow>().Single();
+                var receipt = db.Query("SELECT Receipt_No, Receipt_Id, Amount, Payment_Mode, InstallmentId FROM Receipt WHERE Add_Id = @p0", addId).Rows.Cast<System.Data.DataRow>().Single();
                 Assert.Equal(5000.0, Convert.ToDouble(receipt["Amount"]));
                 Assert.Equal("Cash", receipt["Payment_Mode"]);
-                Assert.Equal(0.0, Convert.ToDouble(Installment(addId, 1, "Balance")));
-                Assert.Equal(5000.0, Convert.ToDouble(Installment(addId, 2, "Balance")));
+                Assert.Equal(Installment(addId, 1, "InstallmentId"), receipt["InstallmentId"]);
                 Assert.Equal(5000.0, Convert.ToDouble(db.Scalar("SELECT SUM(Amount) FROM Fees_Receipt WHERE Receipt_No = @p0", receipt["Receipt_No"])));
                 // The saved receipt is shown again; the fee head has 5000 left.
                 Assert.Equal(receipt["Receipt_No"].ToString(), Find<TextBox>(form, "txtReceipt_No").Text);
@@ -115,6 +114,8 @@ namespace UI.Tests
         public void APartPaymentMovesTheRestToTheInstallmentPickedInTheAdjustmentDialog()
         {
             int addId = Admission("Sana Shaikh");
+            // Balance holds the installments' totals with 18% tax, as the admission screen saves them (exclusive).
+            db.Execute("UPDATE Installment SET Balance = 5900 WHERE Add_Id = @p0", addId);
             Utility.Receipt_InstallmentAdjustment = true;
             using (Dialogs dialogs = Dialogs.Answer("OK", "Add In Existing Installment", "OK"))
             using (frmFeesReceipt form = Open())
@@ -128,15 +129,15 @@ namespace UI.Tests
 
                 Assert.Contains(dialogs.Seen, s => s.StartsWith("Installment Adjustment"));
                 Assert.Equal(3000.0, Convert.ToDouble(Installment(addId, 1, "Amount")));
-                Assert.Equal(0.0, Convert.ToDouble(Installment(addId, 1, "Balance")));
+                Assert.Equal(3540.0, Convert.ToDouble(Installment(addId, 1, "Balance")));
                 Assert.Equal(7000.0, Convert.ToDouble(Installment(addId, 2, "Amount")));
-                Assert.Equal(7000.0, Convert.ToDouble(Installment(addId, 2, "Balance")));
+                Assert.Equal(8260.0, Convert.ToDouble(Installment(addId, 2, "Balance")));
             }
             Utility.Receipt_InstallmentAdjustment = false;
         }
 
         [Fact]
-        public void TaxedReceiptsLeaveTheInstallmentsBalanceWithoutTaxAndShowTheAdmissionsWholeBalance()
+        public void TaxedReceiptsShowTheAdmissionsWholeBalanceWithoutTax()
         {
             int addId = Admission("Asha More");
             db.Execute("UPDATE Addmission SET TaxApply = 1 WHERE Add_Id = @p0", addId);
@@ -157,8 +158,6 @@ namespace UI.Tests
                 Find<Button>(form, "btnok").PerformClick();
                 Assert.Equal("4000", Find<TextBox>(form, "txtbal").Text);
             }
-            Assert.Equal(0.0, Convert.ToDouble(Installment(addId, 1, "Balance")));
-            Assert.Equal(2000.0, Convert.ToDouble(Installment(addId, 2, "Balance")));
         }
 
         [Fact]
