@@ -245,29 +245,35 @@ namespace UI.Tests
             }
         }
 
-        [Fact]
-        public void SalarySlipDeductsTheAbsentDays()
+        /// <summary>
+        /// Gross 34350 less deductions 3500 less a day of the month's gross for each of the month's own
+        /// absences: December 30850 - 34350/31 x 2 rounded to 28633.87; November 30850 - 34350/30, the
+        /// absence of 31 October being October's.
+        /// </summary>
+        [Theory]
+        [InlineData(12, "28633.87", "2025-12-10", "2025-12-12")]
+        [InlineData(11, "29705", "2025-10-31", "2025-11-30")]
+        public void SalarySlipDeductsTheAbsentDays(int month, string net, params string[] absences)
         {
             int clerk = Employee("Ravi Kale", false);
             db.Execute("UPDATE Employee SET DeductionApplicable = 1 WHERE Emp_Id = @p0", clerk);
-            db.Execute("INSERT INTO Salery_Details (Applicable_Date, Emp_Id, Basic_Salery, HRA, Special_Allowance, Medical_Allowance, Other_Allowance, Conveyance, Incentive, ProfessionTax, IncomeTax, PFDeduction, LastUpdated_By, Last_Updated_Date) VALUES ('2020-01-01', @p0, 25000, 6000, 0, 0, 0, 0, 0, 200, 0, 800, 1, GETDATE())", clerk);
-            foreach (int day in new[] { 10, 12 })
+            db.Execute("INSERT INTO Salery_Details (Applicable_Date, Emp_Id, Basic_Salery, HRA, Special_Allowance, Medical_Allowance, Other_Allowance, Conveyance, Incentive, ProfessionTax, IncomeTax, PFDeduction, LastUpdated_By, Last_Updated_Date) VALUES ('2020-01-01', @p0, 25000, 6000, 3350, 0, 0, 0, 0, 200, 2500, 800, 1, GETDATE())", clerk);
+            foreach (string day in absences)
             {
-                int attendance = (int)db.Insert("INSERT INTO EmployeeAttendance (Centre_Id, AttendanceDate, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 1, GETDATE())", centre, new DateTime(2025, 12, day));
+                int attendance = (int)db.Insert("INSERT INTO EmployeeAttendance (Centre_Id, AttendanceDate, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, 1, GETDATE())", centre, DateTime.ParseExact(day, "yyyy-MM-dd", null));
                 db.Execute("INSERT INTO EmployeeAttendanceDetails (Attendance_Id, Emp_Id, Present, Absent) VALUES (@p0, @p1, 0, 1)", attendance, clerk);
             }
             using (Dialogs.Answer())
             using (frmEmployeeSalary form = new frmEmployeeSalary())
             {
                 form.Show();
-                Find<DateTimePicker>(form, "dtpMonth").Value = new DateTime(2025, 12, 1);
+                Find<DateTimePicker>(form, "dtpMonth").Value = new DateTime(2025, month, 1);
                 Find<ComboBox>(form, "cmbEmployee").SelectedValue = Convert.ToDecimal(clerk);
                 Raise(form, "cmbEmployee_SelectionChangeCommitted");
-                // Gross 31000 less deductions 1000 less two of December's 31 days of the gross.
-                Assert.Equal(new[] { "28000", "29" }, new[] { Find<TextBox>(form, "txtNet").Text, Find<TextBox>(form, "txtWorkingDays").Text });
+                Assert.Equal(new[] { net, "29" }, new[] { Find<TextBox>(form, "txtNet").Text, Find<TextBox>(form, "txtWorkingDays").Text });
                 Find<Button>(form, "btnok").PerformClick();
             }
-            Assert.Equal(28000.0, db.Scalar("SELECT Total_Paid_Salary FROM Employee_Salary WHERE Centre_Id = @p0 AND WokingDays = 29", centre));
+            Assert.Equal(Convert.ToDouble(net), db.Scalar("SELECT Total_Paid_Salary FROM Employee_Salary WHERE Centre_Id = @p0 AND WokingDays = 29", centre));
         }
 
         [Fact]
