@@ -127,6 +127,7 @@ namespace GARLELIA.Brarorex
             dtpChq_Date.Value = DateTime.Now;
             txtNarretion.Text = "";
             cmbVendor.SelectedIndex = -1;
+            cmbVendor.SelectedIndex = -1;
             txtVendorBillNo.Text = "";
             for (int i = 0; i < clbTax.Items.Count; i++)
                 clbTax.SetItemChecked(i, false);
