@@ -798,7 +798,10 @@ namespace GARLELIA.Brarorex
             // Setting txtId back to "0" makes the next Save insert a new schedule.
             txtId.Text = "0";
             cmbCourse.SelectedIndex = -1;
+            cmbCourse.SelectedIndex = -1;
             cmbSemester.SelectedIndex = -1;
+            cmbSemester.SelectedIndex = -1;
+            cmbPaper.SelectedIndex = -1;
             cmbPaper.SelectedIndex = -1;
         }
         private void btnrefresh_Click(object sender, EventArgs e)

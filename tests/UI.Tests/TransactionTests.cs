@@ -277,6 +277,29 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void BatchScheduleClearsCourseSemesterAndPaperAfterSave()
+        {
+            int batch = (int)db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '2PM-4PM', 10, 10, 1, GETDATE())", centre), faculty = Employee("Rohit Jain", true);
+            int student = Student("Neha Gokhale");
+            int[] first = Semester(student);
+            // A course listed before it, and a second semester of the course, with a second paper, to which the student is moved.
+            db.Execute("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Advanced Excel', 'EXCEL', '30', GETDATE(), 'N', 2000, 0, 1, GETDATE())");
+            int module = (int)db.Insert("INSERT INTO Module (ModuleName, Duration, LastUpdated_By, Last_Updated_Date) VALUES ('Semester 2', 90, 1, GETDATE())");
+            db.Execute("INSERT INTO CourseModules (Course_Id, ModuleId) VALUES (@p0, @p1)", first[0], module);
+            int matrix = (int)db.Insert("INSERT INTO CourseSemesterSubjectMatrix (Course_Id, ModuleId, UniversityId) SELECT Course_Id, @p1, UniversityId FROM CourseSemesterSubjectMatrix WHERE Course_Id = @p0", first[0], module);
+            int subject = (int)db.Insert("INSERT INTO Subject (SubjectName, LastUpdated_By, Last_Updated_Date) VALUES ('Costing', 1, GETDATE())");
+            db.Execute("INSERT INTO CourseSubject (Subject_Id, CourseSemesterSubjectMatrix_Id) VALUES (@p0, @p1), (@p2, @p1)", first[2], matrix, subject);
+            db.Execute("UPDATE Addmission_Course SET Module_Id = @p0 WHERE Add_ID = @p1", module, student);
+            using (Dialogs.Answer("Select All", "OK", "OK"))
+            using (frmBatchScheduling form = new frmBatchScheduling())
+            {
+                SaveSchedule(form, batch, faculty, new[] { first[0], module, subject });
+                Assert.Equal(subject, Convert.ToInt32(db.Scalar("SELECT Subject_Id FROM Batch_Schedule WHERE Batch_Id = @p0", batch)));
+                Assert.Equal(new[] { -1, -1, -1 }, new[] { "cmbCourse", "cmbSemester", "cmbPaper" }.Select(c => Find<ComboBox>(form, c).SelectedIndex));
+            }
+        }
+
+        [Fact]
         public void AClassScheduledOnScreenIsListedForAttendance()
         {
             int batch = (int)db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '11AM-1PM', 10, 10, 1, GETDATE())", centre), faculty = Employee("Vaishali Naik", true);
