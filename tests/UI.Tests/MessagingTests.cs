@@ -53,7 +53,7 @@ namespace UI.Tests
             Utility.SMSConfigTable.Clear();
             Utility.HOSMSConfigTable.Clear();
             Utility.userRoleList.Clear();
-            foreach (int document in new[] { 48, 75, 86, 93, 107, 125 })
+            foreach (int document in new[] { 48, 64, 75, 86, 93, 107, 125 })
                 Utility.userRoleList.Add(document, new vw_StartupRolePermision { Document_ID = document, Add_Permission = true, Edit_Permission = true, Export_Permission = true, SMS_Permission = true, Email_Permission = true, ViewAll_Permission = true });
         }
 
@@ -211,6 +211,32 @@ namespace UI.Tests
                 Find<Button>(form, "btnPrint").PerformClick();
             }
             Assert.Equal(new[] { "9822011111\tDear Asha Patil, your fees are due.", "9822022222\tDear Rahul More, your fees are due." },
+                SmsSent().Select(l => l.Split('\t')).Select(f => f[1] + "\t" + f[3]).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void ATemplatePickedOnEnquiryFollowupIsFilledFromTheScreensSmsView()
+        {
+            // The list names its columns [Name] and [Course]; the template uses the view's names.
+            decimal source = db.Insert("INSERT INTO Enquiry_Source (SourceName, LastUpdated_By, Last_Updated_Date) VALUES ('Walk-in', 1, GETDATE())");
+            foreach (string[] person in new[] { new[] { "Neha Kale", "9822033333" }, new[] { "Meera Rao", "9822044444" } })
+                db.Execute("INSERT INTO EnquiryFollowUp (Centre_Id, Enq_Id, FollowupDueDate, LastUpdated_By, Last_Updated_Date) VALUES (@p0, @p1, GETDATE(), 1, GETDATE())", centre,
+                    db.Insert("INSERT INTO Enquiry (Centre_Id, Enq_Date, Student_Name, Gender, Marital, Address, Mob, Source_Id, Emp_Id, IsFollowUpRequired, LastUpdated_By, Last_Updated_Date) VALUES (@p0, GETDATE(), @p1, 'Female', 'Single', 'Pune', @p2, @p3, 0, 1, 1, GETDATE())", centre, person[0], person[1], source));
+            GatewayLogin();
+            db.Execute("INSERT INTO SMSTemplate (Template_Name, Document_ID, Sender_Id, Route, TemplateContent, Centre_Id) VALUES ('Visit', 64, 'GARLEL', '', 'Dear #Student_Name#, please visit us this week.', @p0)", centre);
+            using (new Modal(new Dictionary<Type, Action<Form>> { { typeof(GARLELIA.Brarorex.Controls.frmSMS), f =>
+                {
+                    ComboBox template = Find<ComboBox>(f, "cmbTemplate");
+                    template.SelectedIndex = template.FindStringExact("Visit");
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(template, new object[] { EventArgs.Empty });
+                    Find<Button>(f, "btnok").PerformClick();
+                } } }))
+            using (frmFollowup form = new frmFollowup(0))
+            {
+                form.Show();
+                Find<Button>(form, "btnPrint").PerformClick();
+            }
+            Assert.Equal(new[] { "9822033333\tDear Neha Kale, please visit us this week.", "9822044444\tDear Meera Rao, please visit us this week." },
                 SmsSent().Select(l => l.Split('\t')).Select(f => f[1] + "\t" + f[3]).OrderBy(s => s));
         }
 

@@ -71,11 +71,9 @@ namespace GARLELIA.Brarorex.Controls
                 objConfiguration = objGARLELIADataContext.COMAlertConfigurations
                     .Where(c => c.SMSSettingId == objSetting.SMSSettingId && c.EventId == EventId && (c.Centre_Id == Utility.Centre_Id || c.Centre_Id == null))
                     .ToList().OrderBy(c => c.Centre_Id == null).FirstOrDefault();
-                if (objConfiguration == null || string.IsNullOrEmpty(objSetting.Document_View))
+                if (objConfiguration == null)
                     return;
-                DataTable dt = Utility.GetDataSetWithParameters("SELECT * FROM dbo." + objSetting.Document_View + " WHERE Id = @Id", new SqlParameter("@Id", RecordId)).Tables[0];
-                if (dt.Rows.Count > 0)
-                    drRecord = dt.Rows[0];
+                drRecord = GetRecord(objSetting, RecordId);
             }
             if (!IsDelete)
                 SMSDeleteSendingProccess(IsOther);
@@ -114,6 +112,18 @@ namespace GARLELIA.Brarorex.Controls
             HOSetting objHOSetting = GetSMSSetting(objConfiguration.Route);
             foreach (string strNumber in lstNumbers.Where(n => n.Trim() != ""))
                 SendSMS(objHOSetting, objConfiguration.SenderId, strNumber.Trim(), strText);
+        }
+
+        /// <summary>
+        /// The record's row of the setting's Document_View, read by its Id column (frmSMS fills its
+        /// templates from it too); null without a view or such a row.
+        /// </summary>
+        public static DataRow GetRecord(COMAlertSetting objSetting, long RecordId)
+        {
+            if (objSetting == null || string.IsNullOrEmpty(objSetting.Document_View))
+                return null;
+            DataTable dt = Utility.GetDataSetWithParameters("SELECT * FROM dbo." + objSetting.Document_View + " WHERE Id = @Id", new SqlParameter("@Id", RecordId)).Tables[0];
+            return dt.Rows.Count > 0 ? dt.Rows[0] : null;
         }
 
         /// <summary>

@@ -15,7 +15,9 @@ namespace GARLELIA.Brarorex.Controls
     /// the rows holds the record id; its column name says whose id it is (Enq_Id an enquiry,
     /// Emp_Id an employee, Add_Id an admission; any other column gives no recipients), and the
     /// mobile number is read from that record. The text is typed or taken from an SMS template of
-    /// the screen (DocumentId); #Column# in it is replaced by that column of the person's own row.
+    /// the screen (DocumentId); #Column# in it is replaced by that column of the person's row of
+    /// the screen's SMS view (COMAlertSetting.Document_View, as the automatic SMS are filled),
+    /// then by that column of the person's own row of the list.
     /// </summary>
     public class frmSMS : Form
     {
@@ -23,6 +25,8 @@ namespace GARLELIA.Brarorex.Controls
 
         private List<string[]> lstContacts;
         private DataTable dtRows;
+        private int IdIndex;
+        private COMAlertSetting objSetting;
 
         private Panel pnHeader;
         private Label lblname;
@@ -45,6 +49,7 @@ namespace GARLELIA.Brarorex.Controls
             {
                 lstContacts = GetContacts(dt, idIndex);
                 dtRows = dt;
+                IdIndex = idIndex;
                 lblRecipients.Text = "Recipients : " + lstContacts.Count(c => c[1] != "");
                 using (GARLELIADataContext objGARLELIADataContext = new GARLELIADataContext())
                 {
@@ -52,6 +57,7 @@ namespace GARLELIA.Brarorex.Controls
                     cmbTemplate.ValueMember = "TemplateContent";
                     cmbTemplate.DataSource = objGARLELIADataContext.SMSTemplates.Where(c => c.Document_ID == docId && (c.Centre_Id == null || c.Centre_Id == Utility.Centre_Id)).OrderBy(c => c.Template_Name).ToList();
                     cmbTemplate.SelectedIndex = -1;
+                    objSetting = objGARLELIADataContext.COMAlertSettings.Where(c => c.Document_ID == docId).FirstOrDefault();
                 }
             }
             catch (Exception ex)
@@ -129,7 +135,9 @@ namespace GARLELIA.Brarorex.Controls
                 int Sent = 0;
                 foreach (string[] contact in lstContacts.Where(c => c[1] != ""))
                 {
-                    AutoSMSHelper.SendSMS(objHOSetting, objTemplate != null ? objTemplate.Sender_Id : "", contact[1], AutoSMSHelper.FillTemplate(txtMessage.Text, dtRows.Rows[Convert.ToInt32(contact[3])]));
+                    DataRow dr = dtRows.Rows[Convert.ToInt32(contact[3])];
+                    DataRow drRecord = AutoSMSHelper.GetRecord(objSetting, Convert.ToInt64(dr[IdIndex]));
+                    AutoSMSHelper.SendSMS(objHOSetting, objTemplate != null ? objTemplate.Sender_Id : "", contact[1], AutoSMSHelper.FillTemplate(drRecord != null ? AutoSMSHelper.FillTemplate(txtMessage.Text, drRecord) : txtMessage.Text, dr));
                     Sent++;
                 }
                 UMessageBox.Show("SMS sent to " + Sent + " mobile number(s).", UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "SMS", UMessageBox.AnimateStyle.FadeIn);
