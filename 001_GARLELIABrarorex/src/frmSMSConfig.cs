@@ -51,7 +51,8 @@ namespace GARLELIA.Brarorex
         }
 
         /// <summary>
-        /// Saves the template and, with an event chosen, the automatic SMS of that trigger point.
+        /// Saves the template, gives its automatic SMS (those Find showed for it) its new text and,
+        /// with an event chosen, saves the automatic SMS of that trigger point.
         /// </summary>
         public void SaveData()
         {
@@ -61,6 +62,7 @@ namespace GARLELIA.Brarorex
                 COMAlertSetting objSetting = objGARLELIADataContext.COMAlertSettings.Single(c => c.SMSSettingId == SettingId);
                 decimal? CentreId = Utility.Centre_Id == 0 ? (decimal?)null : Utility.Centre_Id;
                 SMSTemplate objTemplate = txtId.Text == "0" ? new SMSTemplate() : objGARLELIADataContext.SMSTemplates.Single(c => c.Template_Id == Convert.ToDecimal(txtId.Text));
+                COMAlertConfiguration[] arrConfigurations = txtId.Text == "0" ? new COMAlertConfiguration[0] : GetConfigurations(objGARLELIADataContext, objTemplate).ToArray();
                 objTemplate.Template_Name = txtTemplateName.Text.Trim();
                 objTemplate.Document_ID = objSetting.Document_ID;
                 objTemplate.Sender_Id = txtSenderId.Text.Trim();
@@ -69,6 +71,8 @@ namespace GARLELIA.Brarorex
                 objTemplate.Centre_Id = CentreId;
                 if (txtId.Text == "0")
                     objGARLELIADataContext.SMSTemplates.InsertOnSubmit(objTemplate);
+                foreach (COMAlertConfiguration objFound in arrConfigurations)
+                    objFound.StudentSMSConfiguration = objFound.ReportSMSConfiguration = objTemplate.TemplateContent;
 
                 if (cmbEvent.SelectedIndex != -1)
                 {

@@ -261,6 +261,31 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void ATemplateWhoseTextIsChangedWithNoEventKeepsItsAutomaticSmsForDelete()
+        {
+            decimal admission = StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com")[0];
+            GatewayLogin();
+            db.Execute("INSERT INTO SMSTemplate (Template_Name, Document_ID, Sender_Id, Route, TemplateContent, Centre_Id) VALUES ('Admitted', 12, 'GARLEL', '', 'Hello #Student_Name#, you are admitted.', @p0)", centre);
+            db.Execute("INSERT INTO COMAlertConfiguration (SMSSettingId, EventId, StudentSMSConfiguration, ReportSMSConfiguration, EventType, SendToStudent, SentToOther, Centre_Id, SenderId) VALUES (1, 1, 'Hello #Student_Name#, you are admitted.', 'Hello #Student_Name#, you are admitted.', 'S', 1, 0, @p0, 'GARLEL')", centre);
+            using (var modal = new Modal(new Dictionary<Type, Action<Form>> { { typeof(ListDetails), f => { Find<TextBox>(f, "txtSearch").Text = "Admitted"; Find<Button>(f, "btnok").PerformClick(); } } }))
+            using (frmSMSConfig form = new frmSMSConfig())
+            {
+                form.Show();
+                Find<Button>(form, "btnfind").PerformClick();
+                Find<TextBox>(form, "txtTemplateContent").Text = "Welcome #Student_Name#.";
+                ComboBox trigger = Find<ComboBox>(form, "cmbEvent");
+                trigger.SelectedIndex = -1;
+                trigger.SelectedIndex = -1;
+                Find<Button>(form, "btnok").PerformClick();
+                Find<Button>(form, "btnfind").PerformClick();
+                Find<Button>(form, "btndelete").PerformClick();
+                Assert.Equal(new[] { "Data has been Saved Successfully.", "Do you want to delete this Template ?", "Template deleted Successfully." }, modal.Seen.Select(m => m.Split('\n')[0]));
+            }
+            new GARLELIA.Brarorex.Controls.AutoSMSHelper(12, (int)GARLELIA.Brarorex.Controls.AutoSMSHelper.TriggerPoint.Insertion, (int)admission, false);
+            Assert.Empty(SmsSent());
+        }
+
+        [Fact]
         public void AFeeFollowupRecordedForAnInstallmentShowsItsNextDateInTheDueList()
         {
             decimal[] student = StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com");
