@@ -12,7 +12,7 @@ namespace GARLELIA.Brarorex
     /// Centre_Name, Centre_FullName). Several checked centres leave Centre_Id 0 (all centres) and
     /// are kept in Utility.CentreFilterList / CentreShortNameFilterList, which the screens use as
     /// their centre filter. A screen that opens it passes itself, and its centre link then shows
-    /// the choice.
+    /// the choice; opened without a screen (a screen of one centre) it takes one centre only.
     /// </summary>
     public partial class frmCenterSelection : Form
     {
@@ -76,9 +76,9 @@ namespace GARLELIA.Brarorex
         private void btnok_Click(object sender, EventArgs e)
         {
             List<CentreItem> Checked = clbCentre.CheckedItems.Cast<CentreItem>().ToList();
-            if (Checked.Count == 0)
+            if (Checked.Count == 0 || (objCallerForm == null && Checked.Count > 1))
             {
-                UMessageBox.Show("Please select a centre.", UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Centre Selection", UMessageBox.AnimateStyle.FadeIn);
+                UMessageBox.Show(Checked.Count == 0 ? "Please select a centre." : "Please select one centre.", UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Centre Selection", UMessageBox.AnimateStyle.FadeIn);
                 return;
             }
 

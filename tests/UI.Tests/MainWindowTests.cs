@@ -46,6 +46,7 @@ namespace UI.Tests
         {
             private readonly Queue<string> logins;
             public string[] Press = { "OK", "Close" };
+            public Action<Form> Before = dialog => { };
             private bool clicking;
             private readonly Timer timer = new Timer { Interval = 30 };
             public readonly List<string> Seen = new List<string>();
@@ -74,6 +75,7 @@ namespace UI.Tests
                     Click(dialog, Find<Button>(dialog, "btnok"));
                     return;
                 }
+                Before(dialog);
                 Seen.Add(string.Join("\n", new[] { dialog.Text }.Concat(All(dialog).OfType<Label>().Select(l => l.Text))));
                 Button button = Press.Select(text => All(dialog).OfType<Button>().FirstOrDefault(b => b.Visible && b.Text.Replace("&", "") == text)).FirstOrDefault(b => b != null);
                 if (button != null)
@@ -217,6 +219,37 @@ namespace UI.Tests
                 Find<Button>(mdi.MdiChildren.Single(), "btnok").PerformClick();
             }
             Assert.Equal(centre, Convert.ToDecimal(db.Scalar("SELECT Centre_Id FROM Area WHERE AreaName = 'Kothrud'")));
+        }
+
+        [Fact]
+        public void HeadOfficeWithTwoCentresTickedIsAskedForOneBeforeArea()
+        {
+            decimal mumbai = db.Insert("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('MUM', 'Mumbai Centre', 'Mumbai', 1, GETDATE())");
+            try
+            {
+                using (Person person = new Person("admin", "admin"))
+                using (MDIParent mdi = new MDIParent())
+                {
+                    mdi.Show();
+                    // Switch to H.O. ticks both centres; once asked for one, Mumbai is unticked.
+                    person.Before = dialog =>
+                    {
+                        if (!(dialog is frmCenterSelection) || !person.Seen.Any(s => s.Contains("Please select one centre.")))
+                            return;
+                        CheckedListBox centres = Find<CheckedListBox>(dialog, "clbCentre");
+                        centres.SetItemChecked(centres.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("Mumbai Centre"), false);
+                    };
+                    Item(mdi, "toolStripMenuItem6").PerformClick();
+                    Assert.Contains(person.Seen, s => s.Contains("Please select one centre."));
+                    Find<TextBox>(Assert.IsType<frmArea>(mdi.MdiChildren.Single()), "txtAreaName").Text = "Baner";
+                    Find<Button>(mdi.MdiChildren.Single(), "btnok").PerformClick();
+                }
+            }
+            finally
+            {
+                db.Execute("DELETE FROM Centre WHERE Centre_Id = @p0", mumbai);
+            }
+            Assert.Equal(centre, Convert.ToDecimal(db.Scalar("SELECT Centre_Id FROM Area WHERE AreaName = 'Baner'")));
         }
 
         [Fact]
