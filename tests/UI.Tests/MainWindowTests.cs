@@ -211,6 +211,7 @@ namespace UI.Tests
                 Assert.Equal(DBNull.Value, db.Scalar("SELECT Centre_Id FROM Employee WHERE Name = 'Ravi Kale'"));
                 Utility.htSearchHistory[Utility.EmployeeList] = "Ravi Kale";
                 Find<Button>(employee, "btnfind").PerformClick();
+                Utility.htSearchHistory.Remove(Utility.EmployeeList);
                 Assert.Equal("Ravi Kale", Find<TextBox>(employee, "txtname").Text);
 
                 // The only centre, Pune, is ticked in the centre selection that Area/Location asks for.
