@@ -80,6 +80,7 @@ namespace UI.Tests
             db.Scalar("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('MB', 'Mumbai Centre', 'Mumbai', 1, GETDATE())");
             int pune = Convert.ToInt32(db.Scalar("SELECT Centre_Id FROM Centre WHERE Short_Name = 'PN'"));
             Utility.Centre_Id = 0;
+            Utility.CentreFilterList = "";
 
             using (frmCenterSelection selection = new frmCenterSelection())
             {
