@@ -158,10 +158,8 @@ namespace UI.Tests
                 // The down payment in full, then 3000 of installment 1.
                 foreach (string received in new[] { "6000", "3000" })
                     using (Dialogs.Answer("OK", "OK"))
-                    using (frmFeesReceipt receipt = new frmFeesReceipt())
+                    using (frmFeesReceipt receipt = ReceiptTests.Open())
                     {
-                        receipt.Show();
-                        ReceiptTests.Raise(Find<TextBox>(receipt, "txtname"), "OnKeyUp", new KeyEventArgs(Keys.F2));
                         ReceiptTests.TypeCell(Find<DataGridView>(receipt, "gdFeesBreakUp"), 0, "Received", received);
                         Find<Button>(receipt, "btnok").PerformClick();
                     }
@@ -174,10 +172,8 @@ namespace UI.Tests
                     .Select(r => Convert.ToDouble(r.Cells["Amount"].Value) + "|" + Convert.ToDouble(r.Cells["Tax_Amount"].Value) + "|" + Convert.ToDouble(r.Cells["Total_Amount"].Value)));
             }
             using (Dialogs.Answer("OK"))
-            using (frmFeesReceipt receipt = new frmFeesReceipt())
+            using (frmFeesReceipt receipt = ReceiptTests.Open())
             {
-                receipt.Show();
-                ReceiptTests.Raise(Find<TextBox>(receipt, "txtname"), "OnKeyUp", new KeyEventArgs(Keys.F2));
                 Assert.Equal("2", Find<Label>(receipt, "lblinstallmentNo").Text);
             }
         }

@@ -240,14 +240,30 @@ namespace UI.Tests
                 SmsSent().Select(l => l.Split('\t')).Select(f => f[1] + "\t" + f[3]).OrderBy(s => s));
         }
 
-        [Fact]
-        public void AfterDeletingATemplateOnAutoSmsConfigurationItsAutomaticSmsIsNoLongerSent()
+        /// <summary>
+        /// A student's admission, the gateway login, and the admission screen's template 'Admitted' with its
+        /// automatic SMS on Insertion; returns the admission id.
+        /// </summary>
+        private decimal AdmittedTemplateWithItsAutomaticSms()
         {
             decimal admission = StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com")[0];
             GatewayLogin();
             db.Execute("INSERT INTO SMSTemplate (Template_Name, Document_ID, Sender_Id, Route, TemplateContent, Centre_Id) VALUES ('Admitted', 12, 'GARLEL', '', 'Hello #Student_Name#, you are admitted.', @p0)", centre);
             db.Execute("INSERT INTO COMAlertConfiguration (SMSSettingId, EventId, StudentSMSConfiguration, ReportSMSConfiguration, EventType, SendToStudent, SentToOther, Centre_Id, SenderId) VALUES (1, 1, 'Hello #Student_Name#, you are admitted.', 'Hello #Student_Name#, you are admitted.', 'S', 1, 0, @p0, 'GARLEL')", centre);
-            using (var modal = new Modal(new Dictionary<Type, Action<Form>> { { typeof(ListDetails), f => { Find<TextBox>(f, "txtSearch").Text = "Admitted"; Find<Button>(f, "btnok").PerformClick(); } } }))
+            return admission;
+        }
+
+        /// <summary>Answers the dialogs; the Find list of Auto SMS Configuration picks the template 'Admitted'.</summary>
+        private static Modal FindListPicksAdmitted()
+        {
+            return new Modal(new Dictionary<Type, Action<Form>> { { typeof(ListDetails), f => { Find<TextBox>(f, "txtSearch").Text = "Admitted"; Find<Button>(f, "btnok").PerformClick(); } } });
+        }
+
+        [Fact]
+        public void AfterDeletingATemplateOnAutoSmsConfigurationItsAutomaticSmsIsNoLongerSent()
+        {
+            decimal admission = AdmittedTemplateWithItsAutomaticSms();
+            using (var modal = FindListPicksAdmitted())
             using (frmSMSConfig form = new frmSMSConfig())
             {
                 form.Show();
@@ -263,11 +279,8 @@ namespace UI.Tests
         [Fact]
         public void ATemplateWhoseTextIsChangedWithNoEventKeepsItsAutomaticSmsForDelete()
         {
-            decimal admission = StudentWithFollowup("Asha Patil", "9822011111", "asha@example.com")[0];
-            GatewayLogin();
-            db.Execute("INSERT INTO SMSTemplate (Template_Name, Document_ID, Sender_Id, Route, TemplateContent, Centre_Id) VALUES ('Admitted', 12, 'GARLEL', '', 'Hello #Student_Name#, you are admitted.', @p0)", centre);
-            db.Execute("INSERT INTO COMAlertConfiguration (SMSSettingId, EventId, StudentSMSConfiguration, ReportSMSConfiguration, EventType, SendToStudent, SentToOther, Centre_Id, SenderId) VALUES (1, 1, 'Hello #Student_Name#, you are admitted.', 'Hello #Student_Name#, you are admitted.', 'S', 1, 0, @p0, 'GARLEL')", centre);
-            using (var modal = new Modal(new Dictionary<Type, Action<Form>> { { typeof(ListDetails), f => { Find<TextBox>(f, "txtSearch").Text = "Admitted"; Find<Button>(f, "btnok").PerformClick(); } } }))
+            decimal admission = AdmittedTemplateWithItsAutomaticSms();
+            using (var modal = FindListPicksAdmitted())
             using (frmSMSConfig form = new frmSMSConfig())
             {
                 form.Show();

@@ -24,7 +24,7 @@ namespace UI.Tests
         }
 
         /// <summary>Raises a protected On* event method of a control (a key, a click).</summary>
-        internal static void Raise(Control control, string method, EventArgs e)
+        private static void Raise(Control control, string method, EventArgs e)
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
@@ -66,7 +66,7 @@ namespace UI.Tests
         }
 
         /// <summary>Opens the receipt screen as the menu does and picks the student with F2.</summary>
-        private frmFeesReceipt Open()
+        internal static frmFeesReceipt Open()
         {
             frmFeesReceipt form = new frmFeesReceipt();
             form.Show();
