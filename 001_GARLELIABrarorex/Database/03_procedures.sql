@@ -801,13 +801,13 @@ BEGIN
         BEGIN
             INSERT INTO dbo.Installment (InstallmentNo, Add_Id, InstallmentDueDate, Amount, Balance)
             VALUES (CONVERT(DECIMAL(18,0), @f2), @Add_Id, CONVERT(DATETIME, @f3), CONVERT(FLOAT, @f4),
-                    CONVERT(FLOAT, @f4) * (SELECT ISNULL(i.Balance, i.Amount) / i.Amount FROM dbo.Installment i WHERE i.InstallmentId = @InstallmentId))
+                    ROUND(CONVERT(FLOAT, @f4) * (SELECT ISNULL(i.Balance, i.Amount) / i.Amount FROM dbo.Installment i WHERE i.InstallmentId = @InstallmentId), 2))
             INSERT INTO dbo.Fees_Followup (Centre_Id, InstallmentId, FollowupDueDate, LastUpdated_By, Last_Updated_Date)
             VALUES (@Centre_Id, SCOPE_IDENTITY(), CONVERT(DATETIME, @f3), @LastUpdated_By, @Last_Updated_Date)
         END
         ELSE
             UPDATE dbo.Installment SET InstallmentNo = CONVERT(DECIMAL(18,0), @f2), InstallmentDueDate = CONVERT(DATETIME, @f3), Amount = CONVERT(FLOAT, @f4),
-                   Balance = ISNULL(Balance, Amount) * CONVERT(FLOAT, @f4) / Amount
+                   Balance = ROUND(ISNULL(Balance, Amount) * CONVERT(FLOAT, @f4) / Amount, 2)
             WHERE InstallmentId = CONVERT(DECIMAL(18,0), @f1) AND Add_Id = @Add_Id
     END
 

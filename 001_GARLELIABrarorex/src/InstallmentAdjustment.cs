@@ -40,8 +40,8 @@ namespace GARLELIA.Brarorex
 
                 using (GARLELIADataContext objGARLELIADataContext = new GARLELIADataContext())
                 {
-                    // The other installments of the admission, in the order they fall due.
-                    var Installments = objGARLELIADataContext.Installments.Where(c => c.Add_Id == Add_Id && c.InstallmentId != InstallmentId)
+                    // The other installments of the admission without a receipt, in the order they fall due.
+                    var Installments = objGARLELIADataContext.Installments.Where(c => c.Add_Id == Add_Id && c.InstallmentId != InstallmentId && !c.Receipts.Any())
                         .OrderBy(c => c.InstallmentDueDate).ThenBy(c => c.InstallmentNo).ToList();
                     foreach (Installment objInstallment in Installments)
                         gdInstallment.Rows.Add(objInstallment.InstallmentId, objInstallment.InstallmentNo, objInstallment.InstallmentDueDate.ToString("dd-MMM-yyyy"), objInstallment.Amount);

@@ -228,6 +228,7 @@ namespace GARLELIA.Brarorex
         /// Totals the amounts received on the fee heads and the taxes on them: each ticked tax is
         /// its rate on the taxable fees (Calculated_On 0) or on the tax it is calculated on.
         /// Fee heads marked TaxNotApplicable, and the principle of a government course, bear no tax.
+        /// Total Fees is without tax, as the installments are; Received Amount adds the taxes.
         /// </summary>
         public void CalculateFeesAmount()
         {
@@ -257,9 +258,10 @@ namespace GARLELIA.Brarorex
 
             lblExTaxAmt.Text = Math.Round(Fees, 2).ToString();
             txtTaxTotal.Text = Math.Round(TaxTotal, 2).ToString();
-            txtFeesTotal.Text = Math.Round(Fees + TaxTotal, 2).ToString();
+            txtFeesTotal.Text = Math.Round(Fees, 2).ToString();
             txtReceivedAmount = Math.Round(Fees + TaxTotal, 2);
-            txtFeesAmount = txtReceivedAmount;
+            txtReceived.Text = txtReceivedAmount.ToString();
+            txtFeesAmount = Math.Round(Fees, 2);
             CalculateAllowableReceiptAmount();
         }
 

@@ -9,7 +9,7 @@ namespace GARLELIA.Tests
     /// Answers the modal dialogs (UMessageBox's MSGBox, MessageBox, any modal form) that the code
     /// under test opens, so that nothing waits for a person. Call Answer on the thread that will
     /// show the dialogs, before the code runs: each dialog that opens gets the next button text
-    /// pressed, and its labels' text is kept in Seen.
+    /// pressed, and its labels' text and grid rows are kept in Seen.
     /// </summary>
     public sealed class Dialogs : IDisposable
     {
@@ -37,7 +37,9 @@ namespace GARLELIA.Tests
                 return;
             // Mono's MessageBox draws its text itself and keeps it in the field msgbox_text.
             System.Reflection.FieldInfo drawn = dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            Seen.Add(string.Join("\n", new[] { dialog.Text, drawn == null ? null : (string)drawn.GetValue(dialog) }.Concat(All(dialog).OfType<Label>().Select(l => l.Text)).Where(t => !string.IsNullOrEmpty(t))));
+            Seen.Add(string.Join("\n", new[] { dialog.Text, drawn == null ? null : (string)drawn.GetValue(dialog) }.Concat(All(dialog).OfType<Label>().Select(l => l.Text))
+                .Concat(All(dialog).OfType<DataGridView>().SelectMany(g => g.Rows.Cast<DataGridViewRow>()).Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue))))
+                .Where(t => !string.IsNullOrEmpty(t))));
             string wanted = answers.Count > 0 ? answers.Dequeue() : null;
             Button button = All(dialog).OfType<Button>().Where(b => b.Visible)
                 .FirstOrDefault(b => wanted == null || string.Equals(b.Text.Replace("&", ""), wanted, StringComparison.OrdinalIgnoreCase));

@@ -24,7 +24,7 @@ namespace UI.Tests
         }
 
         /// <summary>Raises a protected On* event method of a control (a key, a click).</summary>
-        private static void Raise(Control control, string method, EventArgs e)
+        internal static void Raise(Control control, string method, EventArgs e)
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
@@ -110,30 +110,54 @@ namespace UI.Tests
             }
         }
 
+        /// <summary>CGST 9% and SGST 9%, made once for a test class's database.</summary>
+        internal static void Taxes(UIDatabase db)
+        {
+            if (Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Tax")) == 0)
+                db.Execute("INSERT INTO Tax (Tax_Id, TaxName, Taxrate, Status, LastUpdated_By, Last_Updated_Date) VALUES (1, 'CGST', 9, 'A', 1, GETDATE()), (2, 'SGST', 9, 'A', 1, GETDATE())");
+        }
+
         [Fact]
-        public void APartPaymentMovesTheRestToTheInstallmentPickedInTheAdjustmentDialog()
+        public void APartPaymentIsMeasuredWithoutTaxAndTheRestGoesToANewInstallment()
         {
             int addId = Admission("Sana Shaikh");
-            // Balance holds the installments' totals with 18% tax, as the admission screen saves them (exclusive).
-            db.Execute("UPDATE Installment SET Balance = 5900 WHERE Add_Id = @p0", addId);
-            Utility.Receipt_InstallmentAdjustment = true;
-            using (Dialogs dialogs = Dialogs.Answer("OK", "Add In Existing Installment", "OK"))
+            db.Execute("UPDATE Addmission SET TaxApply = 1 WHERE Add_Id = @p0", addId);
+            Taxes(db);
+            // 22000 with 18% tax exclusive, as the admission screen saves it: a paid D.P. of 6000 and two installments of 8000.
+            db.Execute("UPDATE FeesBreakUp SET Amount = 22000, NetAmount = 22000 WHERE Add_Id = @p0", addId);
+            db.Execute("UPDATE Installment SET Amount = 8000, Balance = 9440 WHERE Add_Id = @p0", addId);
+            DateTime dpDue = DateTime.Today.AddDays(-7);
+            db.Insert("INSERT INTO Installment (InstallmentNo, Add_Id, InstallmentDueDate, Amount, Balance) VALUES (0, @p0, @p1, 6000, 7080)", addId, dpDue);
+            using (Dialogs.Answer("OK", "OK"))
             using (frmFeesReceipt form = Open())
             {
+                TypeCell(Find<DataGridView>(form, "gdFeesBreakUp"), 0, "Received", "6000");
+                Find<Button>(form, "btnok").PerformClick();
+            }
+            Utility.Receipt_InstallmentAdjustment = true;
+            using (Dialogs dialogs = Dialogs.Answer("OK", "Create New Installment", "OK"))
+            using (frmFeesReceipt form = Open())
+            {
+                // 3540 with tax is typed; its 3000 without tax is offered on the fee head and taken.
                 CheckBox allowLess = Find<CheckBox>(form, "chkFeesReceived");
                 Raise(allowLess, "OnClick", EventArgs.Empty);
-                Assert.True(allowLess.Checked);
-                Find<TextBox>(form, "txtFeesReceived").Text = "3000";
-                TypeCell(Find<DataGridView>(form, "gdFeesBreakUp"), 0, "Received", "3000");
+                Find<TextBox>(form, "txtFeesReceived").Text = "3540";
+                DataGridView fees = Find<DataGridView>(form, "gdFeesBreakUp");
+                Assert.Equal(3000.0, Convert.ToDouble(fees.Rows[0].Cells["Allowable"].Value));
+                Raise(fees, "OnCellClick", new DataGridViewCellEventArgs(fees.Columns["Allowable"].Index, 0));
+                Assert.Equal("3000", Find<TextBox>(form, "txtFeesTotal").Text);
+                Assert.Equal("3540", Find<TextBox>(form, "txtReceived").Text);
+                Assert.False(fees.Columns["Allowable"].Visible);
                 Find<Button>(form, "btnok").PerformClick();
 
-                Assert.Contains(dialogs.Seen, s => s.StartsWith("Installment Adjustment"));
-                Assert.Equal(3000.0, Convert.ToDouble(Installment(addId, 1, "Amount")));
-                Assert.Equal(3540.0, Convert.ToDouble(Installment(addId, 1, "Balance")));
-                Assert.Equal(7000.0, Convert.ToDouble(Installment(addId, 2, "Amount")));
-                Assert.Equal(8260.0, Convert.ToDouble(Installment(addId, 2, "Balance")));
+                // The dialog offers installment 2 alone, not the paid D.P.
+                string adjustment = dialogs.Seen.Single(s => s.StartsWith("Installment Adjustment"));
+                Assert.Contains(DateTime.Today.AddMonths(2).ToString("dd-MMM-yyyy"), adjustment);
+                Assert.DoesNotContain(dpDue.ToString("dd-MMM-yyyy"), adjustment);
             }
             Utility.Receipt_InstallmentAdjustment = false;
+            Assert.Equal(new[] { "6000|7080", "3000|3540", "5000|5900", "8000|9440" }, db.Query("SELECT Amount, Balance FROM Installment WHERE Add_Id = @p0 ORDER BY InstallmentDueDate", addId)
+                .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDouble(r[0]) + "|" + Convert.ToDouble(r[1])));
         }
 
         [Fact]
@@ -141,14 +165,15 @@ namespace UI.Tests
         {
             int addId = Admission("Asha More");
             db.Execute("UPDATE Addmission SET TaxApply = 1 WHERE Add_Id = @p0", addId);
-            db.Execute("INSERT INTO Tax (Tax_Id, TaxName, Taxrate, Status, LastUpdated_By, Last_Updated_Date) VALUES (1, 'CGST', 9, 'A', 1, GETDATE()), (2, 'SGST', 9, 'A', 1, GETDATE())");
+            Taxes(db);
             int exam = (int)db.Insert("INSERT INTO Fees (Fees_Name, Fees_Entity, LastUpdated_By, Last_Updated_Date, Tax_NotApplicable) VALUES ('Exam', 0, 1, GETDATE(), 0)");
             db.Insert("INSERT INTO FeesBreakUp (BreakUp_Date, Add_Id, Fees_Id, Map_Id, Amount, Discount, NetAmount, LastUpdated_By, Last_Updated_Date, CashDis, Tax_NotApplicable) VALUES (GETDATE(), @p0, @p1, 0, 2000, 0, 2000, 1, GETDATE(), 0, 0)", addId, exam);
             using (Dialogs.Answer("OK", "OK", "OK", "OK"))
             using (frmFeesReceipt form = Open())
             {
                 TypeCell(Find<DataGridView>(form, "gdFeesBreakUp"), 0, "Received", "5000");
-                Assert.Equal("5900", Find<TextBox>(form, "txtFeesTotal").Text);
+                Assert.Equal("5000", Find<TextBox>(form, "txtFeesTotal").Text);
+                Assert.Equal("5900", Find<TextBox>(form, "txtReceived").Text);
                 Find<Button>(form, "btnok").PerformClick();
                 Assert.Equal("7000", Find<TextBox>(form, "txtbal").Text);
 
