@@ -280,14 +280,6 @@ namespace GARLELIA.Brarorex
                     gdFeesBreakUp.Rows[i].Cells[7].Value = 0;
                 }
 
-                double balAmount = Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[7].Value) - Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["ReceivedAmount"].Value);
-                // A row with no balance, nothing received and a positive amount takes the whole
-                // amount as its balance. Otherwise the balance is net fee minus received.
-                if (Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["BalanceAmount"].Value.ToString()) == 0 && Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["ReceivedAmount"].Value) == 0 && Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[4].Value) > 0)
-                    gdFeesBreakUp.Rows[i].Cells["BalanceAmount"].Value = gdFeesBreakUp.Rows[i].Cells[4].Value.ToString();
-                else
-                    gdFeesBreakUp.Rows[i].Cells["BalanceAmount"].Value = balAmount;
-
                 if (Convert.ToInt32(gdFeesBreakUp.Rows[i].Cells[8].Value) == 1)
                 {
                     LowestAmount = Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["NetFees"].Value);
@@ -326,6 +318,15 @@ namespace GARLELIA.Brarorex
                 {
                     gdFeesBreakUp.Rows[i].Cells["NetFees"].Value = Math.Round(Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["NetFees"].Value),2)- Math.Round(Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["TaxAmount"].Value), 2);
                 }
+                double balAmount = Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[7].Value) - Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["ReceivedAmount"].Value);
+                // A row with no balance, nothing received and a positive amount takes the whole
+                // amount as its balance. Otherwise the balance is net fee minus received, both
+                // without tax, after the inclusive adjustment above.
+                if (Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["BalanceAmount"].Value.ToString()) == 0 && Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["ReceivedAmount"].Value) == 0 && Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[4].Value) > 0)
+                    gdFeesBreakUp.Rows[i].Cells["BalanceAmount"].Value = gdFeesBreakUp.Rows[i].Cells[4].Value.ToString();
+                else
+                    gdFeesBreakUp.Rows[i].Cells["BalanceAmount"].Value = balAmount;
+
                 // Total is summed after the inclusive adjustment, so it holds fees without tax in
                 // both modes.
                 Total += Math.Round(Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["NetFees"].Value), 2);

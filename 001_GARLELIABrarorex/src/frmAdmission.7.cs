@@ -714,6 +714,9 @@ namespace GARLELIA.Brarorex
                     for (i = 0; i < gdFeesBreakUp.Rows.Count; i++)
                     {
                         NetFee += Math.Round(Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["NetFees"].Value), 2);
+                        // In inclusive mode the rows divide the fees with tax, as the D.P. holds them.
+                        if (chkApplyTax.Checked == true && rdoInclusive.Checked == true)
+                            NetFee += Math.Round(Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["TaxAmount"].Value), 2);
                         if (gdFeesBreakUp.Rows[i].Cells["TaxNotApplicable"].Value != null && Convert.ToInt32(gdFeesBreakUp.Rows[i].Cells["TaxNotApplicable"].Value) != 0)
                         {
                             taxNotApplicableSum += Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["NetFees"].Value);

@@ -71,8 +71,8 @@ namespace UI.Tests
                     .Invoke(Find<TextBox>(form, "txtStudentName"), new object[] { EventArgs.Empty });
         }
 
-        /// <summary>Opens the admission screen as the menu does, picks the enquiry, the course with its matrix fees and installments, a photo from the camera, and saves.</summary>
-        private frmAdmission SaveAdmission(Centre c)
+        /// <summary>Opens the admission screen as the menu does, picks the enquiry, the course with its matrix fees and installments, a photo from the camera, and saves; beforeSave, if any, runs just before the save.</summary>
+        private frmAdmission SaveAdmission(Centre c, Action<frmAdmission> beforeSave = null)
         {
             frmAdmission form = new frmAdmission();
             form.Show();
@@ -84,6 +84,7 @@ namespace UI.Tests
             Find<ComboBox>(form, "cmbSession").SelectedValue = c.Session;
             using (Dialogs.Answer("Capture"))
                 Find<Button>(form, "btnCam").PerformClick();
+            beforeSave?.Invoke(form);
             using (Dialogs dialogs = Dialogs.Answer("OK"))
             {
                 Find<Button>(form, "btnok").PerformClick();
@@ -142,17 +143,26 @@ namespace UI.Tests
             }
         }
 
+        /// <summary>
+        /// Tuition 20000 + Exam 2000 with CGST 9% + SGST 9% on the centre's course matrix, a down payment of 6000
+        /// and the installments given (rows of @p0, the matrix), and the right to take receipts.
+        /// </summary>
+        private void TaxedMatrix(Centre c, string installments, int count)
+        {
+            decimal matrix = db.Insert("INSERT INTO CourseSemesterMatrix (Course_Id, ModuleId, Centre_Id, UniversityId, NoOfInstallment) VALUES (@p0, @p1, @p2, @p3, @p4)", c.Course, c.Semester, c.Id, c.University, count);
+            db.Execute("INSERT INTO CourseSemester (CourseSemesterId, Fees_Id, Amount, Percentage_Basis) VALUES (@p0, @p1, 20000, 0), (@p0, @p2, 2000, 0)", matrix, c.Tuition, c.Exam);
+            db.Execute("INSERT INTO Course_Semester_Installment (CourseSemesterId, CourseSemester_InstallmentNo, Amount) VALUES (@p0, 0, 6000), " + installments, matrix);
+            ReceiptTests.Taxes(db);
+            Utility.IsTaxApplicable = 1;
+            Utility.userRoleList.Add(13, new vw_StartupRolePermision { Document_ID = 13, Add_Permission = true, Edit_Permission = true });
+        }
+
         [Fact]
         public void InstallmentsKeepTheirTaxAndTotalAfterReceiptsAndTheNextReceiptIsForTheFirstWithoutOne()
         {
             Centre c = LogIn("RT", false);
-            // Tuition 20000 + Exam 2000 with CGST 9% + SGST 9% exclusive: a down payment of 6000 and two installments of 8000.
-            decimal matrix = db.Insert("INSERT INTO CourseSemesterMatrix (Course_Id, ModuleId, Centre_Id, UniversityId, NoOfInstallment) VALUES (@p0, @p1, @p2, @p3, 2)", c.Course, c.Semester, c.Id, c.University);
-            db.Execute("INSERT INTO CourseSemester (CourseSemesterId, Fees_Id, Amount, Percentage_Basis) VALUES (@p0, @p1, 20000, 0), (@p0, @p2, 2000, 0)", matrix, c.Tuition, c.Exam);
-            db.Execute("INSERT INTO Course_Semester_Installment (CourseSemesterId, CourseSemester_InstallmentNo, Amount) VALUES (@p0, 0, 6000), (@p0, 1, 8000), (@p0, 2, 8000)", matrix);
-            db.Execute("INSERT INTO Tax (Tax_Id, TaxName, Taxrate, Status, LastUpdated_By, Last_Updated_Date) VALUES (1, 'CGST', 9, 'A', 1, GETDATE()), (2, 'SGST', 9, 'A', 1, GETDATE())");
-            Utility.IsTaxApplicable = 1;
-            Utility.userRoleList.Add(13, new vw_StartupRolePermision { Document_ID = 13, Add_Permission = true, Edit_Permission = true });
+            // Exclusive: a down payment of 6000 and two installments of 8000.
+            TaxedMatrix(c, "(@p0, 1, 8000), (@p0, 2, 8000)", 2);
             using (frmAdmission form = SaveAdmission(c))
             {
                 // The down payment in full, then 3000 of installment 1.
@@ -175,6 +185,40 @@ namespace UI.Tests
             using (frmFeesReceipt receipt = ReceiptTests.Open())
             {
                 Assert.Equal("2", Find<Label>(receipt, "lblinstallmentNo").Text);
+            }
+        }
+
+        [Fact]
+        public void AtAnInclusiveCentreTheInstallmentsSplitTheFeesWithTaxAndAFeeHeadsBalanceIsWithoutTax()
+        {
+            Centre c = LogIn("IT", false);
+            // Inclusive: a down payment of 6000 and the rest in one installment.
+            TaxedMatrix(c, "(@p0, 1, 16000)", 1);
+            Utility.IsTaxMethod = "I";
+            using (frmAdmission form = SaveAdmission(c, f =>
+            {
+                // Two installments are typed after the down payment.
+                TextBox count = Find<TextBox>(f, "txtNoOfInstallment");
+                count.Text = "2";
+                ReceiptTests.Raise(count, "OnKeyUp", new KeyEventArgs(Keys.D2));
+                Assert.Equal(new[] { 6000.0, 8000.0, 8000.0 }, Find<DataGridView>(f, "gdInstallment").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDouble(r.Cells["Amount"].Value)));
+            }))
+            {
+                // The down payment of 6000 with tax, through "Allow less fees amount": 5084.75 on Tuition.
+                using (Dialogs.Answer("OK", "OK"))
+                using (frmFeesReceipt receipt = ReceiptTests.Open())
+                {
+                    ReceiptTests.Raise(Find<CheckBox>(receipt, "chkFeesReceived"), "OnClick", EventArgs.Empty);
+                    Find<TextBox>(receipt, "txtFeesReceived").Text = "6000";
+                    DataGridView fees = Find<DataGridView>(receipt, "gdFeesBreakUp");
+                    ReceiptTests.Raise(fees, "OnCellClick", new DataGridViewCellEventArgs(fees.Columns["Allowable"].Index, 0));
+                    Find<Button>(receipt, "btnok").PerformClick();
+                }
+                Find<Button>(form, "btnrefresh").PerformClick();
+                using (Dialogs.Answer("OK"))
+                    Find<Button>(form, "btnfind").PerformClick();
+                DataGridViewRow tuition = Find<DataGridView>(form, "gdFeesBreakUp").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToDecimal(r.Cells["Column1"].Value) == c.Tuition);
+                Assert.Equal(11864.40, Math.Round(Convert.ToDouble(tuition.Cells["BalanceAmount"].Value), 2));
             }
         }
 
