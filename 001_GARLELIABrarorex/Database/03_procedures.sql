@@ -1138,23 +1138,22 @@ BEGIN
            CAST(NULL AS CHAR(10)) AS Payment_Mode, CAST(NULL AS VARCHAR(50)) AS Cheque_No, CAST(NULL AS VARCHAR(50)) AS Bank_Name, CAST(NULL AS DATETIME) AS Cheque_Date,
            sd.Basic_Salery, sd.HRA, sd.Special_Allowance, sd.Medical_Allowance, sd.Other_Allowance, sd.Conveyance, sd.Incentive, sd.ProfessionTax, sd.IncomeTax, sd.PFDeduction,
            CAST(sd.Basic_Salery + sd.HRA + sd.Special_Allowance + sd.Medical_Allowance + sd.Other_Allowance + sd.Conveyance + sd.Incentive AS FLOAT) AS Gross_Salary,
-           CAST(ISNULL((SELECT SUM(ad.Absent) FROM dbo.EmployeeAttendanceDetails ad INNER JOIN dbo.EmployeeAttendance a ON a.Attendance_Id = ad.Attendance_Id
-                        WHERE ad.Emp_Id = e.Emp_Id AND a.AttendanceDate > DATEADD(DAY, -DAY(@EndDate), @EndDate) AND a.AttendanceDate <= @EndDate), 0) AS FLOAT) AS AbsentDays,
-           CAST(CASE WHEN e.DeductionApplicable = 1 THEN ISNULL((SELECT SUM(ad.Absent) FROM dbo.EmployeeAttendanceDetails ad INNER JOIN dbo.EmployeeAttendance a ON a.Attendance_Id = ad.Attendance_Id
-                        WHERE ad.Emp_Id = e.Emp_Id AND a.AttendanceDate > DATEADD(DAY, -DAY(@EndDate), @EndDate) AND a.AttendanceDate <= @EndDate), 0) ELSE 0 END AS FLOAT) AS AbsentDecuctionDays,
+           CAST(ISNULL(ab.Absent, 0) AS FLOAT) AS AbsentDays,
+           CAST(CASE WHEN e.DeductionApplicable = 1 THEN ISNULL(ab.Absent, 0) ELSE 0 END AS FLOAT) AS AbsentDecuctionDays,
            CAST(CASE WHEN es.Emp_Salary_Id IS NULL THEN 'N' ELSE 'P' END AS CHAR(1)) AS Status,
            CAST(sd.ProfessionTax + sd.IncomeTax + ISNULL(sd.PFDeduction, 0) AS FLOAT) AS Deduction,
            e.DeductionApplicable AS EmpDeductionApplicable, @MonthYear AS MonthYear,
            CAST(ROUND(sd.Basic_Salery + sd.HRA + sd.Special_Allowance + sd.Medical_Allowance + sd.Other_Allowance + sd.Conveyance + sd.Incentive
                 - sd.ProfessionTax - sd.IncomeTax - ISNULL(sd.PFDeduction, 0)
                 - (sd.Basic_Salery + sd.HRA + sd.Special_Allowance + sd.Medical_Allowance + sd.Other_Allowance + sd.Conveyance + sd.Incentive) / DAY(@EndDate)
-                  * CASE WHEN e.DeductionApplicable = 1 THEN ISNULL((SELECT SUM(ad.Absent) FROM dbo.EmployeeAttendanceDetails ad INNER JOIN dbo.EmployeeAttendance a ON a.Attendance_Id = ad.Attendance_Id
-                        WHERE ad.Emp_Id = e.Emp_Id AND a.AttendanceDate > DATEADD(DAY, -DAY(@EndDate), @EndDate) AND a.AttendanceDate <= @EndDate), 0) ELSE 0 END, 2) AS FLOAT) AS Net_Salary,
+                  * CASE WHEN e.DeductionApplicable = 1 THEN ISNULL(ab.Absent, 0) ELSE 0 END, 2) AS FLOAT) AS Net_Salary,
            es.SalaryDate
     FROM dbo.Employee e
     LEFT OUTER JOIN dbo.Salery_Details sd ON sd.Salery_details_Id = (SELECT MAX(x.Salery_details_Id) FROM dbo.Salery_Details x WHERE x.Emp_Id = e.Emp_Id AND x.Applicable_Date <= @EndDate)
     LEFT OUTER JOIN dbo.Employee_Salary_Details esd ON esd.Emp_Id = e.Emp_Id AND esd.Emp_Salary_Id IN (SELECT y.Emp_Salary_Id FROM dbo.Employee_Salary y WHERE y.MonthYear = @MonthYear)
     LEFT OUTER JOIN dbo.Employee_Salary es ON es.Emp_Salary_Id = esd.Emp_Salary_Id
+    LEFT OUTER JOIN (SELECT ad.Emp_Id, SUM(ad.Absent) AS Absent FROM dbo.EmployeeAttendanceDetails ad INNER JOIN dbo.EmployeeAttendance a ON a.Attendance_Id = ad.Attendance_Id
+                     WHERE a.AttendanceDate > DATEADD(DAY, -DAY(@EndDate), @EndDate) AND a.AttendanceDate <= @EndDate GROUP BY ad.Emp_Id) ab ON ab.Emp_Id = e.Emp_Id
     WHERE e.Centre_Id = @CenterId AND (e.DOR IS NULL OR e.DOR >= DATEADD(MONTH, -1, @EndDate))
     ORDER BY e.Name
 END
