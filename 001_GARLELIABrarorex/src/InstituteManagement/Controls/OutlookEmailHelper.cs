@@ -103,7 +103,7 @@ namespace InstituteManagement.Controls
                     break;
                 #region "HR - Related"
                 case (int)GARLELIA.Brarorex.SMS.SelectedFrom.EmployeeInformation:
-                    strSqlQuery =  strEnquiry.ToString();
+                    strSqlQuery =  strEmployee.ToString();
                     break;
                 case (int)GARLELIA.Brarorex.SMS.SelectedFrom.EmployeeAttendance:
                     strSqlQuery =  strEmployee.ToString();
