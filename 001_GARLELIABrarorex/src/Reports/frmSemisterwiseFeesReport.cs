@@ -116,6 +116,7 @@ namespace GARLELIA.Brarorex.Reports
             }
             else
             {
+                DT = null;
                 MessageBox.Show("No Record Found", "Semesterwise Fees Report");
                 return;
             }
@@ -168,12 +169,12 @@ namespace GARLELIA.Brarorex.Reports
                 }
                 if (dtpAddFrom.Checked)
                 {
-                    sb.Append(" and AdmissionDate > '" + dtpAddFrom.Value.Date + "'");
+                    sb.Append(" and AdmissionDate > '" + dtpAddFrom.Value.Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "'");
                     strFilter.Append(" Admission Date From : " + dtpAddFrom.Value.Date.ToShortDateString() + ",");
                 }
                 if (dtpAddTo.Checked)
                 {
-                    sb.Append(" and AdmissionDate < '" + dtpAddTo.Value.AddDays(1).Date + "'");
+                    sb.Append(" and AdmissionDate < '" + dtpAddTo.Value.AddDays(1).Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "'");
                     strFilter.Append(" and Till : " + dtpAddTo.Value.Date.ToShortDateString() + ",");
                 }
                 LoadReport(strQuery.ToString() + sb.ToString() + "  ORDER BY Student_Name", strFilter.ToString());
