@@ -1,3 +1,5 @@
+using System;
+
 namespace GARLELIA.Brarorex
 {
     /// <summary>
@@ -28,6 +30,15 @@ namespace GARLELIA.Brarorex
             Number %= 100;
             Words += Part(Number, "");
             return Words.Trim();
+        }
+
+        // An amount in rupees and paise, rounded to the paisa: 1250.75 gives
+        // "One Thousand Two Hundred Fifty and Seventy Five paise".
+        public static string EnglishFromAmount(double Amount)
+        {
+            decimal Rounded = Math.Round(Convert.ToDecimal(Amount), 2, MidpointRounding.AwayFromZero);
+            int Paise = (int)((Rounded - Math.Truncate(Rounded)) * 100);
+            return EnglishFromNumber(Convert.ToInt32(Math.Truncate(Rounded))) + (Paise > 0 ? " and " + EnglishFromNumber(Paise) + " paise" : "");
         }
 
         // Words for a group below 100, followed by its scale name; the crore group may itself

@@ -48,10 +48,10 @@ namespace GARLELIA.Brarorex.Reports
                 reportViewer1.LocalReport.ReportEmbeddedResource = "GARLELIA.Brarorex.Reports.SSRS.Voucher.rdlc";
                 reportViewer1.RefreshReport();
 
-                // Voucher_Amt is read from the first row only, parsed as a double and truncated to
-                // an int before being written in words, so 1250.75 becomes "one thousand two
-                // hundred fifty"; a value over Int32.MaxValue throws here.
-                var p1 = new ReportParameter("RupeesInWords", NumberToEnglish.EnglishFromNumber((Convert.ToInt32(Convert.ToDouble(objDS.Tables[0].Rows[0]["Voucher_Amt"].ToString())))));
+                // Voucher_Amt is read from the first row only and written in rupees and paise, so
+                // 1250.75 becomes "One Thousand Two Hundred Fifty and Seventy Five paise"; a value
+                // over Int32.MaxValue throws here.
+                var p1 = new ReportParameter("RupeesInWords", NumberToEnglish.EnglishFromAmount(Convert.ToDouble(objDS.Tables[0].Rows[0]["Voucher_Amt"].ToString())));
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { p1 });
                 reportViewer1.RefreshReport();
 
