@@ -901,6 +901,7 @@ namespace GARLELIA.Brarorex
                     cmd.CommandText = strProcName;
                     objConnection.Open();
                     objReader = cmd.ExecuteReader();
+                    objReader.Close();
                     strReturn = cmd.Parameters["@return"].Value.ToString();
                 }
                 catch (Exception ex)
