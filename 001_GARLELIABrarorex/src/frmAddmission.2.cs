@@ -30,7 +30,7 @@ namespace GARLELIA.Brarorex
                     objSQLCmd.Parameters.AddWithValue("@Centre_Id", Utility.Centre_Id);
                     objSQLCmd.Parameters.AddWithValue("@Invoice_No", lblInvoice.Text);
                     objSQLCmd.Parameters.AddWithValue("@IdCardNo", lblICardId.Text);
-                    objSQLCmd.Parameters.AddWithValue("@Add_Date", dtpAdd_Date.Value.ToString());
+                    objSQLCmd.Parameters.AddWithValue("@Add_Date", dtpAdd_Date.Value);
                     objSQLCmd.Parameters.AddWithValue("@Student_Name", txtStudentName.Text);
                     objSQLCmd.Parameters.AddWithValue("@Enq_Id", lblEnqId.Text);
                     objSQLCmd.Parameters.AddWithValue("@Net_Fees", txtNetFeesWithtax.Text);
@@ -582,12 +582,17 @@ namespace GARLELIA.Brarorex
                     }
                 }
 
-                // For inclusive tax, 100 is added so that dRemainder becomes the gross percentage.
-                // For example, 18% total gives 118, and a gross of 1180 * 100 / 118 = 1000 before
-                // tax.
-                if (rdoInclusive.Checked)
-                    dRemainder = dRemainder + 100;
             }
+            else
+            {
+                for (int i = 0; i < gdTaxDetails.Rows.Count; i++)
+                    gdTaxDetails.Rows[i].Cells["Net_Tax"].Value = "0";
+            }
+            // For inclusive tax, 100 is added so that dRemainder becomes the gross percentage.
+            // For example, 18% total gives 118, and a gross of 1180 * 100 / 118 = 1000 before
+            // tax.
+            if (rdoInclusive.Checked)
+                dRemainder = dRemainder + 100;
             for (int i = 0; i < gdAddmission_Course.Rows.Count; i++)
             {
                 // Fees credit is the sum of cell 3 for course rows where cell 1 is "True" and cell
