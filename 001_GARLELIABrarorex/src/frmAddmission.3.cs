@@ -176,7 +176,7 @@ namespace GARLELIA.Brarorex
                                 else
                                     gdAddmission_Course.Rows[k].Cells["PaymentOptionId"].Value = Convert.ToInt32(Course_DT.Rows[j]["PaymentOptionId"]);
                                 k++;
-                                j = 0;
+                                j = -1;
                             }
                         }
                         else
@@ -242,7 +242,7 @@ namespace GARLELIA.Brarorex
                                 // 0.
                                 gdAddmission_Course.Rows[k].Cells["PaymentOptionId"].Value = 0;
                                 k++;
-                                j = 0;
+                                j = -1;
                             }
                         }
                         else
