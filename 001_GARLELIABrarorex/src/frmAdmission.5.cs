@@ -112,6 +112,7 @@ namespace GARLELIA.Brarorex
         /// </summary>
         private void UpdateTaxLoop(string CalculatedOn, double TaxAmount, double iTaxTotal, double TotalTaxRate)
         {
+            double BaseAmount = TaxAmount;
             for (int i = 0; i < lstTaxDetail.Items.Count; i++)
             {
                 if (Convert.ToString(lstTaxDetail.Items[i].SubItems[5].Text) == CalculatedOn)
@@ -119,7 +120,7 @@ namespace GARLELIA.Brarorex
                     double TaxRate = Convert.ToDouble(lstTaxDetail.Items[i].SubItems[3].Text);
                     if (rdoExclusive.Checked)
                     {
-                        iTaxTotal += TaxAmount = (TaxAmount * TaxRate) / 100;
+                        iTaxTotal += TaxAmount = (BaseAmount * TaxRate) / 100;
                         lstTaxDetail.Items[i].SubItems[4].Text = TaxAmount.ToString();
                     }
                     else
@@ -128,9 +129,9 @@ namespace GARLELIA.Brarorex
                         // the rates) rather than by 100, so its share is taken out of a gross
                         // amount.
                         if (CalculatedOn == "0")
-                            iTaxTotal += TaxAmount = (TaxAmount * TaxRate) / TotalTaxRate;
+                            iTaxTotal += TaxAmount = (BaseAmount * TaxRate) / TotalTaxRate;
                         else
-                            iTaxTotal += TaxAmount = (TaxAmount * TaxRate) / 100;
+                            iTaxTotal += TaxAmount = (BaseAmount * TaxRate) / 100;
                         lstTaxDetail.Items[i].SubItems[4].Text = Math.Round(Convert.ToDouble(TaxAmount.ToString()), 2).ToString();
                     }
                     if (i + 1 < lstTaxDetail.Items.Count)
@@ -147,10 +148,11 @@ namespace GARLELIA.Brarorex
 
         /// <summary>
         /// Works like UpdateTaxLoop, but writes a running total to the TaxAmount cell of fee row x.
-        /// The inclusive base case here tests for "" rather than "0".
+        /// The inclusive base case here tests for "0", as in UpdateTaxLoop.
         /// </summary>
         private void UpdateTaxLoopFeesBreakUp(string CalculatedOn, double iNonTaxableFees, double iTaxTotal, double TotalTaxRate, double TaxAmount, double Total, int x)
         {
+            double BaseAmount = TaxAmount;
             for (int i = 0; i < lstTaxDetail.Items.Count; i++)
             {
                 if (Convert.ToString(lstTaxDetail.Items[i].SubItems[5].Text) == CalculatedOn)
@@ -158,21 +160,21 @@ namespace GARLELIA.Brarorex
                     double TaxRate = Convert.ToDouble(lstTaxDetail.Items[i].SubItems[3].Text);
                     if (rdoExclusive.Checked)
                     {
-                        iTaxTotal += TaxAmount = (TaxAmount * TaxRate) / 100;
+                        iTaxTotal += TaxAmount = (BaseAmount * TaxRate) / 100;
                         Total += Math.Round(Convert.ToDouble(TaxAmount.ToString()), 2);
                         gdFeesBreakUp.Rows[x].Cells["TaxAmount"].Value = Total;
                     }
                     else
                     {
-                        if (CalculatedOn == "")
+                        if (CalculatedOn == "0")
                         {
-                            iTaxTotal += TaxAmount = (TaxAmount * TaxRate) / TotalTaxRate;
+                            iTaxTotal += TaxAmount = (BaseAmount * TaxRate) / TotalTaxRate;
                             Total += Math.Round(Convert.ToDouble(TaxAmount.ToString()), 2);
                             gdFeesBreakUp.Rows[x].Cells["TaxAmount"].Value = Total;
                         }
                         else
                         {
-                            iTaxTotal += TaxAmount = (TaxAmount * TaxRate) / 100;
+                            iTaxTotal += TaxAmount = (BaseAmount * TaxRate) / 100;
                             Total += Math.Round(Convert.ToDouble(TaxAmount.ToString()), 2);
                             gdFeesBreakUp.Rows[x].Cells["TaxAmount"].Value = Total;
                         }
@@ -256,7 +258,7 @@ namespace GARLELIA.Brarorex
                     chgper = Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[5].Value);
                 else
                     chgper = 0;
-                if (gdFeesBreakUp.Rows[i].Cells[6].Value != null && gdFeesBreakUp.Rows[i].Cells[6].Value.ToString() != "" && IsNumeric(Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[6].Value.ToString())))
+                if (gdFeesBreakUp.Rows[i].Cells[6].Value != null && gdFeesBreakUp.Rows[i].Cells[6].Value.ToString() != "" && IsNumeric(gdFeesBreakUp.Rows[i].Cells[6].Value.ToString()))
                     amtscadj = Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[6].Value);
                 else
                     amtscadj = 0;
