@@ -518,7 +518,7 @@ namespace GARLELIA.Brarorex
                 // the total.
                 if (gdInstallment.Rows[i].Visible)
                 {
-                    if (!IsNumeric(gdInstallment.Rows[i].Cells[3].Value) || Convert.ToInt32(gdInstallment.Rows[i].Cells[3].Value) < 0)
+                    if (!IsNumeric(gdInstallment.Rows[i].Cells[3].Value) || Convert.ToDouble(gdInstallment.Rows[i].Cells[3].Value) < 0)
                     {
                         // A non-numeric or negative amount is reset to 0 in the grid as well as
                         // flagged.

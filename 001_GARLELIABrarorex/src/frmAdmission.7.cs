@@ -283,11 +283,11 @@ namespace GARLELIA.Brarorex
             {
                 if (gdInstallment.Rows[i].Visible)
                 {
-                    // Every visible row must hold a positive whole amount before a new row is
+                    // Every visible row must hold a positive amount before a new row is
                     // added. The first bad row is reset to 0 and flagged, and no row is added.
                     // Hidden rows are marked for deletion, so they are skipped and their amounts
                     // are not counted.
-                    if (!IsNumeric(gdInstallment.Rows[i].Cells[3].Value) || Convert.ToInt32(gdInstallment.Rows[i].Cells[3].Value) <= 0)
+                    if (!IsNumeric(gdInstallment.Rows[i].Cells[3].Value) || Convert.ToDouble(gdInstallment.Rows[i].Cells[3].Value) <= 0)
                     {
                         gdInstallment.Rows[i].Cells[3].Value = 0;
                         gdInstallment.Rows[i].Cells[3].ErrorText = "Amount should be greater than zero.";
@@ -331,16 +331,13 @@ namespace GARLELIA.Brarorex
                         if (txtInstllDate.Text != null && txtInstllDate.Text != "" && Convert.ToInt32(txtInstllDate.Text) > 0)
                         {
                             // The new row's date follows the row just above it, so rows are
-                            // chained month by month from the down payment. Rebuilding the date
-                            // with day txtInstllDate throws when that day does not exist in the
-                            // month, for example day 31 in April or anything above 28 in February
-                            // of a normal year.
-                            DateTime installmentDate = Convert.ToDateTime(gdInstallment.Rows[gdInstallment.Rows.Count - 2].Cells[2].Value);
-                            installmentDate = new DateTime(installmentDate.Year, installmentDate.Month, Convert.ToInt32(txtInstllDate.Text));
+                            // chained month by month from the down payment. The new row falls on
+                            // day txtInstllDate of the next month, or on that month's last day when
+                            // it is shorter, for example day 31 after April gives 31 May.
+                            DateTime installmentDate = Convert.ToDateTime(gdInstallment.Rows[gdInstallment.Rows.Count - 2].Cells[2].Value).AddMonths(1);
+                            installmentDate = new DateTime(installmentDate.Year, installmentDate.Month, Math.Min(Convert.ToInt32(txtInstllDate.Text), DateTime.DaysInMonth(installmentDate.Year, installmentDate.Month)));
 
-                            // AddMonths keeps the fixed day where it can and clamps to the last
-                            // day of a shorter month, so 31 Jan plus one month gives 28 or 29 Feb.
-                            gdInstallment.Rows[gdInstallment.Rows.Count - 1].Cells[2].Value = installmentDate.AddMonths(1);
+                            gdInstallment.Rows[gdInstallment.Rows.Count - 1].Cells[2].Value = installmentDate;
                             gdInstallment.Rows[gdInstallment.Rows.Count - 1].Cells[1].Value = instCounter2 - 1;
                             // An id of 0 in column 0 marks a row not yet saved. btnRemove_Click
                             // relies on this to delete such a row outright instead of hiding it.
@@ -410,10 +407,10 @@ namespace GARLELIA.Brarorex
 
                         if (txtInstllDate.Text != null && txtInstllDate.Text != "" && Convert.ToInt32(txtInstllDate.Text) > 0)
                         {
-                            DateTime installmentDate = Convert.ToDateTime(gdInstallment.Rows[gdInstallment.Rows.Count - 2].Cells[2].Value);
-                            installmentDate = new DateTime(installmentDate.Year, installmentDate.Month, Convert.ToInt32(txtInstllDate.Text));
+                            DateTime installmentDate = Convert.ToDateTime(gdInstallment.Rows[gdInstallment.Rows.Count - 2].Cells[2].Value).AddMonths(1);
+                            installmentDate = new DateTime(installmentDate.Year, installmentDate.Month, Math.Min(Convert.ToInt32(txtInstllDate.Text), DateTime.DaysInMonth(installmentDate.Year, installmentDate.Month)));
 
-                            gdInstallment.Rows[gdInstallment.Rows.Count - 1].Cells[2].Value = installmentDate.AddMonths(1);
+                            gdInstallment.Rows[gdInstallment.Rows.Count - 1].Cells[2].Value = installmentDate;
                             gdInstallment.Rows[gdInstallment.Rows.Count - 1].Cells[1].Value = instCounter2 - 1;
                             gdInstallment.Rows[gdInstallment.Rows.Count - 1].Cells[0].Value = 0;
 

@@ -121,6 +121,23 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void AnInstallmentAddedOnAFixedDayAfterAPartAmountFallsOnThatDayOrTheMonthsLast()
+        {
+            Centre c = LogIn("FD", true);
+            using (SaveAdmission(c, f =>
+            {
+                DataGridView grid = Find<DataGridView>(f, "gdInstallment");
+                grid.Rows[1].Cells["Amount"].Value = "3999.5";
+                grid.Rows[1].Cells["InstallmentDate"].Value = new DateTime(2027, 4, 15);
+                Find<TextBox>(f, "txtInstllDate").Text = "31";
+                using (Dialogs.Answer())
+                    Find<Button>(f, "btnAdd").PerformClick();
+                Assert.Equal(new DateTime(2027, 5, 31), Convert.ToDateTime(grid.Rows[2].Cells["InstallmentDate"].Value));
+            }))
+                Assert.Equal(new[] { 6000.0, 3999.5, 0.5 }, db.Query("SELECT Amount FROM Installment WHERE Add_Id = (SELECT Add_Id FROM Addmission WHERE Centre_Id = @p0) ORDER BY InstallmentNo", c.Id).Rows.Cast<DataRow>().Select(r => (double)r[0]));
+        }
+
+        [Fact]
         public void ReopeningAnAdmissionAtACentreWithTwoCoursesKeepsItsInvoiceNumberAndInstallments()
         {
             Centre c = LogIn("TW", true);
