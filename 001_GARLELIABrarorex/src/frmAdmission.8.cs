@@ -35,9 +35,8 @@ namespace GARLELIA.Brarorex
                         if (txtAdd_Id.Text != "0")
                         {
                             _objAddmission = _GARLELIACore.Addmissions.Where(c => c.Add_Id == Convert.ToInt32(txtAdd_Id.Text)).SingleOrDefault();
-                            // An existing admission gets its password set to "0" on every save.
-                            // Only a new admission gets a random password.
-                            _objAddmission.Password = "0";
+                            // An existing admission keeps its password. Only a new admission
+                            // gets a random password.
                         }
                         else
                         {
