@@ -50,8 +50,6 @@ namespace GARLELIA.Brarorex
 
                  public void SaveData()
               {
-                      try
-                      {
                               using (GARLELIADataContext DXObj = new GARLELIADataContext())
                                      {
                                              Announcement objAnnouncement = new Announcement();
@@ -104,11 +102,6 @@ namespace GARLELIA.Brarorex
                                          DXObj.Announcements.InsertOnSubmit(objAnnouncement);
                                          DXObj.SubmitChanges();
                                      }
-                      }
-                      catch (Exception ex)
-                      {
-                              UMessageBox.Show(ex.Message, UMessageBox.Buttons.OK, UMessageBox.Icon.Info, "Notice/Announcement", UMessageBox.AnimateStyle.FadeIn);
-                      }
              }
           public void UpdateData()
               {
