@@ -186,6 +186,7 @@ namespace GARLELIA.Brarorex
                 // lblAddId is reset so that no stale admission id from an earlier add is carried
                 // over.
                 lblAddId.Text = "0";
+                txtId.Text = "0";
                 gdBatch_Schedule.Rows.Clear();
                 // ToList never returns null, so the null check below always passes; an empty list
                 // leaves the grid empty.
@@ -205,23 +206,23 @@ namespace GARLELIA.Brarorex
                             for (int j = 0; j < bth.Batch_Schedule_Details.Count; j++)
                             {
                                 Batch_Schedule_Detail bthd = bth.Batch_Schedule_Details[j];
-                                gdBatch_Schedule.Rows.Add();
-                                // Rows are indexed by j, so the details of a later schedule
-                                // overwrite the rows filled for an earlier one.
-                                gdBatch_Schedule.Rows[j].Cells["BatchScheduleId"].Value = bthd.Batch_Schedule_Detail_ID.ToString();
-                                gdBatch_Schedule.Rows[j].Cells["Add_Id"].Value = bthd.Add_Id.ToString();
-                                gdBatch_Schedule.Rows[j].Cells["srNo"].Value = j + 1;
-                                gdBatch_Schedule.Rows[j].Cells["StudentName"].Value = bthd.Addmission.Enquiry.Student_Name.ToString();
+                                int r = gdBatch_Schedule.Rows.Add();
+                                // Rows are indexed by the added row, so the details of every
+                                // schedule get rows of their own.
+                                gdBatch_Schedule.Rows[r].Cells["BatchScheduleId"].Value = bthd.Batch_Schedule_Detail_ID.ToString();
+                                gdBatch_Schedule.Rows[r].Cells["Add_Id"].Value = bthd.Add_Id.ToString();
+                                gdBatch_Schedule.Rows[r].Cells["srNo"].Value = r + 1;
+                                gdBatch_Schedule.Rows[r].Cells["StudentName"].Value = bthd.Addmission.Enquiry.Student_Name.ToString();
                                 // Only the first admission course of each student is shown.
-                                gdBatch_Schedule.Rows[j].Cells["University"].Value = bthd.Addmission.Addmission_Courses[0].University.UniversityName.ToString();
-                                gdBatch_Schedule.Rows[j].Cells["Course"].Value = bthd.Addmission.Addmission_Courses[0].Course.CourseName.ToString();
-                                gdBatch_Schedule.Rows[j].Cells["Semester"].Value = bthd.Addmission.Addmission_Courses[0].Module.ModuleName.ToString();
-                                gdBatch_Schedule.Rows[j].Cells["Subject"].Value = bthd.Batch_Schedule.Subject.SubjectName.ToString();
-                                gdBatch_Schedule.Rows[j].Cells["AddmissionDt"].Value = bthd.Addmission.Add_Date.ToString("dd-MMM-yyyy");
-                                gdBatch_Schedule.Rows[j].Cells["Contact"].Value = bthd.Addmission.Enquiry.Mob;
-                                gdBatch_Schedule.Rows[j].Cells["UniversityId"].Value = bthd.Addmission.Addmission_Courses[0].University.UniversityId;
-                                gdBatch_Schedule.Rows[j].Cells["CourseId"].Value = bthd.Addmission.Addmission_Courses[0].Course.Course_Id;
-                                gdBatch_Schedule.Rows[j].Cells["SemId"].Value = bthd.Addmission.Addmission_Courses[0].Module.ModuleId;
+                                gdBatch_Schedule.Rows[r].Cells["University"].Value = bthd.Addmission.Addmission_Courses[0].University.UniversityName.ToString();
+                                gdBatch_Schedule.Rows[r].Cells["Course"].Value = bthd.Addmission.Addmission_Courses[0].Course.CourseName.ToString();
+                                gdBatch_Schedule.Rows[r].Cells["Semester"].Value = bthd.Addmission.Addmission_Courses[0].Module.ModuleName.ToString();
+                                gdBatch_Schedule.Rows[r].Cells["Subject"].Value = bthd.Batch_Schedule.Subject.SubjectName.ToString();
+                                gdBatch_Schedule.Rows[r].Cells["AddmissionDt"].Value = bthd.Addmission.Add_Date.ToString("dd-MMM-yyyy");
+                                gdBatch_Schedule.Rows[r].Cells["Contact"].Value = bthd.Addmission.Enquiry.Mob;
+                                gdBatch_Schedule.Rows[r].Cells["UniversityId"].Value = bthd.Addmission.Addmission_Courses[0].University.UniversityId;
+                                gdBatch_Schedule.Rows[r].Cells["CourseId"].Value = bthd.Addmission.Addmission_Courses[0].Course.Course_Id;
+                                gdBatch_Schedule.Rows[r].Cells["SemId"].Value = bthd.Addmission.Addmission_Courses[0].Module.ModuleId;
                             }
                             // Enables deletion whenever at least one running schedule was found.
                             if (BatchSc.Count > 0)
@@ -997,10 +998,10 @@ namespace GARLELIA.Brarorex
                                             txtvacunt.Text = Convert.ToString(Convert.ToInt32(txtvacunt.Text) - 1);
                                             gdBatch_Schedule.Rows[gdBatch_Schedule.Rows.Count - 1].Selected = true;
 
-                                            // SingleOrDefault throws when an admission has more
-                                            // than one course, and the catch below shows the
-                                            // message.
-                                            var ObjAddmission = dx.Addmission_Courses.Where(c => c.Add_ID == Convert.ToInt32(lblAddId.Text)).SingleOrDefault();
+                                            // FirstOrDefault takes the first course when an
+                                            // admission has more than one, as the grid loaded
+                                            // by faculty does.
+                                            var ObjAddmission = dx.Addmission_Courses.Where(c => c.Add_ID == Convert.ToInt32(lblAddId.Text)).FirstOrDefault();
                                             if (ObjAddmission != null)
                                             {
                                                 gdBatch_Schedule.Rows[gdBatch_Schedule.Rows.Count - 1].Cells["University"].Value = ObjAddmission.University.UniversityName;

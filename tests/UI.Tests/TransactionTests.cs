@@ -178,6 +178,7 @@ namespace UI.Tests
             Find<ComboBox>(form, "cmbbatches").SelectedValue = Convert.ToDecimal(batch);
             Raise(form, "cmbbatches_SelectionChangeCommitted");
             Find<ComboBox>(form, "cmbfaculty").SelectedValue = Convert.ToDecimal(faculty);
+            Raise(form, "cmbfaculty_SelectionChangeCommitted");
             Find<ComboBox>(form, "cmbCourse").SelectedValue = Convert.ToDecimal(semester[0]);
             Raise(form, "cmbCourse_SelectionChangeCommitted");
             Find<ComboBox>(form, "cmbSemester").SelectedValue = Convert.ToDecimal(semester[1]);
@@ -206,6 +207,27 @@ namespace UI.Tests
                 Assert.Equal("Kiran More", Find<DataGridView>(form, "gdBatch_Schedule").Rows[0].Cells["StudentName"].Value);
                 Assert.Contains(dialogs.Seen, s => s.StartsWith("Data has been Saved Successfully."));
             }
+        }
+
+        [Fact]
+        public void AFacultyWithoutARunningScheduleGetsANewOneAndLeavesTheOtherFacultysAlone()
+        {
+            int first = Employee("Asha Joshi", true);
+            int second = Employee("Vikas Rao", true);
+            int batch = (int)db.Insert("INSERT INTO Batches (Centre_ID, BatchTime, Systems, Max_Students, LastUpdated_By, Last_Updated_Date) VALUES (@p0, '9AM-11AM', 10, 10, 1, GETDATE())", centre);
+            int[] firstSemester = Semester(Student("Pooja Shinde")), secondSemester = Semester(Student("Rohit Jadhav"));
+
+            using (Dialogs.Answer("Select All", "OK", "OK", "Select All", "OK", "OK"))
+            using (frmBatchScheduling form = new frmBatchScheduling())
+            {
+                SaveSchedule(form, batch, first, firstSemester);
+                // The first faculty's running schedule is loaded, then the second faculty is chosen.
+                Find<ComboBox>(form, "cmbfaculty").SelectedValue = Convert.ToDecimal(first);
+                Raise(form, "cmbfaculty_SelectionChangeCommitted");
+                SaveSchedule(form, batch, second, secondSemester);
+            }
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Batch_Schedule WHERE Batch_Id = @p0 AND Emp_Id = @p1", batch, first)));
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Batch_Schedule WHERE Batch_Id = @p0 AND Emp_Id = @p1", batch, second)));
         }
 
         [Fact]
