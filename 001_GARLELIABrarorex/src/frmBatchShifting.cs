@@ -186,11 +186,11 @@ namespace GARLELIA.Brarorex
             // Batch_Id 0.
             decimal.TryParse(BatchId, NumberStyles.Number, CultureInfo.InvariantCulture, out batchId);
             string sqlCmd = "SELECT DISTINCT dbo.Batch_Schedule.Batch_Schedule_ID, dbo.Batch_Schedule.BatchName " +
-                            " FROM dbo.Batch_Schedule INNER JOIN " +
-                            " dbo.Batch_Schedule_Details ON dbo.Batch_Schedule.Batch_Schedule_ID = dbo.Batch_Schedule_Details.Batch_Schedule_ID " +
+                            " FROM dbo.Batch_Schedule " +
                             " INNER JOIN  dbo.BatchSchedule_CourseModule ON dbo.Batch_Schedule.Batch_Schedule_ID = dbo.BatchSchedule_CourseModule.Batch_Schedule_ID " +
                             " where dbo.Batch_Schedule.Batch_Id=" + batchId.ToString(CultureInfo.InvariantCulture) + " and dbo.Batch_Schedule.Batch_Schedule_ID <> " + iBatchScheduleId + " and dbo.Batch_Schedule.Centre_Id=" + Utility.Centre_Id +
-                            " AND dbo.Batch_Schedule_Details.Add_Details_Id <> " + intAddId + " and  dbo.BatchSchedule_CourseModule.Module_Id IN (" + ToIdList(iModuleId) + ") AND dbo.BatchSchedule_CourseModule.IsBatchEnd=0 order by BatchName ";
+                            " AND NOT EXISTS (SELECT 1 FROM dbo.Batch_Schedule_Details WHERE dbo.Batch_Schedule_Details.Batch_Schedule_ID = dbo.Batch_Schedule.Batch_Schedule_ID AND dbo.Batch_Schedule_Details.Add_Details_Id = " + intAddId + ")" +
+                            " and  dbo.BatchSchedule_CourseModule.Module_Id IN (" + ToIdList(iModuleId) + ") AND dbo.BatchSchedule_CourseModule.IsBatchEnd=0 order by BatchName ";
             Utility.LoadCombo(this.cmbBatchName, sqlCmd);
         }
 
@@ -332,6 +332,19 @@ namespace GARLELIA.Brarorex
             if (this.cmbBatchName.SelectedIndex == -1)
             {
                 this.errorProvider1.SetError(this.cmbBatchName, "Please select Batch");
+                blnflag = true;
+            }
+            bool blnModuleSelected = false;
+            for (int i = 0; i < this.gdStudentModule.Rows.Count; i++)
+            {
+                if (Convert.ToInt32(this.gdStudentModule.Rows[i].Cells["Select"].Value) == 1)
+                {
+                    blnModuleSelected = true;
+                }
+            }
+            if (!blnModuleSelected)
+            {
+                this.errorProvider1.SetError(this.gdStudentModule, "Please select Module");
                 blnflag = true;
             }
             // Every check runs before returning, so all failing fields get an error mark at once.
