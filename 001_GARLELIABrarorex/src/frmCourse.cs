@@ -550,6 +550,10 @@ namespace GARLELIA.Brarorex
                             }
                         }
                     }
+                    else
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
             catch
