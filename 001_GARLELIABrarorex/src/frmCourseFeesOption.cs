@@ -365,11 +365,12 @@ namespace GARLELIA.Brarorex
             {
                 using (GARLELIADataContext db = new GARLELIADataContext())
                 {
-                    // The centre filter uses Utility.Centre_Id, not the centre combo, so an admin
-                    // with no fixed centre (Centre_Id 0) only finds plans stored under centre 0.
+                    // The centre filter uses the centre combo, as saving does, and falls back to
+                    // Utility.Centre_Id when no centre is chosen.
                     // FirstOrDefault takes the first match if a course, plan and centre have more
                     // than one saved row.
-                    CourseFeesOption objCourseFeesOption = db.CourseFeesOptions.Where(c => c.PaymentOptionId == Convert.ToInt32(cmbPaymentOption.SelectedValue) && c.Course_Id == Convert.ToInt32(cmbCourse.SelectedValue) && c.Centre_Id == Utility.Centre_Id).FirstOrDefault();
+                    int centreId = cmbCentre.SelectedIndex > -1 ? Convert.ToInt32(cmbCentre.SelectedValue) : Utility.Centre_Id;
+                    CourseFeesOption objCourseFeesOption = db.CourseFeesOptions.Where(c => c.PaymentOptionId == Convert.ToInt32(cmbPaymentOption.SelectedValue) && c.Course_Id == Convert.ToInt32(cmbCourse.SelectedValue) && c.Centre_Id == centreId).FirstOrDefault();
                     if (objCourseFeesOption != null)
                     {
                         Getdata(objCourseFeesOption);
