@@ -258,11 +258,10 @@ namespace GARLELIA.Brarorex
                 for (int i = 0; i < this.gdModules.Rows.Count; i++)
                 {
                     // A nonzero Id means the row came from the database through Getdata or
-                    // GetFeesDetails. Grid row i is taken as CourseSubjects[i], so the grid rows
-                    // must stay in the order they were loaded.
+                    // GetFeesDetails. The matching CourseSubject is found by that Id.
                     if (Convert.ToInt32(this.gdModules.Rows[i].Cells["Id"].Value) != 0)
                     {
-                        var courceSubject = objCourseSemesterSubjectMatrix.CourseSubjects[i];
+                        var courceSubject = objCourseSemesterSubjectMatrix.CourseSubjects.First(s => s.CourseSubject_Id == Convert.ToInt32(this.gdModules.Rows[i].Cells["Id"].Value));
                         courceSubject.CourseSubject_Id = Convert.ToInt32(this.gdModules.Rows[i].Cells["Id"].Value == null ? "0" : this.gdModules.Rows[i].Cells["Id"].Value.ToString());
                         courceSubject.Subject_Id = Convert.ToInt32(this.gdModules.Rows[i].Cells["Subject_Id"].Value);
                         courceSubject.InternalMarks = Convert.ToInt32(this.gdModules.Rows[i].Cells["InternalMarks"].Value);
@@ -510,7 +509,7 @@ namespace GARLELIA.Brarorex
                                     }
                                 }
                             }
-                            else if (objCourseSemesterSubjectMatrix.Module.Questions != null && objCourseSemesterSubjectMatrix.Module.Questions.Count > 0 && objCourseSemesterSubjectMatrix.Course.Questions != null && objCourseSemesterSubjectMatrix.Course.Questions.Count > 0 && objCourseSemesterSubjectMatrix.University.Questions != null && objCourseSemesterSubjectMatrix.University.Questions.Count > 0)
+                            if (!IsDataReturned && objCourseSemesterSubjectMatrix.Module.Questions != null && objCourseSemesterSubjectMatrix.Module.Questions.Count > 0 && objCourseSemesterSubjectMatrix.Course.Questions != null && objCourseSemesterSubjectMatrix.Course.Questions.Count > 0 && objCourseSemesterSubjectMatrix.University.Questions != null && objCourseSemesterSubjectMatrix.University.Questions.Count > 0)
                             {
                                 for (int i = 0; i < objCourseSemesterSubjectMatrix.Module.Questions.Count; i++)
                                 {
