@@ -108,7 +108,7 @@ namespace GARLELIA.Brarorex
         protected void Getdata(Document_Required objDocument_Required)
         {
             ClearForm();
-            Authorization(115, "E");
+            Authorization(129, "E");
             btndelete.Enabled = true;
             txtEdu_Id.Text = objDocument_Required.Docu_Req_Id.ToString();
             // Document_Name.ToString() throws if the column is null, and that exception reaches
