@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -171,7 +172,7 @@ namespace GARLELIA.Brarorex
             // The window runs from midnight of the From date up to, but not including, midnight
             // after the To date, so the whole To day is covered. For example, From = 5 Mar and To
             // = 5 Mar gives >= 5 Mar 00:00 and < 6 Mar 00:00.
-            strSearchCriteria.Append(" Where Receipt_No IS NULL and FollowUpBy IS NULL AND Status ='A' and FollowupDueDate >= '" + dtpFrom.Value.Date + "' and FollowupDueDate <'" + dtpTo.Value.AddDays(1).Date + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
+            strSearchCriteria.Append(" Where Receipt_No IS NULL and FollowUpBy IS NULL AND Status ='A' and FollowupDueDate >= '" + dtpFrom.Value.Date.ToString("s", CultureInfo.InvariantCulture) + "' and FollowupDueDate <'" + dtpTo.Value.AddDays(1).Date.ToString("s", CultureInfo.InvariantCulture) + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
 
             if (!string.IsNullOrEmpty(txtStudentName.Text))
             {
@@ -226,7 +227,7 @@ namespace GARLELIA.Brarorex
             strSearchCriteria = new StringBuilder();
             // Pending rows are those due strictly before midnight of the From date. Due rows start
             // at that same instant, so a row never appears in both lists.
-            strSearchCriteria.Append(" where Receipt_No IS NULL and FollowUpBy IS NULL AND Status ='A' and FollowupDueDate < '" + dtpFrom.Value.Date + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
+            strSearchCriteria.Append(" where Receipt_No IS NULL and FollowUpBy IS NULL AND Status ='A' and FollowupDueDate < '" + dtpFrom.Value.Date.ToString("s", CultureInfo.InvariantCulture) + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
             if (!string.IsNullOrEmpty(txtStudentName.Text))
             {
                 strSearchCriteria.Append(" and Student_Name Like '%" + txtStudentName.Text.Replace("'", "''") + "%'");
