@@ -96,15 +96,19 @@ namespace GARLELIA.Brarorex
                     objPoll.LastUpdated_By = Utility.UserId;
                     objPoll.Last_Updated_Date = System.DateTime.Now;
                     objPoll.Centre_Id = Utility.Centre_Id;
-                    objPoll.PollOptions = null;
                     objPoll.Active = (chkClosed.Checked == true ? false : true);
                     // Same rule as in Setdata: the question's Marks becomes the highest option
                     // mark, not the total.
                     int PollWeightage = -32325;
                     for (int i = 0; i < gdOption.Rows.Count; i++)
                     {
-                        PollOption objPollOption = new PollOption();
-                        objPollOption.PK_OptionId = Convert.ToInt32(gdOption.Rows[i].Cells[0].Value);
+                        int optionId = Convert.ToInt32(gdOption.Rows[i].Cells[0].Value);
+                        PollOption objPollOption = objPoll.PollOptions.FirstOrDefault(o => optionId != 0 && o.PK_OptionId == optionId);
+                        if (objPollOption == null)
+                        {
+                            objPollOption = new PollOption();
+                            objPollOption.PK_OptionId = optionId;
+                        }
                         objPollOption.Answer = Convert.ToString(gdOption.Rows[i].Cells[1].Value);
                         objPollOption.Marks = Convert.ToInt32(gdOption.Rows[i].Cells[2].Value);
                         objPollOption.Poll = objPoll;
@@ -388,6 +392,10 @@ namespace GARLELIA.Brarorex
                                 e.Cancel = true;
                             }
                         }
+                    }
+                    else
+                    {
+                        e.Cancel = true;
                     }
                 }
             }
