@@ -81,7 +81,7 @@ namespace GARLELIA.Brarorex
             // Both date bounds come from the picker's Date, so the window is [From 00:00, To+1
             // 00:00) and the whole To day is included. Example: From 10-Mar, To 12-Mar covers
             // every follow-up due from the start of 10-Mar up to, but not including, 13-Mar 00:00.
-            sb.Append(" Where Receipt_No IS NULL and FollowUpBy IS NULL AND Status ='A' and FollowupDueDate >= '" + dtpFrom.Value.Date + "' and FollowupDueDate <'" + dtpTo.Value.AddDays(1).Date + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition + "");
+            sb.Append(" Where Receipt_No IS NULL and FollowUpBy IS NULL AND Status ='A' and FollowupDueDate >= '" + dtpFrom.Value.Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "' and FollowupDueDate <'" + dtpTo.Value.AddDays(1).Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition + "");
             if (!string.IsNullOrEmpty(txtStudentName.Text))
             {
                 sb.Append(" and Student_Name Like '%" + txtStudentName.Text.Replace("'", "''") + "%'");
@@ -122,7 +122,7 @@ namespace GARLELIA.Brarorex
             // Pending rows are those due strictly before the From date, so the Pending and Due
             // tabs never share a row for the same filter. This tab has no upper bound; moving From
             // later moves more rows here.
-            sb.Append(" where Receipt_No IS NULL and FollowUpBy IS NULL AND Status ='A' and FollowupDueDate < '" + dtpFrom.Value.Date + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition + "");
+            sb.Append(" where Receipt_No IS NULL and FollowUpBy IS NULL AND Status ='A' and FollowupDueDate < '" + dtpFrom.Value.Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition + "");
             if (!string.IsNullOrEmpty(txtStudentName.Text))
             {
                 sb.Append(" and Student_Name Like '%" + txtStudentName.Text.Replace("'", "''") + "%'");
