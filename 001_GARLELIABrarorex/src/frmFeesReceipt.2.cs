@@ -228,7 +228,7 @@ namespace GARLELIA.Brarorex
 
         private void gdFeesBreakUp_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 5)
+            if (e.ColumnIndex == 5 && e.RowIndex >= 0)
             {
                 // Clicking the column 5 cell moves its amount into Received, rounded to two
                 // places, and then zeroes it. The edit handler is called because setting Value in
