@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -160,7 +161,7 @@ namespace GARLELIA.Brarorex
         {
             String strSelect = "Select [FollowUpId],Enq_Id,CONVERT(VARCHAR(106),[Enq_Date],106) AS [Enquiry Date],CONVERT(VARCHAR(106),[FollowupDueDate],100) AS [Followup Due Date],[Student_Name] AS [Name], Mob As [Mobile No], EnquiryCourses AS Courses, SourceName AS Source, AreaName AS Area, OpportunityPercentage AS [Joining Chances] from vw_enquiryFollowup";
             StringBuilder whereBuilder = new StringBuilder();
-            whereBuilder.Append(" Where IsFollowUpRequired=1 and FollowUpBy IS NULL and FollowupDueDate >= '" + dtpFrom.Value.Date + "' and FollowupDueDate <'" + dtpTo.Value.AddDays(1).Date + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
+            whereBuilder.Append(" Where IsFollowUpRequired=1 and FollowUpBy IS NULL and FollowupDueDate >= '" + dtpFrom.Value.Date.ToString("s", CultureInfo.InvariantCulture) + "' and FollowupDueDate <'" + dtpTo.Value.AddDays(1).Date.ToString("s", CultureInfo.InvariantCulture) + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
             if (cmbCourse.SelectedIndex != -1)
             {
                 whereBuilder.Append(" and Enq_Id IN (Select Enq_Id from Enquiry_Course where Cource_ID=" + cmbCourse.SelectedValue + ")");
@@ -208,7 +209,7 @@ namespace GARLELIA.Brarorex
         {
             String strSelect = "Select [FollowUpId],Enq_Id,CONVERT(VARCHAR(106),[Enq_Date],106) AS [Enquiry Date],CONVERT(VARCHAR(106),[FollowupDueDate],100) AS [Followup Due Date],[Student_Name]  AS [Name], Mob As [Mobile No], EnquiryCourses AS Courses, SourceName AS Source, AreaName AS Area, OpportunityPercentage AS [Joining Chances] from vw_enquiryFollowup";
             StringBuilder whereBuilder = new StringBuilder();
-            whereBuilder.Append(" where IsFollowUpRequired = 1 and FollowUpBy IS NULL and FollowupDueDate < '" + dtpFrom.Value.Date + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
+            whereBuilder.Append(" where IsFollowUpRequired = 1 and FollowUpBy IS NULL and FollowupDueDate < '" + dtpFrom.Value.Date.ToString("s", CultureInfo.InvariantCulture) + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
             if (cmbCourse.SelectedIndex != -1)
             {
                 whereBuilder.Append(" and Enq_Id IN (Select Enq_Id from Enquiry_Course where Cource_ID=" + cmbCourse.SelectedValue + ")");
@@ -251,7 +252,7 @@ namespace GARLELIA.Brarorex
         {
             String strSelect = "Select [FollowUpId],Enq_Id,CONVERT(VARCHAR(106),[Enq_Date],106) AS [Enquiry Date],CONVERT(VARCHAR(106),[FollowupDueDate],100) AS [Followup Due Date],[Student_Name]  AS [Name], Mob As [Mobile No], EnquiryCourses AS Courses, SourceName AS Source, AreaName AS Area, OpportunityPercentage AS [Joining Chances] from vw_enquiryFollowup";
             StringBuilder whereBuilder = new StringBuilder();
-            whereBuilder.Append(" where IsFollowUpRequired=1 and FollowUpBy IS NULL and FollowupDueDate >= '" + dtpTo.Value.Date.AddDays(1).Date + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
+            whereBuilder.Append(" where IsFollowUpRequired=1 and FollowUpBy IS NULL and FollowupDueDate >= '" + dtpTo.Value.Date.AddDays(1).Date.ToString("s", CultureInfo.InvariantCulture) + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
             if (cmbCourse.SelectedIndex != -1)
             {
                 whereBuilder.Append(" and Enq_Id IN (Select Enq_Id from Enquiry_Course where Cource_ID=" + cmbCourse.SelectedValue + ")");
