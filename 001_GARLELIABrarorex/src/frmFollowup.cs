@@ -120,13 +120,17 @@ namespace GARLELIA.Brarorex
                                 StrFilterCondition = " and Emp_Id=" + Utility.EmployeeId;
                             }
                         }
-                        else if (permission.ViewOwn_Permission == false && (permission.ViewAll_Permission == null || permission.ViewAll_Permission == false))
+                        else if (permission.ViewOwn_Permission != true && (permission.ViewAll_Permission == null || permission.ViewAll_Permission == false))
                         {
                             if (string.IsNullOrEmpty(StrFilterCondition))
                             {
                                 StrFilterCondition = " and Emp_Id=0";
                             }
                         }
+                    }
+                    else if (string.IsNullOrEmpty(StrFilterCondition))
+                    {
+                        StrFilterCondition = " and Emp_Id=0";
                     }
                 }
             }
@@ -141,7 +145,7 @@ namespace GARLELIA.Brarorex
 
             StringBuilder Sbquery = new StringBuilder();
 
-            Sbquery.Append(" where IsFollowUpRequired=1 and FollowUpBy IS NULL and FollowupDueDate < '" + dtpFrom.Value.Date + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
+            Sbquery.Append(" where IsFollowUpRequired=1 and FollowUpBy IS NULL and FollowupDueDate < '" + dtpFrom.Value.Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
 
             if (cmbCourse.SelectedIndex != -1)
             {
@@ -190,7 +194,7 @@ namespace GARLELIA.Brarorex
 
             StringBuilder Sbquery = new StringBuilder();
 
-            Sbquery.Append(" where IsFollowUpRequired=1 and FollowUpBy IS NULL and FollowupDueDate >= '" + dtpTo.Value.Date.AddDays(1).Date + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
+            Sbquery.Append(" where IsFollowUpRequired=1 and FollowUpBy IS NULL and FollowupDueDate >= '" + dtpTo.Value.Date.AddDays(1).Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
 
             if (cmbCourse.SelectedIndex != -1)
             {
@@ -242,7 +246,7 @@ namespace GARLELIA.Brarorex
 
             StringBuilder Sbquery = new StringBuilder();
 
-            Sbquery.Append(" Where IsFollowUpRequired=1 and FollowUpBy IS NULL and FollowupDueDate >= '" + dtpFrom.Value.Date + "' and FollowupDueDate <'" + dtpTo.Value.Date.AddDays(1).Date + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
+            Sbquery.Append(" Where IsFollowUpRequired=1 and FollowUpBy IS NULL and FollowupDueDate >= '" + dtpFrom.Value.Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "' and FollowupDueDate <'" + dtpTo.Value.Date.AddDays(1).Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "' and Centre_Id=" + Utility.Centre_Id + " " + StrFilterCondition);
 
             if (cmbCourse.SelectedIndex != -1)
             {
