@@ -34,7 +34,7 @@ namespace GARLELIA.Brarorex
         protected void LoadExamination()
         {
             // Only examinations with no end date, or ending today or later, are offered.
-            Utility.LoadCombo(cmbExamination, "Select Examination_Id,ExamName From Examination Where ExamTill IS NULL or ExamTill >= '" + DateTime.Now.Date + "' Order By Examination_Id DESC");
+            Utility.LoadCombo(cmbExamination, "Select Examination_Id,ExamName From Examination Where ExamTill IS NULL or ExamTill >= '" + DateTime.Now.Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "' Order By Examination_Id DESC");
         }
 
         private void cmbQuestionPaper_SelectionChangeCommitted(object sender, EventArgs e)
