@@ -137,7 +137,7 @@ namespace GARLELIA.Brarorex
                 // Setdata is called some other way.
                 if (cmbStudent.SelectedIndex >= 0) { objLeavingCertificate.Add_Id = Convert.ToInt32(cmbStudent.SelectedValue); }
                 
-                objLeavingCertificate.Centre_Id = Utility.Centre_Id;
+                objLeavingCertificate.Centre_Id = Utility.Centre_Id != 0 ? Utility.Centre_Id : Convert.ToInt32(dc.Addmissions.Where(c => c.Add_Id == Convert.ToInt32(cmbStudent.SelectedValue)).Select(c => c.Centre_Id).SingleOrDefault());
 
                 objLeavingCertificate.LastDayOfSchool = dtpLastExamAppearedYear.Value;
 
@@ -243,7 +243,7 @@ namespace GARLELIA.Brarorex
                     if (cmbStudent.SelectedIndex >= 0) { objLeavingCertificate.Add_Id = Convert.ToInt32(cmbStudent.SelectedValue); }
                    
 
-                    objLeavingCertificate.Centre_Id = Utility.Centre_Id;
+                    objLeavingCertificate.Centre_Id = Utility.Centre_Id != 0 ? Utility.Centre_Id : Convert.ToInt32(dc.Addmissions.Where(c => c.Add_Id == Convert.ToInt32(cmbStudent.SelectedValue)).Select(c => c.Centre_Id).SingleOrDefault());
 
                     objLeavingCertificate.LastDayOfSchool = dtpLastExamAppearedYear.Value;
 
@@ -424,6 +424,10 @@ namespace GARLELIA.Brarorex
                 txtLastAttededClass.Text = objLeavingCertificate.LastClassAttend.Trim();
                 txtLastAttededClass.Enabled = false;
             }
+            else
+            {
+                txtLastAttededClass.Text = "";
+            }
             #endregion
 
             #region Year of Last Exam Appeared
@@ -452,6 +456,10 @@ namespace GARLELIA.Brarorex
             {
                 txtFirstAttededClass.Text = objLeavingCertificate.FirstClassAttend.Trim();
                 txtFirstAttededClass.Enabled = false;
+            }
+            else
+            {
+                txtFirstAttededClass.Text = "";
             }
             #endregion
 
@@ -485,6 +493,10 @@ namespace GARLELIA.Brarorex
             if (objLeavingCertificate.Birth_Place != null)
             {
                 txtBirthPlace.Text = objLeavingCertificate.Birth_Place.ToString();
+            }
+            else
+            {
+                txtBirthPlace.Text = "";
             }
             #endregion
 
