@@ -198,6 +198,8 @@ namespace GARLELIA.Brarorex
                     obj.Salery_Details.InsertOnSubmit(data);
                     obj.SubmitChanges();
                 }
+                else
+                    throw new InvalidOperationException("Please select Employee.");
             }           
         }
 
@@ -317,7 +319,14 @@ namespace GARLELIA.Brarorex
         /// </summary>
         private void txtBasic_Salery_TextChanged(object sender, EventArgs e)
         {
-            RunTotal();
+            try
+            {
+                RunTotal();
+            }
+            catch (FormatException)
+            {
+                lblRunningTotal.Text = "XXXXX";
+            }
         }
 
         public bool ValidateData()

@@ -245,6 +245,11 @@ namespace UI.Tests
             using (frmSaleryDetails form = new frmSaleryDetails())
             {
                 form.Show();
+                Find<TextBox>(form, "txtsalary").Text = "30000";
+                Find<TextBox>(form, "txtBasic_Salery").Text = "20000";
+                Find<TextBox>(form, "txtHRA").Text = "10000";
+                Save(form);
+                Assert.Contains("Please select Employee.", dialogs.Seen.Last());
                 Pick(Find<ComboBox>(form, "ddlEmployee"), emp);
                 Find<TextBox>(form, "txtsalary").Text = "30000";
                 Find<TextBox>(form, "txtBasic_Salery").Text = "20000";
