@@ -235,6 +235,9 @@ namespace GARLELIA.Brarorex
         {
             IsFromGetData = false;
             int rCount = 0;
+            // The ticked batches are read again here, because a tick changed from the keyboard
+            // raises no SelectedValueChanged.
+            LoadBatchScheduleList();
             using (GARLELIADataContext objGARLELIADataContext = new GARLELIADataContext())
             {
                 var Students = objGARLELIADataContext.GetAllBatchStudent(dtpAttendanceDate.Value.Date, Utility.Centre_Id, lblIds.Text);
@@ -675,11 +678,11 @@ namespace GARLELIA.Brarorex
                       sb.Append(" In Time :" + gdStudentAttendance.Rows[i].Cells["InTime"].Value);
                       sb.Append(Environment.NewLine);
                       gdStudentAttendance.Rows[i].Cells[4].Value = true;
-                      // The column names S_DateTime and D_DateTime are read as written here,
-                      // independent of the AttendanceInTime and AttendanceOutTime settings used in
+                      // The in and out times are read by position, in the order of the
+                      // AttendanceInTime and AttendanceOutTime settings used in
                       // the SELECT.
-                      gdStudentAttendance.Rows[i].Cells["InTime"].Value = Convert.ToDateTime(dr1["S_DateTime"].ToString()).ToShortTimeString();
-                      gdStudentAttendance.Rows[i].Cells["OutTime"].Value = Convert.ToDateTime((dr1["D_DateTime"].ToString())).ToShortTimeString();
+                      gdStudentAttendance.Rows[i].Cells["InTime"].Value = Convert.ToDateTime(dr1[0].ToString()).ToShortTimeString();
+                      gdStudentAttendance.Rows[i].Cells["OutTime"].Value = Convert.ToDateTime((dr1[1].ToString())).ToShortTimeString();
                   }
                   dr1.Close();
               }
