@@ -21,7 +21,7 @@ namespace SolraBex.Controls
             gdAnnouncement.Rows.Clear();
             // Fields are joined straight into the SQL text. Style 106 formats the date as day,
             // short month name and year, under the column heading Announcement Date.
-            string sqlStatus = "SELECT TOP (5) convert(varchar, AnnouncementDate, 106) [Announcement Date], Announcement FROM  Announcement WHERE Centre_Id=" + Program.CentreId + " AND (IsStudentNotice = 1)";
+            string sqlStatus = "SELECT TOP (5) convert(varchar, AnnouncementDate, 106) [Announcement Date], Announcement FROM  Announcement WHERE Centre_Id=" + Program.CentreId + " AND (IsStudentNotice = 1) ORDER BY AnnouncementDate DESC";
             DataSet dsStatus = Utility.GetDataSet(sqlStatus);
             // If no data set or table comes back, the grid stays empty, since it was cleared
             // above.
