@@ -186,6 +186,8 @@ namespace SolraBex.Tests
                 Assert.Equal("Was the faculty clear?", Find<Label>(feedback, "lblQuestion").Text);
                 foreach (RadioButton option in Find<GroupBox>(feedback, "groupBox1").Controls.OfType<RadioButton>())
                     Assert.True(option.Width >= TextRenderer.MeasureText(option.Text, option.Font).Width + 16, option.Text + " is cut off"); // text, round glyph and gap
+                Find<Button>(feedback, "btnNext").PerformClick();  // no option chosen: nothing is saved
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM PollAnswer WHERE Add_Id = @p0", s.AddId));
                 Find<GroupBox>(feedback, "groupBox1").Controls.OfType<RadioButton>().Single(r => r.Text == "No").Checked = true;
                 Find<Button>(feedback, "btnNext").PerformClick();
                 Application.DoEvents();

@@ -57,7 +57,8 @@ namespace SolraBex.Controls
                     {
                         if (detail.FeedBackDetails_Id.ToString() == Questions.Tables[0].Rows[i][0].ToString())
                         {
-                            FeedbackDetails.Add(detail);
+                            FeedbackDetails.Add(detail.FeedBackDetails_Id);
+                            PollCount = FeedbackDetails.Count;
                             break;
                         }
                     }
@@ -112,6 +113,7 @@ namespace SolraBex.Controls
                 PollAnswer objAnswer = new PollAnswer();
                 objAnswer.FeedBackDetails_Id = Convert.ToInt32(lblFeedbackDetailId.Text);
                 objAnswer.Add_Id  = Program.AddId;
+                bool optionChosen = false;
 
                 foreach (Control ctr in groupBox1.Controls)
                 {
@@ -120,10 +122,15 @@ namespace SolraBex.Controls
                     if (btn.Checked)
                     {
                         objAnswer.PK_OptionId = Convert.ToInt32(btn.Tag.ToString());
+                        optionChosen = true;
                         break;
                     }
                 }
                 
+                if (!optionChosen)
+                {
+                    return;
+                }
                 objAnswer.Last_Updated_Date = DateTime.Now;
                 dtContext.PollAnswers.InsertOnSubmit(objAnswer);
                 dtContext.SubmitChanges();
