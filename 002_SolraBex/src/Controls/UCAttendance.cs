@@ -340,8 +340,8 @@ namespace SolraBex.Controls
                            " INNER JOIN " +
                            " Batch_Schedule_Details ON Batch_Schedule.Batch_Schedule_ID = Batch_Schedule_Details.Batch_Schedule_ID " +
                            " INNER JOIN FeedbackDetails ON Feedback.FeedbackForm_Id = FeedbackDetails.FeedbackForm_Id " +
-                           " WHERE Feedback.IsActive = 1  AND '" + DateTime.Now.Date + "' >=  Feedback.ActiveDate and '" +
-                           DateTime.Now.Date + "' <= Feedback.ActiveTill and Batch_Schedule_Details.Batch_Schedule_Detail_ID="
+                           " WHERE Feedback.IsActive = 1  AND '" + DateTime.Now.Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "' >=  Feedback.ActiveDate and '" +
+                           DateTime.Now.Date.ToString("s", System.Globalization.CultureInfo.InvariantCulture) + "' <= Feedback.ActiveTill and Batch_Schedule_Details.Batch_Schedule_Detail_ID="
                            + Convert.ToInt32(cmbbatch.SelectedValue.ToString()) + "";
             DataSet ds = Utility.GetDataSet(strSql);
             string Id = "0";
