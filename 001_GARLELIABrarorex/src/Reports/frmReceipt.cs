@@ -105,10 +105,8 @@ namespace GARLELIA.Brarorex.Reports
 
                 reportViewer1.RefreshReport();
 
-                // Amount is parsed as a double and then converted to an int, which rounds to the
-                // nearest whole number, with halves going to the even one. So 1250.50 becomes 1250
-                // and 1251.50 becomes 1252 before the amount is written out in words.
-                ReportParameter ParameterDate1 = new ReportParameter("RupeesInWords", NumberToEnglish.EnglishFromNumber(Convert.ToInt32(Convert.ToDouble(ds.Tables[0].Rows[0]["Amount"].ToString()))));
+                // Amount is written out in rupees and paise, as on the voucher.
+                ReportParameter ParameterDate1 = new ReportParameter("RupeesInWords", NumberToEnglish.EnglishFromAmount(Convert.ToDouble(ds.Tables[0].Rows[0]["Amount"].ToString())));
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { ParameterDate1 });
                 reportViewer1.RefreshReport();
 
