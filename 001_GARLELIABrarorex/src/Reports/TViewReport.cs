@@ -175,6 +175,7 @@ namespace GARLELIA.Brarorex.Reports
             else
             {
                 this.reportViewer1.Clear();
+                DT = null;
                 MessageBox.Show("No Record Found", Title);
             }
         }

@@ -469,6 +469,7 @@ namespace GARLELIA.Brarorex.Reports
             }
             else
             {
+                DT = null;
                 MessageBox.Show("No Record Found", "Bonafide Certificate Report");
             }
         }

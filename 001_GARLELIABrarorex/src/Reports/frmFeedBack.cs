@@ -182,6 +182,7 @@ namespace GARLELIA.Brarorex.Reports
             }
             else
             {
+                DT = null;
                 MessageBox.Show("No Record Found", "Feedback Report");
             }
         }
