@@ -138,10 +138,10 @@ namespace GARLELIA.Brarorex {
                 this.gdInstallment.Rows[rowIndex].Cells[1].Value = (row.InstallmentNo == 0) ? "D.P." : row.InstallmentNo.ToString();
                 this.gdInstallment.Rows[rowIndex].Cells[2].Value = row.InstallmentDueDate;
                 // Amount and Balance swap columns by tax method. Exclusive shows Amount as the
-                // base and Balance as the total; inclusive does the reverse. Tax is Balance minus
-                // Amount in both, so it goes negative for inclusive when Balance is lower, e.g.
-                // 1000 and 847.46 gives -152.54. If neither radio is checked, the amount cells
-                // stay empty.
+                // base and Balance as the total; inclusive does the reverse. Balance holds the fees
+                // with tax and Amount without in both, so Tax is Balance minus Amount, e.g. 1000
+                // and 847.46 gives 152.54. If neither radio is checked, the amount cells stay
+                // empty.
                 if (rdoExclusive.Checked) {
                     this.gdInstallment.Rows[rowIndex].Cells["Amount"].Value = row.Amount;
                     this.gdInstallment.Rows[rowIndex].Cells["Total_Amount"].Value = row.Balance;
@@ -158,8 +158,8 @@ namespace GARLELIA.Brarorex {
                     this.gdInstallment.Rows[rowIndex].Cells[4].Value = row.Receipt_No;
                     this.gdInstallment.Rows[rowIndex].ReadOnly = true;
                     this.gdInstallment.Rows[rowIndex].DefaultCellStyle.BackColor = Color.Silver;
-                    // The received total adds row.Amount, which is the tax-inclusive total only
-                    // under the inclusive method.
+                    // The received total adds row.Amount, the installment without tax under
+                    // either method, as lblExTaxAmt holds the fees without tax.
                     RecdAmt = RecdAmt + row.Amount;
                     cmbUniversity.Enabled = false;
                     cmbSemester.Enabled = false;

@@ -432,8 +432,8 @@ namespace GARLELIA.Brarorex
                         {
                             gdInstallment.Rows[iRow].Cells["Amount"].Value = installment.Amount;
                             gdInstallment.Rows[iRow].Cells["Total_Amount"].Value = installment.Balance;
-                            // In both modes Balance - Amount is taken as the tax. In inclusive
-                            // mode Amount and Balance are placed in swapped columns.
+                            // In both modes Balance (with tax) - Amount (without) is the tax. In
+                            // inclusive mode Amount and Balance are placed in swapped columns.
                             gdInstallment.Rows[iRow].Cells["Tax_Amount"].Value = Math.Round(Convert.ToDecimal(installment.Balance - installment.Amount), 2);
                         }
                         else if (rdoInclusive.Checked)
