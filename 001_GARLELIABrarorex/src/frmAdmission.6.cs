@@ -428,21 +428,21 @@ namespace GARLELIA.Brarorex
                         error = true;
                     }
 
-                    double percentage, TotalFees, Discountper, Dicprl, Maxdiscountprl, Totaldiscount, ReceivedAmount;
-                    // An empty or non-numeric percentage counts as 0, so that row's percentage
+                    double FeesAmount, DiscountPercentage, DiscountRs, Dicprl, Maxdiscountprl, Totaldiscount, ReceivedAmount;
+                    // An empty or non-numeric amount counts as 0, so that row's percentage
                     // discount and its max limit both become 0.
-                    percentage = gdFeesBreakUp.Rows[i].Cells[4].Value == null || gdFeesBreakUp.Rows[i].Cells[4].Value.ToString() == "" || !IsNumeric(gdFeesBreakUp.Rows[i].Cells[4].Value.ToString()) ? 0 : Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[4].Value);
-                    TotalFees = Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[5].Value);
-                    Discountper = Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[6].Value);
+                    FeesAmount = gdFeesBreakUp.Rows[i].Cells[4].Value == null || gdFeesBreakUp.Rows[i].Cells[4].Value.ToString() == "" || !IsNumeric(gdFeesBreakUp.Rows[i].Cells[4].Value.ToString()) ? 0 : Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[4].Value);
+                    DiscountPercentage = Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[5].Value);
+                    DiscountRs = Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells[6].Value);
                     // The percentage discount is computed on the total fee. For example, 10 on a
                     // fee of 20000 gives 2000, and the cell 6 amount is then added for the total
                     // discount.
-                    Dicprl = (percentage * (TotalFees / 100));
+                    Dicprl = (FeesAmount * (DiscountPercentage / 100));
                     Maxdiscountprl = Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["MaxDiscountPerc"].Value.ToString());
-                    // The max limit is scaled by the same percentage. For example, percentage 10
-                    // and MaxDiscountPerc 5000 give 500.
-                    Maxdiscountprl = (percentage * (Maxdiscountprl / 100));
-                    Totaldiscount = Dicprl + Discountper;
+                    // The max limit is MaxDiscountPerc percent of the fee amount. For example,
+                    // MaxDiscountPerc 10 on a fee of 20000 gives 2000.
+                    Maxdiscountprl = (FeesAmount * (Maxdiscountprl / 100));
+                    Totaldiscount = Dicprl + DiscountRs;
                     ReceivedAmount = Convert.ToDouble(gdFeesBreakUp.Rows[i].Cells["ReceivedAmount"].Value);
                     if (ReceivedAmount > 0)
                     {
