@@ -11,7 +11,7 @@ namespace UI.Tests
 {
     /// <summary>
     /// The centre, accounting, vendor, tax, fees type, salary and course fees option masters and the
-    /// voucher and other income transactions (issues #12, #15), opened as their menu items open them
+    /// voucher and other income transactions, opened as their menu items open them
     /// for an administrator working in a centre.
     /// </summary>
     public class AccountsTests : IClassFixture<UIDatabase>

@@ -10,7 +10,7 @@ using Xunit;
 namespace UI.Tests
 {
     /// <summary>
-    /// The Setting and Utility screens of issue #18 (roles, centre roles, campaign), opened as their
+    /// The Setting and Utility screens (roles, centre roles, campaign), opened as their
     /// menu items open them for an administrator working in a centre.
     /// </summary>
     public class SettingsTests : IClassFixture<UIDatabase>

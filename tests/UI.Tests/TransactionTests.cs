@@ -10,7 +10,7 @@ using Xunit;
 namespace UI.Tests
 {
     /// <summary>
-    /// The Transaction screens of issue #15 and the masters they own (batches, employees,
+    /// The Transaction screens and the masters they own (batches, employees,
     /// material, hardware category), opened as the MDIParent handlers open them.
     /// </summary>
     public class TransactionTests : IClassFixture<UIDatabase>
