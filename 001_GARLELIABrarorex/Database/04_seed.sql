@@ -216,7 +216,7 @@ INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable
 -- 10: frmEnquirySource
 UPDATE dbo.Documents SET DocumentTable = 'Enquiry_Source', PrimaryKey = 'Source_Id' WHERE Document_ID = 10
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (10, 'Source_Id', 'Id', 'N', 'N', 1), (10, 'SourceName', 'Enquiry Source', 'Y', 'Y', 2)
--- 11: frmAdmission (Utility.EnquiryList; frmAdmission.6 passes Utility.UTable.Enquiry)
+-- 11: frmAdmission (Utility.EnquiryList; frmAdmission.DeleteAndValidation passes Utility.UTable.Enquiry)
 UPDATE dbo.Documents SET DocumentTable = 'Enquiry', PrimaryKey = 'Enq_Id' WHERE Document_ID = 11
 INSERT INTO dbo.SearchConfig (Document_ID, FieldName, DisFieldName, IsSearchable, IsDisplay, DisplayOrder) VALUES (11, 'Enq_Id', 'Id', 'N', 'N', 1), (11, 'Student_Name', 'Student Name', 'Y', 'Y', 2), (11, 'Enq_Date', 'Enquiry Date', 'N', 'Y', 3), (11, 'Mob', 'Mobile No', 'Y', 'Y', 4)
 -- 12: frmAdmission

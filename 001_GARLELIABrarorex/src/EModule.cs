@@ -1,8 +1,8 @@
 namespace GARLELIA.Brarorex
 {
     /// <summary>
-    /// Modules that AutoSMSHelper is told a message comes from (frmAdmission.4.cs passes
-    /// EModule.Admission where frmAdmission.8.cs passes 12, the admission document).
+    /// Modules that AutoSMSHelper is told a message comes from (frmAdmission.Save.cs passes
+    /// EModule.Admission where frmAdmission.SaveAndProceed.cs passes 12, the admission document).
     /// </summary>
     public enum EModule
     {
@@ -13,7 +13,7 @@ namespace GARLELIA.Brarorex
 namespace GARLELIA.Brarorex.Menu
 {
     /// <summary>
-    /// Documents (menu Tags) of the screens, for Authorization (frmAdmission.7.cs).
+    /// Documents (menu Tags) of the screens, for Authorization (frmAdmission.Installments.cs).
     /// </summary>
     public enum FormToOpen
     {

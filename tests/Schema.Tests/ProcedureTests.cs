@@ -37,7 +37,7 @@ namespace Schema.Tests
             Fees = Insert("INSERT INTO Fees (Fees_Name, Fees_Entity, LastUpdated_By, Last_Updated_Date) VALUES ('Tuition', 1, 1, @p0)", Day);
             Insert("INSERT INTO Tax (Tax_Id, TaxName, Taxrate, Status, LastUpdated_By, Last_Updated_Date) VALUES (1, 'GST', 18, 'A', 1, @p0)", Day);
 
-            // frmAddmission.2.cs: a new admission (id 0) of 5000 + 18% tax in a down payment and one installment.
+            // frmAddmission.SaveAdmission.cs: a new admission (id 0) of 5000 + 18% tax in a down payment and one installment.
             var add = new SqlCommand();
             add.Parameters.AddWithValue("@Add_Id", 0);
             add.Parameters.Add("@return", SqlDbType.Int).Direction = ParameterDirection.Output;
@@ -192,7 +192,7 @@ namespace Schema.Tests
             DataTable enquiries = db.Query("Select [FollowUpId],Enq_Id,[Student_Name] AS [Name], Mob As [Mobile No], SourceName AS Source, AreaName AS Area, OpportunityPercentage AS [Joining Chances] from vw_enquiryFollowup" +
                 " Where IsFollowUpRequired=1 and FollowUpBy IS NULL and FollowupDueDate >= '" + Institute.Day + "' and Centre_Id=" + db.Centre + " and Enq_Id IN (Select Enq_Id from Enquiry_Course where Cource_ID=" + db.Course + ") Order by [FollowupDueDate]");
             Assert.Equal(new object[] { "Asha Rao", "Paper", "North", "50%" }, Row(enquiries, 0, "Name", "Source", "Area", "Joining Chances"));
-            // MDIParent.2.cs: recurring fees falling due on the day.
+            // MDIParent.MenusAndLogin.cs: recurring fees falling due on the day.
             DataTable recurring = db.Query("Select Add_Id,RecurringDate,Student_Name,RecurringAmount,IdCardNo,Mob,Fees_Id,AddmissionCourses from vw_Recurring Where CAST(RecurringDate AS DATE) = '" + Institute.Due2.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "' and Centre_Id=" + db.Centre + " Order by [RecurringDate]");
             Assert.Equal(new object[] { db.AddId, 500.0, "98450" }, Row(recurring, 0, "Add_Id", "RecurringAmount", "Mob"));
         }

@@ -1,7 +1,7 @@
 namespace GARLELIA.Brarorex.Data.CustomResultSet
 {
     /// <summary>
-    /// SMS template events of an admission that AutoSMSHelper is told about (frmAdmission.8.cs);
+    /// SMS template events of an admission that AutoSMSHelper is told about (frmAdmission.SaveAndProceed.cs);
     /// the same numbers as TemplateItems.
     /// </summary>
     public enum MessageType

@@ -1,7 +1,7 @@
 namespace GARLELIA.Brarorex.Data
 {
 	/// <summary>
-	/// SMS template events that AutoSMSHelper is told about (frmAdmission.4.cs:335-345).
+	/// SMS template events that AutoSMSHelper is told about (frmAdmission.Save.cs:335-345).
 	/// </summary>
 	public enum TemplateItems
 	{
