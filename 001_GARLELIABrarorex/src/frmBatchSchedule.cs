@@ -183,8 +183,8 @@ namespace GARLELIA.Brarorex
         {
             using (GARLELIADataContext dx = new GARLELIADataContext())
             {
-                // lblAddId is reset so that no stale admission id from an earlier add is carried
-                // over.
+                // lblAddId and txtId are reset so that no stale admission or schedule id from an
+                // earlier add or faculty is carried over.
                 lblAddId.Text = "0";
                 txtId.Text = "0";
                 gdBatch_Schedule.Rows.Clear();

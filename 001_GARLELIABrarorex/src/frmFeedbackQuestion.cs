@@ -73,8 +73,8 @@ namespace GARLELIA.Brarorex
 
         }
         /// <summary>
-        /// Rewrites the loaded question from the form and adds the grid rows as its options, then
-        /// submits once.
+        /// Rewrites the loaded question from the form, updates its saved options from their grid
+        /// rows and adds the new rows as options, then submits once.
         /// </summary>
         public void UpdateData()
         {
