@@ -1,8 +1,8 @@
 namespace GARLELIA.Brarorex
 {
     /// <summary>
-    /// Modules that AutoSMSHelper is told a message comes from (frmAdmission.Save.cs passes
-    /// EModule.Admission where frmAdmission.SaveAndProceed.cs passes 12, the admission document).
+    /// Modules that AutoSMSHelper is told a message comes from (frmAdmission.Save.cs and
+    /// frmAdmission.SaveAndProceed.cs pass EModule.Admission, 12, the admission document).
     /// </summary>
     public enum EModule
     {

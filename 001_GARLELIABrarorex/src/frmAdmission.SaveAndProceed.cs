@@ -343,9 +343,9 @@ namespace GARLELIA.Brarorex
                                 try
                                 {
                                     //Local SMS
-                                    AutoSMSHelper _objAutoSMSHelper_Local = new AutoSMSHelper(Convert.ToInt32(12), (int)MessageType.ADMISSION_UPDATED, Convert.ToInt32(_objAddmission.Add_Id), false);
+                                    AutoSMSHelper _objAutoSMSHelper_Local = new AutoSMSHelper(Convert.ToInt32(EModule.Admission), (int)MessageType.ADMISSION_UPDATED, Convert.ToInt32(_objAddmission.Add_Id), false);
                                     //Global SMS
-                                    AutoSMSHelper _objAutoSMSHelper_Global = new AutoSMSHelper(Convert.ToInt32(12), (int)MessageType.ADMISSION_UPDATED, Convert.ToInt32(_objAddmission.Add_Id), true);
+                                    AutoSMSHelper _objAutoSMSHelper_Global = new AutoSMSHelper(Convert.ToInt32(EModule.Admission), (int)MessageType.ADMISSION_UPDATED, Convert.ToInt32(_objAddmission.Add_Id), true);
                                 }
                                 catch
                                 { }
@@ -355,9 +355,9 @@ namespace GARLELIA.Brarorex
                                 try
                                 {
                                     //Local SMS
-                                    AutoSMSHelper _objAutoSMSHelper_Local = new AutoSMSHelper(Convert.ToInt32(12), (int)MessageType.NEW_ADMISSION, Convert.ToInt32(_objAddmission.Add_Id), false);
+                                    AutoSMSHelper _objAutoSMSHelper_Local = new AutoSMSHelper(Convert.ToInt32(EModule.Admission), (int)MessageType.NEW_ADMISSION, Convert.ToInt32(_objAddmission.Add_Id), false);
                                     //Global SMS
-                                    AutoSMSHelper _objAutoSMSHelper_Global = new AutoSMSHelper(Convert.ToInt32(12), (int)MessageType.NEW_ADMISSION, Convert.ToInt32(_objAddmission.Add_Id), true);
+                                    AutoSMSHelper _objAutoSMSHelper_Global = new AutoSMSHelper(Convert.ToInt32(EModule.Admission), (int)MessageType.NEW_ADMISSION, Convert.ToInt32(_objAddmission.Add_Id), true);
                                 }
                                 catch
                                 { }
