@@ -701,6 +701,10 @@ namespace GARLELIA.Brarorex
 
                         Message.UMessageBox.Show("Course-Semester-Subject Matrix Module deleted Successfully.", Message.UMessageBox.Buttons.OK, Message.UMessageBox.Icon.Info, "Course-Semester-Subject Matrix", Message.UMessageBox.AnimateStyle.FadeIn);
                     }
+                    else if (showMessage != DialogResult.Yes)
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
             catch
