@@ -334,15 +334,7 @@ namespace GARLELIA.Brarorex
                 this.errorProvider1.SetError(this.cmbBatchName, "Please select Batch");
                 blnflag = true;
             }
-            bool blnModuleSelected = false;
-            for (int i = 0; i < this.gdStudentModule.Rows.Count; i++)
-            {
-                if (Convert.ToInt32(this.gdStudentModule.Rows[i].Cells["Select"].Value) == 1)
-                {
-                    blnModuleSelected = true;
-                }
-            }
-            if (!blnModuleSelected)
+            if (!this.gdStudentModule.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToInt32(r.Cells["Select"].Value) == 1))
             {
                 this.errorProvider1.SetError(this.gdStudentModule, "Please select Module");
                 blnflag = true;

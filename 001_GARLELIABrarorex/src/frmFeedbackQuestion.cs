@@ -103,7 +103,7 @@ namespace GARLELIA.Brarorex
                     for (int i = 0; i < gdOption.Rows.Count; i++)
                     {
                         int optionId = Convert.ToInt32(gdOption.Rows[i].Cells[0].Value);
-                        PollOption objPollOption = objPoll.PollOptions.FirstOrDefault(o => optionId != 0 && o.PK_OptionId == optionId);
+                        PollOption objPollOption = objPoll.PollOptions.FirstOrDefault(o => o.PK_OptionId == optionId);
                         if (objPollOption == null)
                         {
                             objPollOption = new PollOption();
