@@ -138,7 +138,7 @@ namespace GARLELIA.Brarorex
             Authorization(2, "E");
             btndelete.Enabled = true;
 			// A sub-group that already has accounts keeps its account group fixed; the group box
-			// is locked here and only unlocked by ClearForm or ValidateData.
+			// is locked here and only unlocked by ClearForm.
 			if (objAccountSubGroup.Accounts.Count > 0)
 			{
 				txtAccountGroup_Id.Enabled = false;
@@ -323,9 +323,6 @@ namespace GARLELIA.Brarorex
 		{
 			errorProvider1.Clear();
 			bool flag = false;
-			// Re-enables the group box before the checks, so a record loaded with its group locked
-			// can still have its group changed on this save.
-			txtAccountGroup_Id.Enabled = true;
 			// The current id is passed along with the name so the record being edited is not
 			// counted as its own duplicate. This check runs on the untrimmed text, while save and
 			// update store the trimmed name.

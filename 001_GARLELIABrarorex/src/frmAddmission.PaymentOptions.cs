@@ -105,8 +105,9 @@ namespace GARLELIA.Brarorex
                         else
                         {
                             gdInstallment.Rows[i].Cells["InstallmentNo"].Value = i;
-                            // Each later installment is dated 30 days after row 0's date.
-                            gdInstallment.Rows[i].Cells["InstallmentDate"].Value = allInstDate.Add(new TimeSpan(30, 0, 0, 0));
+                            // Installment i is dated 30 x i days after row 0's date, 30 days after
+                            // the one before.
+                            gdInstallment.Rows[i].Cells["InstallmentDate"].Value = allInstDate.Add(new TimeSpan(30 * i, 0, 0, 0));
                         }
                         gdInstallment.Rows[i].Cells["Amount"].Value = PerAmt;
                     }

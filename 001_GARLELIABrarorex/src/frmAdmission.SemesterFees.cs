@@ -26,12 +26,12 @@ namespace GARLELIA.Brarorex
                                                               && C.UniversityId == Convert.ToInt32(cmbUniversity.SelectedValue)
                                                               && C.Centre_Id == Utility.Centre_Id
                                                               select C).SingleOrDefault();
-                // With no matrix the grid is left exactly as it was, without being cleared.
-                if (_CourseSemesterMatrix != null)
+                // Every row is unticked and zeroed before matching, so fees that belong to a
+                // previously selected combination do not survive into this one. A newly chosen
+                // combination with no matrix (count 1) is left with no fee ticked; the admission's
+                // own combination with no matrix keeps the grid as it was.
+                if (_CourseSemesterMatrix != null || count == 1)
                 {
-                    int CourseSemesterId = (int)_CourseSemesterMatrix.CourseSemesterId;
-                    // Every row is unticked and zeroed before matching, so fees that belong to a
-                    // previously selected combination do not survive into this one.
                     for (int i = 0; i < gdFeesBreakUp.Rows.Count; i++)
                     {
                         gdFeesBreakUp.Rows[i].Cells["Column5"].Value = false;
@@ -41,6 +41,10 @@ namespace GARLELIA.Brarorex
                         gdFeesBreakUp.Rows[i].Cells["DiscountRs"].Value = 0;
                         gdFeesBreakUp.Rows[i].Cells["BalanceAmount"].Value = 0;
                     }
+                }
+                if (_CourseSemesterMatrix != null)
+                {
+                    int CourseSemesterId = (int)_CourseSemesterMatrix.CourseSemesterId;
                     for (int j = 0; j < _CourseSemesterMatrix.CourseSemesters.Count; j++)
                     {
                         CourseSemester _CourseSemester = _CourseSemesterMatrix.CourseSemesters[j];

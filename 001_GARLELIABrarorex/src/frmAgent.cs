@@ -102,7 +102,7 @@ namespace GARLELIA.Brarorex
                     }
                     else
                     {
-                        objAgent.ComissionInRs = null;
+                        objAgent.ComissionInPercentage = null;
                     }
 
                     if (cmbCommission.SelectedItem.ToString() == "Fixed Amount")
@@ -111,7 +111,7 @@ namespace GARLELIA.Brarorex
                     }
                     else
                     {
-                        objAgent.ComissionInPercentage = null;
+                        objAgent.ComissionInRs = null;
                     }
                 }
                 // Each grid row becomes a child of the new agent. InsertOnSubmit on the agent then
@@ -128,7 +128,7 @@ namespace GARLELIA.Brarorex
                     {
                         // An empty cell counts as 0, so such a row is still saved with Commission
                         // 0.
-                        objAgentComm.Commission = gdCommision.Rows[rowVoucher].Cells["Commission"].Value.ToString() == "" ? 0 : Convert.ToInt32(gdCommision.Rows[rowVoucher].Cells["Commission"].Value);
+                        objAgentComm.Commission = gdCommision.Rows[rowVoucher].Cells["Commission"].Value.ToString() == "" ? 0 : Convert.ToDouble(gdCommision.Rows[rowVoucher].Cells["Commission"].Value);
                         
                     }
                     else
@@ -203,7 +203,7 @@ namespace GARLELIA.Brarorex
                         objAgentComm.Commission_Type = gdCommision.Rows[rowVoucher].Cells["Commission_Type"].Value.ToString();
                         if (gdCommision.Rows[rowVoucher].Cells["Commission"].Value != null)
                         {
-                            objAgentComm.Commission = gdCommision.Rows[rowVoucher].Cells["Commission"].Value.ToString() == "" ? 0 : Convert.ToInt32(gdCommision.Rows[rowVoucher].Cells["Commission"].Value);
+                            objAgentComm.Commission = gdCommision.Rows[rowVoucher].Cells["Commission"].Value.ToString() == "" ? 0 : Convert.ToDouble(gdCommision.Rows[rowVoucher].Cells["Commission"].Value);
                         }
                         else
                         {
@@ -460,7 +460,7 @@ namespace GARLELIA.Brarorex
                     Error = true;
                 }
                 // A row with a positive commission needs a type. Rows at 0 may stay untyped.
-                if (Convert.ToInt32(  gdCommision.Rows[rowVoucher].Cells["Commission"].Value) > 0)
+                if (Convert.ToDouble(  gdCommision.Rows[rowVoucher].Cells["Commission"].Value) > 0)
                 {
                     if (gdCommision.Rows[rowVoucher].Cells["Commission_Type"].Value == null || gdCommision.Rows[rowVoucher].Cells["Commission_Type"].Value == (object)"")
                     {
@@ -478,7 +478,7 @@ namespace GARLELIA.Brarorex
             // the grid message as well.
             for (int rowVoucher = 0; rowVoucher < gdCommision.Rows.Count; rowVoucher++)
             {
-                if (!Error && Convert.ToInt32(gdCommision.Rows[rowVoucher].Cells["Commission"].Value) > 0)
+                if (!Error && Convert.ToDouble(gdCommision.Rows[rowVoucher].Cells["Commission"].Value) > 0)
                 {
                     valid = true;
                     break;

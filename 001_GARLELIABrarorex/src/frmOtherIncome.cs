@@ -97,7 +97,8 @@ namespace GARLELIA.Brarorex
                 if (objOtherIncome != null)
                 {
                     // Empty fields are skipped here as in Setdata, so clearing a textbox leaves
-                    // the stored value unchanged instead of blanking it.
+                    // the stored value unchanged instead of blanking it; only the bank and cheque
+                    // boxes, which Cash empties, clear their stored values.
                     if (!string.IsNullOrEmpty(txtReceipt_Id.Text))
                     {
                         objOtherIncome.Income_Id = Convert.ToInt32(txtReceipt_Id.Text.Trim());
@@ -115,9 +116,17 @@ namespace GARLELIA.Brarorex
                     {
                         objOtherIncome.Bank_Name = txtBank_Name.Text.Trim();
                     }
+                    else
+                    {
+                        objOtherIncome.Bank_Name = null;
+                    }
                     if (!string.IsNullOrEmpty(txtChq_No.Text))
                     {
                         objOtherIncome.Chq_No = txtChq_No.Text.Trim();
+                    }
+                    else
+                    {
+                        objOtherIncome.Chq_No = null;
                     }
 
                     objOtherIncome.Chq_Date =dtpChq_Date.Value;

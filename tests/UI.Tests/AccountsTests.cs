@@ -24,7 +24,7 @@ namespace UI.Tests
             this.db = db;
             centre = Convert.ToDecimal(db.Scalar("SELECT Centre_Id FROM Centre WHERE Short_Name = 'AC'") ?? db.Insert("INSERT INTO Centre (Short_Name, Name, Address, LastUpdated_By, LastUpdated_Date) VALUES ('AC', 'Accounts Centre', 'Pune', 1, GETDATE())"));
             Utility.userRoleList.Clear();
-            foreach (int doc in new[] { 1, 2, 3, 4, 9, 15, 16, 25, 35, 112, 131 })
+            foreach (int doc in new[] { 1, 2, 3, 4, 9, 15, 16, 25, 35, 112, 127, 131 })
                 Utility.userRoleList.Add(doc, new vw_StartupRolePermision { Document_ID = doc, Add_Permission = true, Edit_Permission = true });
             Utility.Centre_Id = (int)centre;
             Utility.UserId = 1;
@@ -153,6 +153,13 @@ namespace UI.Tests
                     Find<TextBox>(form, "txtAccountSubGroup_Name").Text = "Rent sub";
                     Save(form);
                     Assert.Equal("Please select Account Group.|Rent sub already exist.Duplicate entry not allowed.", Errors(form));
+                    // A sub-group with accounts keeps its group locked through a refused save.
+                    using (GARLELIADataContext dc = new GARLELIADataContext())
+                        typeof(frmAccountSubGroup).GetMethod("Getdata", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { dc.AccountSubGroups.Single(s => s.AccountSubGroup_Name == "Rent sub") });
+                    Find<TextBox>(form, "txtAccountSubGroup_Name").Text = "";
+                    Save(form);
+                    Assert.Equal("Please enter Account Sub Group.", Errors(form));
+                    Assert.False(Find<ComboBox>(form, "txtAccountGroup_Id").Enabled);
                 }
                 using (frmAccount form = new frmAccount())
                 {
@@ -327,6 +334,27 @@ namespace UI.Tests
         }
 
         [Fact]
+        public void AgentIsSavedWithACommissionInPercentageOnEveryCourse()
+        {
+            decimal course = db.Insert("INSERT INTO Course (CourseName, Course_Short_Name, Duration, Start_Date, Govt, Course_Fees, Closed, LastUpdated_By, Last_Updated_Date) VALUES ('Web Design', 'WEB', '90', GETDATE(), 'N', 9000, 0, 1, GETDATE())");
+            using (Dialogs dialogs = Dialogs.Answer())
+            using (frmAgent form = new frmAgent())
+            {
+                form.Show();
+                Find<TextBox>(form, "txtName").Text = "Sanjay Deshmukh";
+                ComboBox type = Find<ComboBox>(form, "cmbCommission");
+                type.SelectedItem = "In percentage";
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(type, new object[] { EventArgs.Empty });
+                Find<TextBox>(form, "txtCommission").Text = "12.5";
+                Save(form);
+                Assert.Contains("Data has been Saved Successfully.", dialogs.Seen.Single());
+            }
+            decimal agent = Convert.ToDecimal(db.Scalar("SELECT Agent_Id FROM Agent WHERE Agent_Name = 'Sanjay Deshmukh'"));
+            Assert.Equal("12.5|", string.Join("|", db.Query("SELECT ComissionInPercentage, ComissionInRs FROM Agent WHERE Agent_Id = @p0", agent).Rows[0].ItemArray));
+            Assert.Equal("In percentage|12.5", string.Join("|", db.Query("SELECT Commission_Type, Commission FROM AgentCommission WHERE Agent_Id = @p0 AND Course_Id = @p1", agent, course).Rows[0].ItemArray));
+        }
+
+        [Fact]
         public void OtherIncomeReceiptIsSavedAndPrinted()
         {
             decimal emp = Employee("Meena Kale");
@@ -337,7 +365,9 @@ namespace UI.Tests
                 form.Show();
                 Find<ComboBox>(form, "cmbEmployee").SelectedValue = emp;
                 Find<ComboBox>(form, "ddlAccount_Id").SelectedValue = account;
-                Find<ComboBox>(form, "txtPay_Mode").SelectedItem = "Cash";
+                Find<ComboBox>(form, "txtPay_Mode").SelectedItem = "Cheque";
+                Find<TextBox>(form, "txtBank_Name").Text = "State Bank";
+                Find<TextBox>(form, "txtChq_No").Text = "445566";
                 Find<TextBox>(form, "txtReceipt_Amt").Text = "abc";
                 Save(form);
                 Assert.Equal("Please enter numeric Receipt Amount.", Errors(form));
@@ -355,6 +385,11 @@ namespace UI.Tests
                 Assert.Equal("Hall Rent Received", row["Account_Name"]);
                 Assert.Equal("Accounts Centre", row["CentreName"]);
                 report.Close();
+
+                // Paid in cash after all: the stored entry loses its bank and cheque.
+                Find<ComboBox>(form, "txtPay_Mode").SelectedItem = "Cash";
+                Save(form);
+                Assert.Equal("Cash||", string.Join("|", db.Query("SELECT RTRIM(Pay_Mode), Bank_Name, Chq_No FROM OtherIncome WHERE Income_Id = @p0", income).Rows[0].ItemArray));
             }
         }
     }

@@ -110,6 +110,8 @@ namespace UI.Tests
                 Assert.Equal(new[] { 8000.0, 2000.0 }, db.Query("SELECT NetAmount FROM FeesBreakUp WHERE Add_Id = @p0 ORDER BY Fees_Id", addId).Rows.Cast<DataRow>().Select(r => (double)r[0]));
                 Assert.Equal(new[] { 6000.0, 4000.0 }, db.Query("SELECT Amount FROM Installment WHERE Add_Id = @p0 ORDER BY InstallmentNo", addId).Rows.Cast<DataRow>().Select(r => (double)r[0]));
 
+                decimal second = db.Insert("INSERT INTO Module (ModuleName, Duration, LastUpdated_By, Last_Updated_Date) VALUES ('Semester II', 180, 1, GETDATE())");
+                db.Execute("INSERT INTO CourseModules (Course_Id, ModuleId) VALUES (@p0, @p1)", c.Course, second);
                 Find<Button>(form, "btnrefresh").PerformClick();
                 using (Dialogs.Answer("OK"))
                     Find<Button>(form, "btnfind").PerformClick();
@@ -117,6 +119,11 @@ namespace UI.Tests
                 Assert.Equal(new[] { 6000.0, 4000.0 }, installments.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDouble(r.Cells["Amount"].Value)));
                 Assert.Equal("10000", Find<Label>(form, "txtNetFee").Text);
                 Assert.Equal(c.Course, Find<ComboBox>(form, "cmbCourse").SelectedValue);
+
+                // A semester with no matrix, its creation declined: no fee of the saved semester stays ticked.
+                using (Dialogs.Answer("No"))
+                    Find<ComboBox>(form, "cmbSemester").SelectedValue = second;
+                Assert.DoesNotContain(Find<DataGridView>(form, "gdFeesBreakUp").Rows.Cast<DataGridViewRow>(), r => Convert.ToBoolean(r.Cells["Column5"].Value));
             }
         }
 
